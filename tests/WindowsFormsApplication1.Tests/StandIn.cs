@@ -19,7 +19,8 @@ namespace WindowsFormsApplication1.Tests
 
         public StandIn(string code, int address = 1, int mode = 0, string firmware = "003.001", string serial = "12-03-1234", params string[] registers)
         {
-            Port = "/dev/ttyUSB" + Interlocked.Increment(ref NextPort);
+            // The process id keeps stand-ins of test runs side by side apart.
+            Port = "/dev/ttyUSB" + Process.GetCurrentProcess().Id + Interlocked.Increment(ref NextPort);
             string root = Repository.Root;
             string args = Path.Combine(root, "stubs", "modbus_slave.py") + " --port " + Port + " --code " + code + " --address " + address
                 + " --mode " + mode + " --firmware " + firmware + " --serial " + serial + " --state " + stateFile;
