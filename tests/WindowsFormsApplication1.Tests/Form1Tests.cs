@@ -100,5 +100,106 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("Unknown device", f1.ModBusMaster_SlaveProductCodeIdentification(9, 9, 9, 9, 9, 9));
             }
         }
+    
+        static void Menu(Form1 f1, string item) => ((ToolStripMenuItem)Ui.Field(f1, item)).PerformClick();
+
+        [Fact]
+        public void Search_finds_the_module_names_it_and_offers_it_first()
+        {
+            using (var module = new StandIn("06-01-07-01-04-00", 7, serial: "12-03-1234", firmware: "003.001"))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Menu(f1, "findModulesToolStripMenuItem");
+                Form6 search = Ui.Open<Form6>();
+                Ui.Click(search, "button1");
+                Assert.True(Ui.PumpUntil(() => Ui.Open<FindFirstDevice>() != null, 15000));
+
+                TreeView tree = Ui.Get<TreeView>(search, "treeView1");
+                Assert.Equal("Device 1 - Address: 7 - CRO-120-R", tree.Nodes[0].Text);
+                Assert.Equal("Product code: 06-01-07-01-04-00", tree.Nodes[0].Nodes[0].Text);
+                Assert.Equal("Firmware version: 003.001", tree.Nodes[0].Nodes[1].Text);
+                Assert.Equal("Serial number: 12-03-1234", tree.Nodes[0].Nodes[2].Text);
+                Assert.Equal("Device work mode: RUN", tree.Nodes[0].Nodes[3].Text);
+                FindFirstDevice first = Ui.Open<FindFirstDevice>();
+                Assert.Contains("CRO-120-R - Address: 7", Ui.Get<Label>(first, "label1").Text);
+
+                Ui.Click(first, "button2");         // continue searching
+                Assert.Equal(1, search.FindDevice_State);
+                Ui.Click(search, "button1");        // stop
+                Assert.Equal(0, search.FindDevice_State);
+            }
+        }
+
+        [Fact]
+        public void Module_found_in_configuration_mode_answers_at_255()
+        {
+            using (var module = new StandIn("06-01-07-01-04-00", 7, mode: 8))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Menu(f1, "findModulesToolStripMenuItem");
+                Form6 search = Ui.Open<Form6>();
+                Ui.Click(search, "button1");
+                Assert.True(Ui.PumpUntil(() => Ui.Open<FindFirstDevice>() != null, 15000));
+                Assert.Equal("Device 1 - Address: 255 - CRO-120-R", Ui.Get<TreeView>(search, "treeView1").Nodes[0].Text);
+                Assert.Equal("CONFIGURATION", search.FindDevice_Identification[0].DeviceMode_Name);
+            }
+        }
+
+        [Fact]
+        public void Listed_module_without_a_window_is_reported_not_handled()
+        {
+            using (var ui = new Ui())
+            {
+                var f1 = new Form1();
+                f1.Show();
+                Menu(f1, "englishToolStripMenuItem");
+                Menu(f1, "selectModuleToolStripMenuItem");
+                Form4 list = Ui.Open<Form4>();
+                Assert.Equal("Select device", list.Text);
+                TreeView tree = Ui.Get<TreeView>(list, "treeView1");
+                tree.SelectedNode = tree.Nodes.Find("06-01-05-01-04-00-003.001", true)[0];
+                Ui.Click(list, "button1");
+                Assert.True(Ui.PumpUntil(() => ui.Messages.Count > 0));
+                Assert.Equal("Selected device is not handled", ui.Messages[0]);
+                Assert.Equal("0", f1.ModBusMaster_DeviceIdentity.ProductCode);
+            }
+        }
+
+        [Fact]
+        public void Language_choice_switches_the_windows_texts()
+        {
+            using (var ui = new Ui())
+            {
+                var f1 = new Form1();
+                f1.Show();
+                Menu(f1, "polishToolStripMenuItem");
+                Menu(f1, "findModulesToolStripMenuItem");
+                Assert.Equal("Znajdź moduł", Ui.Open<Form6>().Text);
+                Menu(f1, "selectModuleToolStripMenuItem");
+                Assert.Equal("Wybór modułu", Ui.Open<Form4>().Text);
+                Assert.Equal("Konfigurator modułów RS485 ModBus", f1.Text);
+                Menu(f1, "englishToolStripMenuItem");
+                Assert.Equal("Modules", ((ToolStripMenuItem)Ui.Field(f1, "modulesToolStripMenuItem")).Text);
+            }
+        }
+
+        [Fact]
+        public void Port_that_cannot_be_opened_gives_a_warning()
+        {
+            using (var ui = new Ui())
+            {
+                var f1 = new Form1();
+                f1.Show();
+                ComboBox ports = Ui.Get<ComboBox>(f1, "comboBox1");
+                ports.Items.Add("/dev/ttyUSB_missing");
+                ports.SelectedItem = "/dev/ttyUSB_missing";
+                Ui.Click(f1, "button1");
+                Assert.False(f1.serialPort1.IsOpen);
+                Assert.True(Ui.PumpUntil(() => ui.Messages.Count > 0));
+                Assert.StartsWith("NIE MOŻNA OTWORZYĆ PORTU COM", ui.Messages[0]);
+            }
+        }
     }
 }
