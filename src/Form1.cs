@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 
@@ -43,8 +44,18 @@ namespace WindowsFormsApplication1
         private int ModBusMaster_ActiveOrder = -1;
         private Stopwatch ModBusMaster_OrderTime = new Stopwatch();
 
+        private string ModBusMaster_ConfigurationFilePath;
+        private Stopwatch ModBusMaster_WriteToFileTime = new Stopwatch();
+        const string ConfigurationFileHeader = "ModBus module configuration";
+
         string Message_Warning;
+        string Message_Info;
         string Message_PortOpenFailed;
+        string Message_NoWindowAnswered;
+        string Message_FileSaved;
+        string Message_FileInvalid;
+        string Message_FileUnhandledDevice;
+        string Text_FileFilter;
         string Message_UnknownDevice;
         string Text_Open, Text_Close;
 
@@ -286,6 +297,125 @@ namespace WindowsFormsApplication1
             if (DeviceIdentity.DeviceMode_Name != null) mode.Text = DeviceIdentity.DeviceMode_Name;
         }
 
+        //************** Plik konfiguracji ******************
+        /// <summary>
+        /// Asks the open module window for its configuration (write flag 1, the window packs its
+        /// controls into WriteData and sets 2); timer2 waits for it and then writes the file.
+        /// </summary>
+        public void ModBusMaster_SaveConfigurationFile(string path)
+        {
+            ModBusMaster_ConfigurationFilePath = path;
+            ModBusMaster_WriteToFileFlag = 1;
+            ModBusMaster_WriteToFileTime.Restart();
+            timer2.Start();
+        }
+
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            if (ModBusMaster_WriteToFileFlag == 2)
+            {
+                timer2.Stop();
+                int length = ModBusMaster_WriteData.Length;
+                while (length > 0 && ModBusMaster_WriteData[length - 1] == 0) length--;
+                string[] data = new string[length];
+                for (int i = 0; i < length; i++) data[i] = Convert.ToString(ModBusMaster_WriteData[i]);
+                File.WriteAllLines(ModBusMaster_ConfigurationFilePath, new string[] {
+                    ConfigurationFileHeader,
+                    "DeviceName=" + ModBusMaster_SlaveDeviceName,
+                    "ProductCode=" + ModBusMaster_SlaveProductCode,
+                    "SerialNumber=" + ModBusMaster_SlaveSerialNumber,
+                    "FirmwareVersion=" + ModBusMaster_SlaveFirmwareVersion,
+                    "Data=" + string.Join(",", data) });
+                ModBusMaster_WriteToFileFlag = 0;
+                MessageBox.Show(Message_FileSaved, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (ModBusMaster_WriteToFileTime.ElapsedMilliseconds > 5000)
+            {
+                timer2.Stop();
+                ModBusMaster_WriteToFileFlag = 0;
+                MessageBox.Show(Message_NoWindowAnswered, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// Reads a configuration file into ReadData and the Slave* strings, opens the module's
+        /// window unless it is open already and raises the read flag so the window fills its
+        /// controls. A file that is not one, or is for a module with no window, changes nothing.
+        /// </summary>
+        public void ModBusMaster_OpenConfigurationFile(string path)
+        {
+            string[] lines = File.ReadAllLines(path);
+            UInt16[] data;
+            if (lines.Length != 6 || lines[0] != ConfigurationFileHeader || !lines[1].StartsWith("DeviceName=") || !lines[2].StartsWith("ProductCode=")
+                || !lines[3].StartsWith("SerialNumber=") || !lines[4].StartsWith("FirmwareVersion=") || !lines[5].StartsWith("Data="))
+            {
+                MessageBox.Show(Message_FileInvalid, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            try
+            {
+                string values = lines[5].Substring(5);
+                data = values.Length == 0 ? new UInt16[0] : Array.ConvertAll(values.Split(','), UInt16.Parse);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Message_FileInvalid, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (data.Length > ModBusMaster_ReadData.Length)
+            {
+                MessageBox.Show(Message_FileInvalid, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            DEVICE_ID_INFO identity = new DEVICE_ID_INFO();
+            identity.DeviceName = lines[1].Substring(11);
+            identity.ProductCode = lines[2].Substring(12);
+            identity.SerialNumber = lines[3].Substring(13);
+            identity.FirmwareVersion = lines[4].Substring(16);
+
+            bool open = false;
+            foreach (Form form in Application.OpenForms)
+            {
+                Control[] code = form.Controls.Find("label12", true);
+                if (form != this && code.Length > 0 && code[0].Text == identity.ProductCode) open = true;
+            }
+            if (!open)
+            {
+                DEVICE_ID_INFO previous = ModBusMaster_DeviceIdentity;
+                ModBusMaster_DeviceIdentity = identity;
+                ModBusMaster_OpenConfiguration(identity);
+                if (ModBusMaster_DeviceIdentity.ProductCode == "0")
+                {
+                    ModBusMaster_DeviceIdentity = previous;
+                    MessageBox.Show(Message_FileUnhandledDevice, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            Array.Clear(ModBusMaster_ReadData, 0, ModBusMaster_ReadData.Length);
+            Array.Copy(data, ModBusMaster_ReadData, data.Length);
+            ModBusMaster_SlaveDeviceName = identity.DeviceName;
+            ModBusMaster_SlaveProductCode = identity.ProductCode;
+            ModBusMaster_SlaveSerialNumber = identity.SerialNumber;
+            ModBusMaster_SlaveFirmwareVersion = identity.FirmwareVersion;
+            ModBusMaster_ReadFromFileFlag = 1;
+        }
+
+        private void saveConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = Text_FileFilter;
+            if (dialog.ShowDialog() == DialogResult.OK) ModBusMaster_SaveConfigurationFile(dialog.FileName);
+        }
+
+        private void openConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = Text_FileFilter;
+            if (dialog.ShowDialog() == DialogResult.OK) ModBusMaster_OpenConfigurationFile(dialog.FileName);
+        }
+
         //************** Menu ******************
         private void findModulesToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -315,6 +445,9 @@ namespace WindowsFormsApplication1
             {
                 case 1:
                     this.Text = "RS485 ModBus modules configurator";
+                    fileToolStripMenuItem.Text = "File";
+                    saveConfigurationToolStripMenuItem.Text = "Save configuration";
+                    openConfigurationToolStripMenuItem.Text = "Open configuration";
                     modulesToolStripMenuItem.Text = "Modules";
                     findModulesToolStripMenuItem.Text = "Find modules on the bus";
                     selectModuleToolStripMenuItem.Text = "Select module from the list";
@@ -329,9 +462,18 @@ namespace WindowsFormsApplication1
                     Message_Warning = "WARNING";
                     Message_PortOpenFailed = "CANNOT OPEN THE COM PORT";
                     Message_UnknownDevice = "Unknown device";
+                    Message_Info = "INFORMATION";
+                    Message_NoWindowAnswered = "NO MODULE CONFIGURATION WINDOW ANSWERED";
+                    Message_FileSaved = "Configuration saved";
+                    Message_FileInvalid = "THIS IS NOT A MODULE CONFIGURATION FILE";
+                    Message_FileUnhandledDevice = "The module of this file is not handled";
+                    Text_FileFilter = "Configuration files (*.cfg)|*.cfg|All files (*.*)|*.*";
                     break;
                 default:
                     this.Text = "Konfigurator modułów RS485 ModBus";
+                    fileToolStripMenuItem.Text = "Plik";
+                    saveConfigurationToolStripMenuItem.Text = "Zapisz konfigurację";
+                    openConfigurationToolStripMenuItem.Text = "Otwórz konfigurację";
                     modulesToolStripMenuItem.Text = "Moduły";
                     findModulesToolStripMenuItem.Text = "Znajdź moduły na magistrali";
                     selectModuleToolStripMenuItem.Text = "Wybierz moduł z listy";
@@ -346,6 +488,12 @@ namespace WindowsFormsApplication1
                     Message_Warning = "UWAGA";
                     Message_PortOpenFailed = "NIE MOŻNA OTWORZYĆ PORTU COM";
                     Message_UnknownDevice = "Nieobsługiwany moduł";
+                    Message_Info = "INFORMACJA";
+                    Message_NoWindowAnswered = "ŻADNE OKNO KONFIGURACJI MODUŁU NIE ODPOWIEDZIAŁO";
+                    Message_FileSaved = "Konfiguracja zapisana";
+                    Message_FileInvalid = "TO NIE JEST PLIK KONFIGURACJI MODUŁU";
+                    Message_FileUnhandledDevice = "Moduł z tego pliku nie jest obsługiwany";
+                    Text_FileFilter = "Pliki konfiguracji (*.cfg)|*.cfg|Wszystkie pliki (*.*)|*.*";
                     break;
             }
             PortStateRefresh();
