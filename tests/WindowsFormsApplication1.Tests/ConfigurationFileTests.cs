@@ -1,0 +1,51 @@
+using System.IO;
+using Xunit;
+
+namespace WindowsFormsApplication1.Tests
+{
+    public class ConfigurationFileTests
+    {
+        [Fact]
+        public void Wrong_file_or_module_without_window_gives_its_message_and_changes_nothing()
+        {
+            string path = Path.GetTempFileName();
+            using (var ui = new Ui())
+            {
+                var f1 = new Form1();
+                f1.ModBusMaster_LanguageSelection = 1;
+                f1.Show();
+                f1.ModBusMaster_ReadData[3] = 77;
+
+                File.WriteAllText(path, "not a configuration\n");
+                f1.ModBusMaster_OpenConfigurationFile(path);
+                File.WriteAllLines(path, new[] { "ModBus module configuration", "DeviceName=CAODI-120-R", "ProductCode=06-01-05-01-04-00",
+                    "SerialNumber=--------", "FirmwareVersion=003.001", "Data=1,2,3,4" });
+                f1.ModBusMaster_OpenConfigurationFile(path);
+
+                Assert.True(Ui.PumpUntil(() => ui.Messages.Count == 2));
+                Assert.Equal(new[] { "THIS IS NOT A MODULE CONFIGURATION FILE", "The module of this file is not handled" }, ui.Messages);
+                Assert.Equal(77, f1.ModBusMaster_ReadData[3]);
+                Assert.Equal(0, f1.ModBusMaster_ReadFromFileFlag);
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void Saving_with_no_window_to_answer_gives_a_message()
+        {
+            string path = Path.GetTempFileName();
+            File.Delete(path);
+            using (var ui = new Ui())
+            {
+                var f1 = new Form1();
+                f1.ModBusMaster_LanguageSelection = 1;
+                f1.Show();
+                f1.ModBusMaster_SaveConfigurationFile(path);
+                Assert.True(Ui.PumpUntil(() => ui.Messages.Count > 0, 8000));
+                Assert.Equal("NO MODULE CONFIGURATION WINDOW ANSWERED", ui.Messages[0]);
+                Assert.Equal(0, f1.ModBusMaster_WriteToFileFlag);
+                Assert.False(File.Exists(path));
+            }
+        }
+    }
+}
