@@ -4,6 +4,9 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 
+// The windows share one message loop and one set of open forms: tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WindowsFormsApplication1.Tests
 {
     /// <summary>
