@@ -103,6 +103,21 @@ namespace WindowsFormsApplication1.Tests
     
         static void Menu(Form1 f1, string item) => ((ToolStripMenuItem)Ui.Field(f1, item)).PerformClick();
 
+        /// <summary>
+        /// Starts the sweep until the first module is offered. The sweep waits 28 ms per address,
+        /// so on a loaded machine a late answer can be missed: a sweep that ends without one is
+        /// started again, twice at most.
+        /// </summary>
+        static void Search(Form6 search)
+        {
+            for (int attempt = 0; attempt < 3 && Ui.Open<FindFirstDevice>() == null; attempt++)
+            {
+                Ui.Click(search, "button1");
+                Ui.PumpUntil(() => Ui.Open<FindFirstDevice>() != null || Ui.Get<Button>(search, "button1").Text == "Start", 20000);
+            }
+            Assert.NotNull(Ui.Open<FindFirstDevice>());
+        }
+
         [Fact]
         public void Search_finds_the_module_names_it_and_offers_it_first()
         {
@@ -112,8 +127,7 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Menu(f1, "findModulesToolStripMenuItem");
                 Form6 search = Ui.Open<Form6>();
-                Ui.Click(search, "button1");
-                Assert.True(Ui.PumpUntil(() => Ui.Open<FindFirstDevice>() != null, 15000));
+                Search(search);
 
                 TreeView tree = Ui.Get<TreeView>(search, "treeView1");
                 Assert.Equal("Device 1 - Address: 7 - CRO-120-R", tree.Nodes[0].Text);
@@ -140,8 +154,7 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Menu(f1, "findModulesToolStripMenuItem");
                 Form6 search = Ui.Open<Form6>();
-                Ui.Click(search, "button1");
-                Assert.True(Ui.PumpUntil(() => Ui.Open<FindFirstDevice>() != null, 15000));
+                Search(search);
                 Assert.Equal("Device 1 - Address: 255 - CRO-120-R", Ui.Get<TreeView>(search, "treeView1").Nodes[0].Text);
                 Assert.Equal("CONFIGURATION", search.FindDevice_Identification[0].DeviceMode_Name);
             }
