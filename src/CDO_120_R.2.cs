@@ -227,6 +227,12 @@ namespace WindowsFormsApplication1
                 }
                 else if (Error > 0)
                 {
+                    for (int i = 0; i < OutputParametersRead_NumberOfOreders; i++)
+                    {
+                        F1.ModBusMaster_Orders[OutputParametersRead_Sequence[i]].OrderExecutionFlag = 0;
+                    }
+
+                    F1.ModBusMaster_Status = 0;
                     OutputParameters_ReadSequenceFlag = IDLE;
                     MessageBox.Show(Message_ReadParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -266,6 +272,12 @@ namespace WindowsFormsApplication1
                 }
                 else if (Error > 0)
                 {
+                    for (int i = 0; i < OutputParametersWrite_NumberOfOreders; i++)
+                    {
+                        F1.ModBusMaster_Orders[OutputParametersWrite_Sequence[i]].OrderExecutionFlag = 0;
+                    }
+
+                    F1.ModBusMaster_Status = 0;
                     OutputParameters_WriteSequenceFlag = IDLE;
                     MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -303,7 +315,7 @@ namespace WindowsFormsApplication1
 
                     //Odswiezenie kanalek formy na podstawie adresow Mastera
                     RS485_FunctionalitySelection();
-                    RS485_DipSwitchValuesRefrash();
+                    RS485_DipSwitchValuesRefresh();
 
                     //Reset kolorow kanalek
                     RS485Parameters_BackColorReset();
@@ -323,9 +335,11 @@ namespace WindowsFormsApplication1
                         // The flag is set before the addresses are filled in, which is harmless
                         // because F1.ModBusMaster_Handle only runs at the top of the tick.
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].OrderExecutionFlag = 1;
-                        // The chunked stages leave order 12 pointing past 665, so it has to be set
-                        // back to the general block at 650/190 before every new run.
+                        // The chunked stages leave order 12 pointing past 665 with a chunk's count, so
+                        // it has to be set back to the general block, 6 registers at 650/190, before
+                        // every new run.
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].RegisterStartingAddres = 650;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].NoOfRegisters = 6;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].MemoryAddress = 190;
                         RS485Parameters_ModBusMaster_Read_SequenceFlag = IN_PROGRESS;
                     }
@@ -390,6 +404,7 @@ namespace WindowsFormsApplication1
                         RS485Parameters_ModBusMaster_WriteOrders_Sequence[0] = 13;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].OrderExecutionFlag = 1;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].RegisterStartingAddres = 650;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].NoOfRegisters = 6;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].MemoryAddress = 190;
                         RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag = IN_PROGRESS;
                     }
@@ -741,6 +756,7 @@ namespace WindowsFormsApplication1
                         RS485Parameters_ModBusMaster_WriteOrders_Sequence[0] = 13;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].OrderExecutionFlag = 1;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].RegisterStartingAddres = 650;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].NoOfRegisters = 6;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].MemoryAddress = 190;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].OrderExecutionFlag = 1;
                         RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag = IN_PROGRESS;

@@ -903,6 +903,137 @@ namespace WindowsFormsApplication1
             // The colour reset runs last, after every Checked assignment in the five loops.
             OutputParameters_BackColorReset();
         }
+
+        private void OutputParameters_BackColorReset()
+        {
+            foreach (Control ctrl in tableLayoutPanel36.Controls)
+            {
+                if (ctrl is CheckBox)
+                {
+                    CheckBox chkbox = (CheckBox)ctrl;
+                    chkbox.BackColor = Color.White;
+                }
+            }
+            foreach (Control ctrl in tableLayoutPanel33.Controls)
+            {
+                if (ctrl is CheckBox)
+                {
+                    CheckBox chkbox = (CheckBox)ctrl;
+                    chkbox.BackColor = Color.White;
+                }
+            }
+            foreach (Control ctrl in tableLayoutPanel34.Controls)
+            {
+                if (ctrl is CheckBox)
+                {
+                    CheckBox chkbox = (CheckBox)ctrl;
+                    chkbox.BackColor = Color.White;
+                }
+            }
+            foreach (Control ctrl in tableLayoutPanel35.Controls)
+            {
+                if (ctrl is CheckBox)
+                {
+                    CheckBox chkbox = (CheckBox)ctrl;
+                    chkbox.BackColor = Color.White;
+                }
+            }
+            foreach (Control ctrl in tableLayoutPanel12.Controls)
+            {
+                if (ctrl is CheckBox)
+                {
+                    CheckBox chkbox = (CheckBox)ctrl;
+                    chkbox.BackColor = Color.White;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Inverse of OutputParametersReadRefresh: each checked box sets the bit of its TabIndex
+        /// in the register of its panel (122, 125, 124, 123, 126).
+        /// </summary>
+        private void OutputParametersWriteRefresh()
+        {
+            uint singleWord;
+            //KONFIGURACJA WYJSCIA NO
+            singleWord = 0;
+            foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel36.Controls)
+            {
+                if (singleControl is System.Windows.Forms.CheckBox)
+                {
+                    System.Windows.Forms.CheckBox singleCheckBox = (System.Windows.Forms.CheckBox)singleControl;
+                    if (singleCheckBox.Checked) singleWord |= Convert.ToUInt16(Math.Pow(2, singleCheckBox.TabIndex));
+                }
+            }
+            F1.ModBusMaster_WriteData[122] = Convert.ToUInt16(singleWord);
+            singleWord = 0;
+            foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel33.Controls)
+            {
+                if (singleControl is System.Windows.Forms.CheckBox)
+                {
+                    System.Windows.Forms.CheckBox singleCheckBox = (System.Windows.Forms.CheckBox)singleControl;
+                    if (singleCheckBox.Checked) singleWord |= Convert.ToUInt16(Math.Pow(2, singleCheckBox.TabIndex));
+                }
+            }
+            F1.ModBusMaster_WriteData[125] = Convert.ToUInt16(singleWord);
+            singleWord = 0;
+            foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel34.Controls)
+            {
+                if (singleControl is System.Windows.Forms.CheckBox)
+                {
+                    System.Windows.Forms.CheckBox singleCheckBox = (System.Windows.Forms.CheckBox)singleControl;
+                    if (singleCheckBox.Checked) singleWord |= Convert.ToUInt16(Math.Pow(2, singleCheckBox.TabIndex));
+                }
+            }
+            F1.ModBusMaster_WriteData[124] = Convert.ToUInt16(singleWord);
+            singleWord = 0;
+            foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel35.Controls)
+            {
+                if (singleControl is System.Windows.Forms.CheckBox)
+                {
+                    System.Windows.Forms.CheckBox singleCheckBox = (System.Windows.Forms.CheckBox)singleControl;
+                    if (singleCheckBox.Checked) singleWord |= Convert.ToUInt16(Math.Pow(2, singleCheckBox.TabIndex));
+                }
+            }
+            F1.ModBusMaster_WriteData[123] = Convert.ToUInt16(singleWord);
+            singleWord = 0;
+            foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel12.Controls)
+            {
+                if (singleControl is System.Windows.Forms.CheckBox)
+                {
+                    System.Windows.Forms.CheckBox singleCheckBox = (System.Windows.Forms.CheckBox)singleControl;
+                    if (singleCheckBox.Checked) singleWord |= Convert.ToUInt16(Math.Pow(2, singleCheckBox.TabIndex));
+                }
+            }
+            F1.ModBusMaster_WriteData[126] = Convert.ToUInt16(singleWord);
+        }
+
+        //Odczyt parametrów wyjść - order 6
+        private void button114_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+            if (F1.timer1.Enabled)
+            {
+                OutputParameters_ReadSequenceFlag = IN_PROGRESS;
+                OutputParametersRead_NumberOfOreders = 1;
+                OutputParametersRead_Sequence[0] = 6;
+                F1.ModBusMaster_Orders[6].OrderExecutionFlag = 1;
+            }
+        }
+
+        //Zapis parametrów wyjść - order 7
+        private void button115_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+            if (F1.timer1.Enabled)
+            {
+                OutputParametersWriteRefresh();
+                OutputParameters_WriteSequenceFlag = IN_PROGRESS;
+                OutputParametersWrite_NumberOfOreders = 1;
+                OutputParametersWrite_Sequence[0] = 7;
+                F1.ModBusMaster_Orders[7].OrderExecutionFlag = 1;
+            }
+        }
         #endregion
   }
 }

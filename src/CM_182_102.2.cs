@@ -37,6 +37,58 @@ namespace WindowsFormsApplication1
             DeviceAddress_RefreshFlag = IN_PROGRESS;
         }
 
+        //-------------switch device mode (as the sibling windows: order 16, 0x24 on words 0..6)
+        private void button2_Click(object sender, EventArgs e)
+        {
+            string[] str;
+            if ((comboBox2.Text == null) || (comboBox2.Text == label18.Text))
+            {
+                // do not switch mode if same mode selected
+            }
+            else
+            {
+                ModBusMaster_ComunicationOn();
+                if (F1.serialPort1.IsOpen == true)
+                {
+                    str = label12.Text.Split('-');
+                    F1.ModBusMaster_WriteData[0] = Convert.ToUInt16(Convert.ToUInt16(str[0]) * 256 + Convert.ToUInt16(str[1]));
+                    F1.ModBusMaster_WriteData[1] = Convert.ToUInt16(Convert.ToUInt16(str[2]) * 256 + Convert.ToUInt16(str[3]));
+                    F1.ModBusMaster_WriteData[2] = Convert.ToUInt16(Convert.ToUInt16(str[4]) * 256 + Convert.ToUInt16(str[5]));
+                    if (label16.Text != "--------")
+                    {
+                        str = label16.Text.Split('.');
+                        F1.ModBusMaster_WriteData[3] = Convert.ToUInt16(Convert.ToUInt16(str[0]) * 256 + Convert.ToUInt16(str[1]));
+                    }
+                    else F1.ModBusMaster_WriteData[3] = 0;
+                    if (label14.Text != "--------")
+                    {
+                        str = label14.Text.Split('-');
+                        F1.ModBusMaster_WriteData[4] = Convert.ToUInt16(Convert.ToUInt16(str[0]) * 256 + Convert.ToUInt16(str[1]));
+                        F1.ModBusMaster_WriteData[5] = Convert.ToUInt16(str[2]);
+                    }
+                    else
+                    {
+                        F1.ModBusMaster_WriteData[4] = 0;
+                        F1.ModBusMaster_WriteData[5] = 0;
+                    }
+                    // order function code - there are different function codes for different expected order
+                    switch (comboBox2.Text)
+                    {
+                        case "RUN": F1.ModBusMaster_WriteData[6] = 3; SwitchMode_Refresh_DelayTimeout = 100; break;
+                        case "STOP": F1.ModBusMaster_WriteData[6] = 1; SwitchMode_Refresh_DelayTimeout = 100; break;
+                        case "CONFIGURATION": F1.ModBusMaster_WriteData[6] = 2; SwitchMode_Refresh_DelayTimeout = 100; break;
+                        case "RESET": F1.ModBusMaster_WriteData[6] = 5; SwitchMode_Refresh_DelayTimeout = 400; break;
+                        default: F1.ModBusMaster_WriteData[6] = 0; SwitchMode_Refresh_DelayTimeout = 100; break;
+                    }
+                    if (F1.ModBusMaster_WriteData[6] > 0)
+                    {
+                        F1.ModBusMaster_Orders[16].OrderExecutionFlag = 1;
+                        SwitchMode_SequencerFlag = IN_PROGRESS;
+                    }
+                }
+            }
+        }
+
         //-------------
         private void button6_Click(object sender, EventArgs e)
         {
@@ -355,7 +407,7 @@ namespace WindowsFormsApplication1
             numericUpDown3.Value = F1.ModBusMaster_ReadData[24];
             comboBox3.SelectedIndex = (F1.ModBusMaster_ReadData[25]);
 
-            for (var i = 0; i < 15; i++)
+            for (var i = 0; i < 16; i++)
             {
                 // Carries the stored address-filter registers into the write buffer so a write
                 // sends them back as read.
@@ -664,6 +716,7 @@ namespace WindowsFormsApplication1
                     {
                         dataGridView2.Rows[i].Cells[0].Value = Convert.ToString(i + 1);
                     }
+                    label64.Text = Convert.ToString(dataGridView2.RowCount);
                     dataGridView2.ClearSelection();
                 }
             }

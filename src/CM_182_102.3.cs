@@ -26,13 +26,16 @@ namespace WindowsFormsApplication1
             if (DeleteButton_PressedFlag > 0) DeleteButton_PressedFlag = 0;
             else if (ActualValues_Read != IDLE);
             else if (ActualValues_Write != IDLE);
+            else if (dataGridView2.CurrentCell == null);
             else
             {
                 int j = dataGridView2.CurrentCell.RowIndex;
 
                 numericUpDown70.Value = Convert.ToInt16(dataGridView2.Rows[j].Cells[1].Value);
-                numericUpDown69.Value = Convert.ToInt16(dataGridView2.Rows[j].Cells[3].Value);
+                numericUpDown69.Value = Convert.ToInt32(dataGridView2.Rows[j].Cells[3].Value);
                 numericUpDown71.Value = Convert.ToInt16(dataGridView2.Rows[j].Cells[4].Value);
+                // The memory restriction below sets the area's own limit again.
+                numericUpDown72.Maximum = 1999;
                 numericUpDown72.Value = Convert.ToInt16(dataGridView2.Rows[j].Cells[5].Value);
              
                 String tmpval = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
@@ -49,7 +52,7 @@ namespace WindowsFormsApplication1
                     {
                         if      (tmpval == "1: Read coil status")                comboBox22.SelectedIndex = 0;
                         else if (tmpval == "2: Read input status")               comboBox22.SelectedIndex = 1;
-                        else if (tmpval == "3: Read holding registers")          comboBox22.SelectedIndex = 2;
+                        else if (tmpval == "3: Read holding register")           comboBox22.SelectedIndex = 2;
                         else if (tmpval == "4: Read input register")             comboBox22.SelectedIndex = 3;
                         else if (tmpval == "5: Write coil")                      comboBox22.SelectedIndex = 4;
                         else if (tmpval == "6: Write register")                  comboBox22.SelectedIndex = 5;
@@ -281,6 +284,7 @@ namespace WindowsFormsApplication1
                     }
 
 
+                    label36.Text = Convert.ToString(dataGridView1.RowCount);
                     dataGridView1.ClearSelection();
 
                 }
@@ -390,15 +394,19 @@ namespace WindowsFormsApplication1
             if (DeleteButton_PressedFlag > 0) DeleteButton_PressedFlag = 0;
             else if (ActualValues_Read != IDLE);
             else if (ActualValues_Write != IDLE);
+            else if (dataGridView1.CurrentCell == null);
             else
             {
                 int j=dataGridView1.CurrentCell.RowIndex;
 
-                // Convert.ToInt16 throws for cell text outside -32768..32767, and assigning Value
-                // throws if it is outside the control's Minimum..Maximum.
+                // Convert.ToInt16 throws for cell text outside -32768..32767 (the start address,
+                // up to 65535, goes through ToInt32), and assigning Value throws if it is outside
+                // the control's Minimum..Maximum.
                 numericUpDown9.Value = Convert.ToInt16(dataGridView1.Rows[j].Cells[1].Value);
-                numericUpDown10.Value = Convert.ToInt16(dataGridView1.Rows[j].Cells[3].Value);
+                numericUpDown10.Value = Convert.ToInt32(dataGridView1.Rows[j].Cells[3].Value);
                 numericUpDown8.Value = Convert.ToInt16(dataGridView1.Rows[j].Cells[4].Value);
+                // The memory restriction below sets the area's own limit again.
+                numericUpDown7.Maximum = 1999;
                 numericUpDown7.Value = Convert.ToInt16(dataGridView1.Rows[j].Cells[5].Value);
              
                 String tmpval=Convert.ToString(dataGridView1.Rows[j].Cells[6].Value);

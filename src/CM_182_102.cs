@@ -134,6 +134,66 @@ namespace WindowsFormsApplication1
                 F1.ModBusMaster_AddressesFilterRefreshFlag = 0;
             }
 
+            // Switch mode sequencer: order 16 writes the mode, then after the delay order 0
+            // reads the identification back (at 255 once switched to CONFIGURATION).
+            if (SwitchMode_SequencerFlag == IN_PROGRESS)
+            {
+                if (F1.ModBusMaster_Orders[16].OrderExecutionFlag == 3)
+                {
+                    F1.ModBusMaster_Orders[16].OrderExecutionFlag = 0;
+                    F1.ModBusMaster_Status = 0;
+                    SwitchMode_SequencerFlag = IDLE;
+                    SwitchMode_RefreshSequencerFlag = IN_PROGRESS;
+                    SwitchMode_Refresh_DelayCounter = 0;
+                }
+                else if (F1.ModBusMaster_Orders[16].OrderExecutionFlag == 4)
+                {
+                    F1.ModBusMaster_Orders[16].OrderExecutionFlag = 0;
+                    F1.ModBusMaster_Status = 0;
+                    SwitchMode_SequencerFlag = IDLE;
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
+
+            if (SwitchMode_RefreshSequencerFlag == IN_PROGRESS)
+            {
+                SwitchMode_Refresh_DelayCounter++;
+                if (SwitchMode_Refresh_DelayCounter > SwitchMode_Refresh_DelayTimeout)
+                {
+                    if (F1.ModBusMaster_WriteData[6] == 2)
+                    {
+                        F1.ModBusMaster_Orders[0].SlaveAddress = 255;
+                        numericUpDown1.Value = 255;
+                    }
+                    F1.ModBusMaster_Orders[0].OrderExecutionFlag = 1;
+                    SwitchMode_RefreshSequencerFlag = IN_PROGRESS_DONE;
+                }
+            }
+
+            if (SwitchMode_RefreshSequencerFlag == IN_PROGRESS_DONE)
+            {
+                if (F1.ModBusMaster_Orders[0].OrderExecutionFlag == 3)
+                {
+                    F1.ModBusMaster_Orders[0].OrderExecutionFlag = 0;
+                    F1.ModBusMaster_Status = 0;
+                    SwitchMode_RefreshSequencerFlag = IDLE;
+                    switch (F1.ModBusMaster_ReadData[6])
+                    {
+                        case 0: label18.Text = "RUN"; break;
+                        case 1: label18.Text = "STOP"; break;
+                        case 8: label18.Text = "CONFIGURATION"; break;
+                        default: label18.Text = "--------"; break;
+                    }
+                    MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else if (F1.ModBusMaster_Orders[0].OrderExecutionFlag == 4)
+                {
+                    F1.ModBusMaster_Orders[0].OrderExecutionFlag = 0;
+                    F1.ModBusMaster_Status = 0;
+                    SwitchMode_RefreshSequencerFlag = IDLE;
+                }
+            }
+
             //read values
             int TempCalc2;
             int TempCalc3;

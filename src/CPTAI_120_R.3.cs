@@ -420,8 +420,8 @@ namespace WindowsFormsApplication1
                     // 16 share the same bit.
                     _j = Convert.ToUInt16(Math.Pow(2, comboBoxi.TabIndex % 16));
 
-                    if ((F1.ModBusMaster_ReadData[140] & _j) != 0) { comboBoxi.SelectedItem = 1; }
-                    else { comboBoxi.SelectedItem = 0; }
+                    if ((F1.ModBusMaster_ReadData[140] & _j) != 0) { comboBoxi.SelectedIndex = 1; }
+                    else { comboBoxi.SelectedIndex = 0; }
                 }
             }
 
@@ -617,8 +617,8 @@ namespace WindowsFormsApplication1
 
             // These words are set after the panel loops, so they override anything the loops wrote
             // at the same index.
-            F1.ModBusMaster_WriteData[122] = Convert.ToUInt16(numericUpDown9.Value);
-            F1.ModBusMaster_WriteData[82] = Convert.ToUInt16(numericUpDown6.Value);
+            if (numericUpDown9.Value < 0) F1.ModBusMaster_WriteData[122] = Convert.ToUInt16(0xffff - Convert.ToUInt16(numericUpDown9.Value * (-1))); else F1.ModBusMaster_WriteData[122] = Convert.ToUInt16(numericUpDown9.Value);
+            if (numericUpDown6.Value < 0) F1.ModBusMaster_WriteData[82] = Convert.ToUInt16(0xffff - Convert.ToUInt16(numericUpDown6.Value * (-1))); else F1.ModBusMaster_WriteData[82] = Convert.ToUInt16(numericUpDown6.Value);
 
             if (numericUpDown4.Value < 0) F1.ModBusMaster_WriteData[102] = Convert.ToUInt16(0xffff - Convert.ToUInt16(numericUpDown4.Value * (-1))); else F1.ModBusMaster_WriteData[102] = Convert.ToUInt16(numericUpDown4.Value);
 

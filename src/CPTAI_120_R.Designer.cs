@@ -332,7 +332,7 @@ namespace WindowsFormsApplication1
                 {
                     RS485Parameters_SlaveReadPack();
                     RS485_FunctionalitySelection();
-                    RS485_DipSwitchValuesRefrash();
+                    RS485_DipSwitchValuesRefresh();
                     RS485Parameters_BackColorReset();
                     RS485Parameters_Read_SequenceFlag = IDLE;
 
@@ -834,7 +834,7 @@ namespace WindowsFormsApplication1
 
                         RS485Parameters_ModBusMaster_Write_Stage = 0;
                         RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders = 1;
-                        RS485Parameters_ModBusMaster_WriteOrders_Sequence[0] = 13;
+                        RS485Parameters_ModBusMaster_WriteOrders_Sequence[0] = 18;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].OrderExecutionFlag = 1;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].RegisterStartingAddres = 650;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].MemoryAddress = 190;
@@ -1018,6 +1018,7 @@ namespace WindowsFormsApplication1
 
             if(ErasingCommand_RefreshSequencerFlag == IN_PROGRESS)
             {
+                if (F1.ModBusMaster_Orders[26].OrderExecutionFlag == 3) { F1.ModBusMaster_Orders[26].OrderExecutionFlag = 0; F1.ModBusMaster_Status = 0; }
                 if(F1.ModBusMaster_Orders[26].OrderExecutionFlag == 0)
                 {
                     ErasingCommand_RefreshSequencerFlag = IN_PROGRESS_DONE;
@@ -1034,6 +1035,7 @@ namespace WindowsFormsApplication1
 
             if (ErasingCommand_RefreshSequencerFlag == IN_PROGRESS_DONE)
             {
+                for (int i = 0; i < 2; i++) if (F1.ModBusMaster_Orders[i].OrderExecutionFlag == 3) F1.ModBusMaster_Orders[i].OrderExecutionFlag = 0;
                 if ((F1.ModBusMaster_Orders[0].OrderExecutionFlag == 0)&&(F1.ModBusMaster_Orders[1].OrderExecutionFlag == 0))
                 {
                     IdentificationDataRefresh();

@@ -991,5 +991,286 @@ namespace WindowsFormsApplication1
                 checkBox67.BackColor = Color.LightSkyBlue;
             }
         }
+    
+
+        /// <summary>
+        /// Copies the input-parameter words into the panels. The TabIndex of each NumericUpDown is
+        /// its word offset in its block: tableLayoutPanel6 (upper error values) from 80,
+        /// tableLayoutPanel7 (lower error values) from 100 and tableLayoutPanel1 (offsets) from
+        /// 120. The words are signed and decoded as ActualDataRefresh decodes the temperatures.
+        /// Check boxes use TabIndex % 16 as their bit: tableLayoutPanel6 in word 141,
+        /// tableLayoutPanel7 in word 142; combo boxes of tableLayoutPanel5 in word 140.
+        /// </summary>
+        private void InputParametersReadRefresh()
+        {
+            UInt32 _j;
+
+            foreach (Control controli in tableLayoutPanel6.Controls)
+            {
+                if (controli is NumericUpDown)
+                {
+                    NumericUpDown numericUpDowni = (NumericUpDown)controli;
+                    _j = Convert.ToUInt16(numericUpDowni.TabIndex);
+                    if ((F1.ModBusMaster_ReadData[80 + _j] & 0x8000) > 0)
+                        numericUpDowni.Value = (65536 - F1.ModBusMaster_ReadData[80 + _j]) * -1;
+                    else numericUpDowni.Value = F1.ModBusMaster_ReadData[80 + _j];
+                }
+            }
+
+            foreach (Control controli in tableLayoutPanel7.Controls)
+            {
+                if (controli is NumericUpDown)
+                {
+                    NumericUpDown numericUpDowni = (NumericUpDown)controli;
+                    _j = Convert.ToUInt16(numericUpDowni.TabIndex);
+                    if ((F1.ModBusMaster_ReadData[100 + _j] & 0x8000) > 0)
+                        numericUpDowni.Value = (65536 - F1.ModBusMaster_ReadData[100 + _j]) * -1;
+                    else numericUpDowni.Value = F1.ModBusMaster_ReadData[100 + _j];
+                }
+            }
+
+            foreach (Control controli in tableLayoutPanel1.Controls)
+            {
+                if (controli is NumericUpDown)
+                {
+                    NumericUpDown numericUpDowni = (NumericUpDown)controli;
+                    _j = Convert.ToUInt16(numericUpDowni.TabIndex);
+                    if ((F1.ModBusMaster_ReadData[120 + _j] & 0x8000) > 0)
+                        numericUpDowni.Value = (65536 - F1.ModBusMaster_ReadData[120 + _j]) * -1;
+                    else numericUpDowni.Value = F1.ModBusMaster_ReadData[120 + _j];
+                }
+            }
+
+            foreach (Control controli in tableLayoutPanel5.Controls)
+            {
+                if (controli is ComboBox)
+                {
+                    ComboBox comboBoxi = (ComboBox)controli;
+                    _j = Convert.ToUInt16(Math.Pow(2, comboBoxi.TabIndex % 16));
+                    if ((F1.ModBusMaster_ReadData[140] & _j) != 0) comboBoxi.SelectedIndex = 1;
+                    else comboBoxi.SelectedIndex = 0;
+                }
+            }
+
+            foreach (Control controli in tableLayoutPanel6.Controls)
+            {
+                if (controli is CheckBox)
+                {
+                    CheckBox checkBoxi = (CheckBox)controli;
+                    _j = Convert.ToUInt16(Math.Pow(2, checkBoxi.TabIndex % 16));
+                    if ((F1.ModBusMaster_ReadData[141] & _j) != 0) checkBoxi.Checked = true;
+                    else checkBoxi.Checked = false;
+                }
+            }
+
+            foreach (Control controli in tableLayoutPanel7.Controls)
+            {
+                if (controli is CheckBox)
+                {
+                    CheckBox checkBoxi = (CheckBox)controli;
+                    _j = Convert.ToUInt16(Math.Pow(2, checkBoxi.TabIndex % 16));
+                    if ((F1.ModBusMaster_ReadData[142] & _j) != 0) checkBoxi.Checked = true;
+                    else checkBoxi.Checked = false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the write buffer from the panels with the same offsets and bits as
+        /// InputParametersReadRefresh; a negative value is sent as its 16-bit two's complement
+        /// (-15 gives 65521), the inverse of the read.
+        /// </summary>
+        private void InputParametersWriteRefresh()
+        {
+            UInt32 _i;
+
+            foreach (Control controli in tableLayoutPanel6.Controls)
+            {
+                if (controli is NumericUpDown)
+                {
+                    NumericUpDown numericUpDowni = (NumericUpDown)controli;
+                    _i = Convert.ToUInt16(numericUpDowni.TabIndex);
+                    if (numericUpDowni.Value < 0)
+                        F1.ModBusMaster_WriteData[80 + _i] = Convert.ToUInt16(65536 + numericUpDowni.Value);
+                    else F1.ModBusMaster_WriteData[80 + _i] = Convert.ToUInt16(numericUpDowni.Value);
+                }
+            }
+
+            foreach (Control controli in tableLayoutPanel7.Controls)
+            {
+                if (controli is NumericUpDown)
+                {
+                    NumericUpDown numericUpDowni = (NumericUpDown)controli;
+                    _i = Convert.ToUInt16(numericUpDowni.TabIndex);
+                    if (numericUpDowni.Value < 0)
+                        F1.ModBusMaster_WriteData[100 + _i] = Convert.ToUInt16(65536 + numericUpDowni.Value);
+                    else F1.ModBusMaster_WriteData[100 + _i] = Convert.ToUInt16(numericUpDowni.Value);
+                }
+            }
+
+            foreach (Control controli in tableLayoutPanel1.Controls)
+            {
+                if (controli is NumericUpDown)
+                {
+                    NumericUpDown numericUpDowni = (NumericUpDown)controli;
+                    _i = Convert.ToUInt16(numericUpDowni.TabIndex);
+                    if (numericUpDowni.Value < 0)
+                        F1.ModBusMaster_WriteData[120 + _i] = Convert.ToUInt16(65536 + numericUpDowni.Value);
+                    else F1.ModBusMaster_WriteData[120 + _i] = Convert.ToUInt16(numericUpDowni.Value);
+                }
+            }
+
+            // Each bit word is cleared first, so an unchecked box clears its bit.
+            F1.ModBusMaster_WriteData[140] = 0;
+            foreach (Control controli in tableLayoutPanel5.Controls)
+            {
+                if (controli is ComboBox)
+                {
+                    ComboBox comboBoxi = (ComboBox)controli;
+                    _i = Convert.ToUInt16(Math.Pow(2, comboBoxi.TabIndex % 16));
+                    if (comboBoxi.SelectedIndex == 1) F1.ModBusMaster_WriteData[140] |= Convert.ToUInt16(_i);
+                }
+            }
+
+            F1.ModBusMaster_WriteData[141] = 0;
+            foreach (Control controli in tableLayoutPanel6.Controls)
+            {
+                if (controli is CheckBox)
+                {
+                    CheckBox checkBoxi = (CheckBox)controli;
+                    _i = Convert.ToUInt16(Math.Pow(2, checkBoxi.TabIndex % 16));
+                    if (checkBoxi.Checked) F1.ModBusMaster_WriteData[141] |= Convert.ToUInt16(_i);
+                }
+            }
+
+            F1.ModBusMaster_WriteData[142] = 0;
+            foreach (Control controli in tableLayoutPanel7.Controls)
+            {
+                if (controli is CheckBox)
+                {
+                    CheckBox checkBoxi = (CheckBox)controli;
+                    _i = Convert.ToUInt16(Math.Pow(2, checkBoxi.TabIndex % 16));
+                    if (checkBoxi.Checked) F1.ModBusMaster_WriteData[142] |= Convert.ToUInt16(_i);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Enables every input-parameter group together with both of its buttons.
+        /// </summary>
+        private void InputParameters_Enable()
+        {
+            groupBox4.Enabled = true;
+            groupBox18.Enabled = true;
+            groupBox19.Enabled = true;
+            groupBox8.Enabled = true;
+            button3.Enabled = true;
+            button4.Enabled = true;
+        }
+
+        /// <summary>
+        /// button3 stays enabled, so the parameters can still be read while editing is locked.
+        /// </summary>
+        private void InputParameters_Disable()
+        {
+            groupBox4.Enabled = false;
+            groupBox18.Enabled = false;
+            groupBox19.Enabled = false;
+            groupBox8.Enabled = false;
+            button4.Enabled = false;
+        }
+
+        private void PROGParameters_BackColorReset()
+        {
+            comboBox15.BackColor = Color.White;
+            numericUpDown62.BackColor = Color.White;
+            comboBox16.BackColor = Color.White;
+            comboBox17.BackColor = Color.White;
+            numericUpDown63.BackColor = Color.White;
+        }
+
+        /// <summary>
+        /// Queues a read of the PROG parameters (order 19, registers 410.. into memory 150..).
+        /// </summary>
+        private void button12_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+            if (F1.serialPort1.IsOpen)
+            {
+                PROGParameters_Read_NumberOfOreders = 1;
+                PROGParameters_Read_Sequence[0] = 19;
+                for (int i = 0; i < PROGParameters_Read_NumberOfOreders; i++) F1.ModBusMaster_Orders[PROGParameters_Read_Sequence[i]].OrderExecutionFlag = 1;
+                PROGParameters_Read_SequenceFlag = IN_PROGRESS;
+            }
+        }
+
+        /// <summary>
+        /// The buffer is packed before order 20 is flagged, so it sends the values on screen.
+        /// </summary>
+        private void button11_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+            if (F1.serialPort1.IsOpen)
+            {
+                PROGParameters_WritePack();
+                PROGParameters_Write_NumberOfOreders = 1;
+                PROGParameters_Write_Sequence[0] = 20;
+                for (int i = 0; i < PROGParameters_Write_NumberOfOreders; i++) F1.ModBusMaster_Orders[PROGParameters_Write_Sequence[i]].OrderExecutionFlag = 1;
+                PROGParameters_Write_SequenceFlag = IN_PROGRESS;
+            }
+        }
+
+        private void PROGParameters_Enable()
+        {
+            groupBox20.Enabled = true;
+            groupBox21.Enabled = true;
+            button12.Enabled = true;
+            button11.Enabled = true;
+        }
+
+        /// <summary>
+        /// button12 (read) stays enabled while button11 (write) is disabled.
+        /// </summary>
+        private void PROGParameters_Disable()
+        {
+            groupBox20.Enabled = false;
+            groupBox21.Enabled = false;
+            button11.Enabled = false;
+        }
+
+        /// <summary>
+        /// Registers 151 and 155 are skipped. A combo box is written as its item index.
+        /// </summary>
+        private void PROGParameters_WritePack()
+        {
+            F1.ModBusMaster_WriteData[150] = (UInt16)comboBox15.SelectedIndex;
+            F1.ModBusMaster_WriteData[152] = (UInt16)numericUpDown62.Value;
+            F1.ModBusMaster_WriteData[153] = (UInt16)comboBox16.SelectedIndex;
+            F1.ModBusMaster_WriteData[154] = (UInt16)comboBox17.SelectedIndex;
+            F1.ModBusMaster_WriteData[156] = (UInt16)numericUpDown63.Value;
+        }
+
+        /// <summary>
+        /// Out-of-range register values are replaced before they reach the controls (and in
+        /// ReadData), because a SelectedIndex past the item list throws.
+        /// </summary>
+        private void PROGParameters_ReadPack()
+        {
+            // comboBox15 holds one item only ("ModBus RTU Slave"), so any other value falls back to 0.
+            if (F1.ModBusMaster_ReadData[150] > 0) F1.ModBusMaster_ReadData[150] = 0;
+            comboBox15.SelectedIndex = (int)F1.ModBusMaster_ReadData[150];
+
+            if (F1.ModBusMaster_ReadData[152] < 1) F1.ModBusMaster_ReadData[152] = 1;
+            numericUpDown62.Value = F1.ModBusMaster_ReadData[152];
+
+            if (F1.ModBusMaster_ReadData[153] > 7) F1.ModBusMaster_ReadData[153] = 3;
+            comboBox16.SelectedIndex = (int)F1.ModBusMaster_ReadData[153];
+
+            if (F1.ModBusMaster_ReadData[154] > 6) F1.ModBusMaster_ReadData[154] = 0;
+            comboBox17.SelectedIndex = (int)F1.ModBusMaster_ReadData[154];
+
+            numericUpDown63.Value = F1.ModBusMaster_ReadData[156];
+            PROGParameters_BackColorReset();
+        }
     }
 }

@@ -729,7 +729,7 @@ namespace WindowsFormsApplication1
                     // this function.
                     if (A == "1: Read coil status")             comboBox22.SelectedIndex = 0;
                     else if (A == "2: Read input status")       comboBox22.SelectedIndex = 1;
-                    else if (A == "3: Read holding registers")  comboBox22.SelectedIndex = 2;
+                    else if (A == "3: Read holding register")   comboBox22.SelectedIndex = 2;
                     else if (A == "4: Read input register")     comboBox22.SelectedIndex = 3;
                     else if (A == "5: Write coil")              comboBox22.SelectedIndex = 4;
                     else if (A == "6: Write register")          comboBox22.SelectedIndex = 5;

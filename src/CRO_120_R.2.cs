@@ -367,7 +367,7 @@ namespace WindowsFormsApplication1
                 {
                     RS485Parameters_SlaveReadPack();
                     RS485_FunctionalitySelection();
-                    RS485_DipSwitchValuesRefrash();
+                    RS485_DipSwitchValuesRefresh();
 
                     RS485Parameters_BackColorReset();
                     RS485Parameters_Read_SequenceFlag = IDLE;
@@ -384,6 +384,7 @@ namespace WindowsFormsApplication1
 
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].RegisterStartingAddres = 650;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].MemoryAddress = 190;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].NoOfRegisters = 6;
 
                         RS485Parameters_ModBusMaster_Read_SequenceFlag = IN_PROGRESS;
                     }
@@ -462,6 +463,7 @@ namespace WindowsFormsApplication1
 
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].RegisterStartingAddres = 650;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].MemoryAddress = 190;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].NoOfRegisters = 6;
 
                         RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag = IN_PROGRESS;
                     }
@@ -892,6 +894,7 @@ namespace WindowsFormsApplication1
 
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].RegisterStartingAddres = 650;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].MemoryAddress = 190;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].NoOfRegisters = 6;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].OrderExecutionFlag = 1;
 
                         RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag = IN_PROGRESS;
@@ -912,9 +915,9 @@ namespace WindowsFormsApplication1
                     counter_exec = 0;
                     counter_error = 0;
 
-                    for (; counter < AllParametersRead_NumberOfOreders; counter++)
+                    for (; counter < AllParametersWrite_NumberOfOreders; counter++)
                     {
-                        F1.ModBusMaster_Orders[AllParametersRead_Sequence[counter]].OrderExecutionFlag = 0;
+                        F1.ModBusMaster_Orders[AllParametersWrite_Sequence[counter]].OrderExecutionFlag = 0;
                     }
 
                     F1.ModBusMaster_Status = 0;

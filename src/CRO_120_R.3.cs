@@ -859,5 +859,64 @@ namespace WindowsFormsApplication1
             }
         }
         //*****************************************************************************
+        private void OutputParametersWriteRefresh()
+        {
+            UInt16 value;
+
+            // The inverse of OutputParametersReadRefresh: each check box sets the bit given by its
+            // TabIndex in the word of its panel.
+            value = 0;
+            foreach (Control ctrl in tableLayoutPanel36.Controls)
+                if ((ctrl is CheckBox) && ((CheckBox)ctrl).Checked) value |= Convert.ToUInt16(Math.Pow(2, ctrl.TabIndex));
+            F1.ModBusMaster_WriteData[122] = value;
+
+            value = 0;
+            foreach (Control ctrl in tableLayoutPanel35.Controls)
+                if ((ctrl is CheckBox) && ((CheckBox)ctrl).Checked) value |= Convert.ToUInt16(Math.Pow(2, ctrl.TabIndex));
+            F1.ModBusMaster_WriteData[123] = value;
+
+            value = 0;
+            foreach (Control ctrl in tableLayoutPanel34.Controls)
+                if ((ctrl is CheckBox) && ((CheckBox)ctrl).Checked) value |= Convert.ToUInt16(Math.Pow(2, ctrl.TabIndex));
+            F1.ModBusMaster_WriteData[124] = value;
+
+            value = 0;
+            foreach (Control ctrl in tableLayoutPanel33.Controls)
+                if ((ctrl is CheckBox) && ((CheckBox)ctrl).Checked) value |= Convert.ToUInt16(Math.Pow(2, ctrl.TabIndex));
+            F1.ModBusMaster_WriteData[125] = value;
+
+            value = 0;
+            foreach (Control ctrl in tableLayoutPanel12.Controls)
+                if ((ctrl is CheckBox) && ((CheckBox)ctrl).Checked) value |= Convert.ToUInt16(Math.Pow(2, ctrl.TabIndex));
+            F1.ModBusMaster_WriteData[126] = value;
+        }
+        //*****************************************************************************
+        private void button114_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+
+            if (F1.timer1.Enabled)
+            {
+                OutputParameters_ReadSequenceFlag = IN_PROGRESS;
+                OutputParametersRead_NumberOfOreders = 1;
+                OutputParametersRead_Sequence[0] = 6;
+                F1.ModBusMaster_Orders[6].OrderExecutionFlag = 1;
+            }
+        }
+        //*****************************************************************************
+        private void button115_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+
+            if (F1.timer1.Enabled)
+            {
+                OutputParametersWriteRefresh();
+                OutputParameters_WriteSequenceFlag = IN_PROGRESS;
+                OutputParametersWrite_NumberOfOreders = 1;
+                OutputParametersWrite_Sequence[0] = 7;
+                F1.ModBusMaster_Orders[7].OrderExecutionFlag = 1;
+            }
+        }
+        //*****************************************************************************
     }
 }

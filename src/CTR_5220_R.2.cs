@@ -109,12 +109,6 @@ namespace WindowsFormsApplication1
 
             // $Mode - configure variables
             Master_FirstOrderFlag = 0;
-            // The state values are assigned here, before the flags below copy IDLE. Moving the
-            // flag assignments above these lines would give the flags whatever these fields held
-            // before.
-            IDLE              = 0;
-            IN_PROGRESS       = 1;
-            IN_PROGRESS_DONE  = 2;
 
             // $Mode - configure (Actual Values)read/write flags
             ActualValues_ReadSequenceFlag   = IDLE;

@@ -29,7 +29,7 @@ namespace WindowsFormsApplication1
             // Cyclic polling of live values. Every ActualValues_CyclicRefreshTimeout ticks, a new
             // read of orders 0 and 1 is queued, but only if the previous one has ended. Otherwise
             // that period is skipped and the counter starts over.
-            if (this.ActualParameters_CyclicRead == this.IN_PROGRESS)
+            if (this.ActualParameters_CyclicRead == IN_PROGRESS)
             {
                 DiodeSwitchCounter++;
                 if (DiodeSwitchCounter >= ActualValues_CyclicRefreshTimeout)
@@ -91,14 +91,14 @@ namespace WindowsFormsApplication1
 
                 if (j == 0)
                 {
-                    this.ActualValues_SingleReadSequenceFlag = this.IDLE;
+                    this.ActualValues_SingleReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
                     this.ActualDataRefresh();
                     this.IdentificationDataRefresh();
                     this.RS485_DipSwitchValuesRefresh();
-                    if (this.InputParameters_ReadFirstTimeFlag == this.IDLE)
+                    if (this.InputParameters_ReadFirstTimeFlag == IDLE)
                     {
-                        this.InputParameters_ReadFirstTimeFlag = this.IN_PROGRESS;
+                        this.InputParameters_ReadFirstTimeFlag = IN_PROGRESS;
                         this.InputParametersReadRefresh();
                     }
                 }
@@ -111,7 +111,7 @@ namespace WindowsFormsApplication1
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[i]].OrderExecutionFlag = 0;
                     }
-                    this.ActualValues_SingleReadSequenceFlag = this.IDLE;
+                    this.ActualValues_SingleReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
                     System.Windows.Forms.MessageBox.Show(Message_ReadParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -140,13 +140,13 @@ namespace WindowsFormsApplication1
                 }
                 if (j == 0)
                 {
-                    this.ActualValues_ReadSequenceFlag = this.IDLE;
+                    this.ActualValues_ReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
                     this.ActualDataRefresh();
                     this.IdentificationDataRefresh();
-                    if (this.InputParameters_ReadFirstTimeFlag == this.IDLE)
+                    if (this.InputParameters_ReadFirstTimeFlag == IDLE)
                     {
-                        this.InputParameters_ReadFirstTimeFlag = this.IN_PROGRESS;
+                        this.InputParameters_ReadFirstTimeFlag = IN_PROGRESS;
                         this.InputParametersReadRefresh();
                     }
                     // progressBar2 works as a heartbeat. Each completed cycle advances it by one,
@@ -161,7 +161,7 @@ namespace WindowsFormsApplication1
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_Sequence[i]].OrderExecutionFlag = 0;
                     }
-                    this.ActualValues_ReadSequenceFlag = this.IDLE;
+                    this.ActualValues_ReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
                     // A single failed cycle is silent, and the next period retries. This handler
                     // only ever increments the counter. Once its total reaches 10, communication
@@ -171,7 +171,7 @@ namespace WindowsFormsApplication1
                     if (this.ActualValues_ReadSequenceErrorCounter >= 10)
                     {
                         this.ModBusMaster_ComunicationOff();
-                        this.ActualParameters_CyclicRead = this.IDLE;
+                        this.ActualParameters_CyclicRead = IDLE;
                         this.button1.Text = Message_StartRefreshing;
                         progressBar2.Value = 0;
                         System.Windows.Forms.MessageBox.Show(Message_ReadParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -188,12 +188,13 @@ namespace WindowsFormsApplication1
                     F1.ModBusMaster_Orders[3].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;
                     ActualValues_WriteCountersEventsFlag = IDLE;
-                    // Words 40 to 43 of the write buffer are zeroed only after the write has
+                    // Words 40 to 44 of the write buffer are zeroed only after the write has
                     // completed. On failure they are left as they were.
                     F1.ModBusMaster_WriteData[40] = 0;
                     F1.ModBusMaster_WriteData[41] = 0;
                     F1.ModBusMaster_WriteData[42] = 0;
                     F1.ModBusMaster_WriteData[43] = 0;
+                    F1.ModBusMaster_WriteData[44] = 0;
 
                     // A single read of orders 0 and 1 follows, so the effect of the write appears
                     // on screen.
@@ -215,7 +216,7 @@ namespace WindowsFormsApplication1
 
             // A failure in this job, and in the next one, clears the orders without showing any
             // message.
-            if (this.DigitalOutputParameters_ActualWriteSequenceFlag == this.IN_PROGRESS)
+            if (this.DigitalOutputParameters_ActualWriteSequenceFlag == IN_PROGRESS)
             {
                 i = 0; j = 0; k = 0;
                 for (; i < DigitalOutputParametersWrite_ActualNumberOfOreders; i++)
@@ -259,7 +260,7 @@ namespace WindowsFormsApplication1
                 }
             }
 
-            if (this.OutputParameters_ActualWriteSequenceFlag == this.IN_PROGRESS)
+            if (this.OutputParameters_ActualWriteSequenceFlag == IN_PROGRESS)
             {
                 i = 0; j = 0; k = 0;
                 for (; i < OutputParametersWrite_ActualNumberOfOreders; i++)
@@ -484,7 +485,7 @@ namespace WindowsFormsApplication1
                 if (j == 0)
                 {
                     this.AnalogOutputParameters_ReadPack();
-                    this.AnalogOutputParameters_ReadSequenceFlag = this.IDLE;
+                    this.AnalogOutputParameters_ReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
                     button11.BackColor = Color.Transparent;
                     System.Windows.Forms.MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -523,7 +524,7 @@ namespace WindowsFormsApplication1
                 }
                 if (j == 0)
                 {
-                    this.AnalogOutputParameters_WriteSequenceFlag = this.IDLE;
+                    this.AnalogOutputParameters_WriteSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
                     button11.BackColor = Color.Transparent;
                     System.Windows.Forms.MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -567,7 +568,7 @@ namespace WindowsFormsApplication1
                 {
                     RS485Parameters_SlaveReadPack();
                     RS485_FunctionalitySelection();
-                    RS485_DipSwitchValuesRefrash();
+                    RS485_DipSwitchValuesRefresh();
                     RS485Parameters_BackColorReset();
                     RS485Parameters_Read_SequenceFlag = IDLE;
                     if (comboBox20.SelectedIndex == 1)
@@ -581,6 +582,7 @@ namespace WindowsFormsApplication1
                         // the next stage.
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].RegisterStartingAddres = 650;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].MemoryAddress = 190;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[0]].NoOfRegisters = 6;
                         RS485Parameters_ModBusMaster_Read_SequenceFlag = IN_PROGRESS;
                     }
                     else
@@ -637,6 +639,7 @@ namespace WindowsFormsApplication1
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].OrderExecutionFlag = 1;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].RegisterStartingAddres = 650;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].MemoryAddress = 190;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].NoOfRegisters = 6;
                         RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag = IN_PROGRESS;
                     }
                     else
@@ -873,7 +876,7 @@ namespace WindowsFormsApplication1
             // orders of which 7 have finished, progressBar1 shows 70.
             // AllParametersRead_NumberOfOreders must be positive, otherwise the ratio is not a
             // number.
-            if (this.AllParameters_ReadSequencerFlag == this.IN_PROGRESS)
+            if (this.AllParameters_ReadSequencerFlag == IN_PROGRESS)
             {
                 AllParametersRead_SequeceProgress = 0;
                 i = 0; j = 0; k = 0;
@@ -981,6 +984,7 @@ namespace WindowsFormsApplication1
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].OrderExecutionFlag = 1;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].RegisterStartingAddres = 650;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].MemoryAddress = 190;
+                        F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].NoOfRegisters = 6;
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[0]].OrderExecutionFlag = 1;
                         RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag = IN_PROGRESS;
                     }
@@ -1082,11 +1086,11 @@ namespace WindowsFormsApplication1
             // Applies the address from numericUpDown1 to every order, but only on a tick when
             // ModBusMaster_Status reads 0. Until then the flag stays set and the check repeats.
             // Every completion and failure path above writes 0 to ModBusMaster_Status.
-            if (this.DeviceAddress_RefreshFlag == this.IN_PROGRESS)
+            if (this.DeviceAddress_RefreshFlag == IN_PROGRESS)
             {
                 if (F1.ModBusMaster_Status == 0)
                 {
-                    this.DeviceAddress_RefreshFlag = this.IDLE;
+                    this.DeviceAddress_RefreshFlag = IDLE;
                     i = 0;
                     for (; i < F1.ModBusMaster_NumberOfOrders; i++)
                     {

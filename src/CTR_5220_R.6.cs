@@ -129,15 +129,12 @@ namespace WindowsFormsApplication1
                 comboBox23.Items.Clear();
                 comboBox23.Items.Add("A-Imp.");
                 comboBox23.SelectedIndex = 0;
-                comboBox23.SelectedItem = 0;
                 comboBox4.Items.Clear();
                 comboBox4.Items.Add(Description_Encoder_1_B);
                 comboBox4.SelectedIndex = 0;
-                comboBox4.SelectedItem = 0;
                 comboBox24.Items.Clear();
                 comboBox24.Items.Add("B-RPM");
                 comboBox24.SelectedIndex = 0;
-                comboBox24.SelectedItem = 0;
                 textBox4.Visible = true;
                 textBox2.Visible = true;
                 textBox3.Visible = true;
@@ -326,15 +323,12 @@ namespace WindowsFormsApplication1
                     comboBox4.Items.Clear();
                     comboBox4.Items.Add(Description_Encoder_1_B);
                     comboBox4.SelectedIndex = 0;
-                    comboBox4.SelectedItem = 0;
                     comboBox23.Items.Clear();
                     comboBox23.Items.Add("A-Imp.");
                     comboBox23.SelectedIndex = 0;
-                    comboBox23.SelectedItem = 0;
                     comboBox24.Items.Clear();
                     comboBox24.Items.Add("B-RPM");
                     comboBox24.SelectedIndex = 0;
-                    comboBox24.SelectedItem = 0;
                 }
                 else
                 {
@@ -362,7 +356,6 @@ namespace WindowsFormsApplication1
                         comboBox4.Items.Add(Description_Input);
                         comboBox4.Items.Add(Description_Counter);
                         comboBox4.SelectedIndex = 0;
-                        comboBox4.SelectedItem = 0;
                         comboBox24.Items.Clear();
                         comboBox24.Items.Add("--------");
                         comboBox24.SelectedIndex = 0;
@@ -829,7 +822,7 @@ namespace WindowsFormsApplication1
             // otherwise.
             if (F1.ModBusMaster_ReadData[53] > 0) checkBox2.Checked = true;
             else checkBox2.Checked = false;
-            comboBox9.SelectedItem = F1.ModBusMaster_ReadData[54];
+            comboBox9.SelectedIndex = System.Convert.ToInt32(F1.ModBusMaster_ReadData[54]);
 
             OutputParameters_BackColorReset();
         }
@@ -904,6 +897,678 @@ namespace WindowsFormsApplication1
             groupBox24.Enabled = false;
             groupBox25.Enabled = false;
             button13.Enabled = false;
+        }
+
+
+        /// <summary>
+        /// RS485 slave words 170..176 from the read buffer into the controls. The software address
+        /// (172) is shown only while radioButton2 is chosen; otherwise numericUpDown65 shows the
+        /// DIP-switch address (RS485_DipSwitchValuesRefresh).
+        /// </summary>
+        private void RS485Parameters_SlaveReadPack()
+        {
+            comboBox20.SelectedIndex = F1.ModBusMaster_ReadData[170];
+            F1.ModBusMaster_WriteData[172] = F1.ModBusMaster_ReadData[172];
+            if (F1.ModBusMaster_ReadData[171] == 0) radioButton1.Checked = true;
+            else radioButton2.Checked = true;
+            if (radioButton2.Checked) numericUpDown65.Value = F1.ModBusMaster_ReadData[172];
+            comboBox19.SelectedIndex = F1.ModBusMaster_ReadData[173];
+            comboBox11.SelectedIndex = F1.ModBusMaster_ReadData[174];
+            numericUpDown64.Value = F1.ModBusMaster_ReadData[175];
+            numericUpDown73.Value = F1.ModBusMaster_ReadData[176];
+        }
+
+        /// <summary>
+        /// Inverse of RS485Parameters_SlaveReadPack: the controls into write words 170..176. With
+        /// the DIP-switch address chosen, word 172 keeps the software address as last read or written.
+        /// </summary>
+        private void RS485Parameters_SlaveWritePack()
+        {
+            F1.ModBusMaster_WriteData[170] = Convert.ToUInt16(comboBox20.SelectedIndex);
+            F1.ModBusMaster_WriteData[171] = 0;
+            if (radioButton2.Checked) F1.ModBusMaster_WriteData[171] = 1;
+            if (radioButton2.Checked) F1.ModBusMaster_WriteData[172] = Convert.ToUInt16(numericUpDown65.Value);
+            F1.ModBusMaster_ReadData[172] = F1.ModBusMaster_WriteData[172];
+            F1.ModBusMaster_WriteData[173] = Convert.ToUInt16(comboBox19.SelectedIndex);
+            F1.ModBusMaster_WriteData[174] = Convert.ToUInt16(comboBox11.SelectedIndex);
+            F1.ModBusMaster_WriteData[175] = Convert.ToUInt16(numericUpDown64.Value);
+            F1.ModBusMaster_WriteData[176] = Convert.ToUInt16(numericUpDown73.Value);
+        }
+
+        private void RS485Parameters_BackColorReset()
+        {
+            comboBox20.BackColor = Color.White;
+            comboBox18.BackColor = Color.White;
+            comboBox19.BackColor = Color.White;
+            comboBox11.BackColor = Color.White;
+            radioButton1.BackColor = Color.White;
+            radioButton2.BackColor = Color.White;
+            numericUpDown65.BackColor = Color.White;
+            numericUpDown64.BackColor = Color.White;
+            numericUpDown73.BackColor = Color.White;
+            comboBox13.BackColor = Color.White;
+            numericUpDown66.BackColor = Color.White;
+            numericUpDown67.BackColor = Color.White;
+            numericUpDown68.BackColor = Color.White;
+            label64.BackColor = Color.White;
+        }
+
+        /// <summary>
+        /// Slave shows the ModBus Slave group, Master (index 1) the ModBus Master group with its
+        /// general parameters and orders.
+        /// </summary>
+        private void RS485_FunctionalitySelection()
+        {
+            if (comboBox20.SelectedIndex == 1)
+            {
+                groupBox24.Visible = false;
+                groupBox25.Visible = true;
+            }
+            else
+            {
+                groupBox24.Visible = true;
+                groupBox25.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Master general block, read words 190..194 (190 protocol, 191 number of orders, 192..194
+        /// pooltime, timeout, error limit).
+        /// </summary>
+        private void RS485_ModBusMaster_GeneralParametersPack()
+        {
+            comboBox13.SelectedIndex = F1.ModBusMaster_ReadData[190];
+            label64.Text = Convert.ToString(F1.ModBusMaster_ReadData[191]);
+            numericUpDown66.Value = F1.ModBusMaster_ReadData[192];
+            numericUpDown67.Value = F1.ModBusMaster_ReadData[193];
+            numericUpDown68.Value = F1.ModBusMaster_ReadData[194];
+        }
+
+        /// <summary>
+        /// Master general block into write words 190..195, then the orders of dataGridView2 from
+        /// word 200, five words an order, because the write chain sends words 200.. right after the
+        /// general block.
+        /// </summary>
+        private void RS485_ModBusMaster_GeneralParametersWritePack()
+        {
+            int j, k;
+            byte[] m = new byte[2];
+
+            F1.ModBusMaster_WriteData[190] = Convert.ToUInt16(comboBox13.SelectedIndex);
+            F1.ModBusMaster_WriteData[191] = Convert.ToUInt16(label64.Text);
+            F1.ModBusMaster_WriteData[192] = Convert.ToUInt16(numericUpDown66.Value);
+            F1.ModBusMaster_WriteData[193] = Convert.ToUInt16(numericUpDown67.Value);
+            F1.ModBusMaster_WriteData[194] = Convert.ToUInt16(numericUpDown68.Value);
+            F1.ModBusMaster_WriteData[195] = F1.ModBusMaster_ReadData[195];
+
+            for (j = 0, k = 200; j < dataGridView2.RowCount; j++)
+            {
+                // Slave address in the high byte, function code in the low byte: slave 10 with
+                // function 3 gives 0x0A03.
+                string f = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
+                m[1] = Convert.ToByte(dataGridView2.Rows[j].Cells[1].Value);
+                m[0] = 0;
+                if (f == "1: Read coil status") m[0] = 1;
+                else if (f == "2: Read input status") m[0] = 2;
+                else if (f == "3: Read holding register") m[0] = 3;
+                else if (f == "4: Read input register") m[0] = 4;
+                else if (f == "5: Write coil") m[0] = 5;
+                else if (f == "6: Write register") m[0] = 6;
+                else if (f == "15: Write coils") m[0] = 15;
+                else if (f == "16: Write registers") m[0] = 16;
+                F1.ModBusMaster_WriteData[k++] = BitConverter.ToUInt16(m, 0);
+                F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[3].Value);
+                F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[4].Value);
+                F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[5].Value);
+                // Memory selection as the index of its text in comboBox12.
+                string a = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
+                F1.ModBusMaster_WriteData[k] = 0;
+                if (a == Description_MemorySelection_DigitalInputs) F1.ModBusMaster_WriteData[k] = 0;
+                else if (a == Description_MemorySelection_AnalogInputes) F1.ModBusMaster_WriteData[k] = 1;
+                else if (a == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k] = 2;
+                else if (a == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k] = 3;
+                else if (a == Description_MemorySelection_DiagnosticModBusSlave) F1.ModBusMaster_WriteData[k] = 4;
+                k++;
+            }
+        }
+
+        /// <summary>
+        /// Master orders from read word 200 into dataGridView2; the count is word 191.
+        /// </summary>
+        private void RS485Parameters_MasterOrdersReadPack()
+        {
+            dataGridView2.AllowUserToAddRows = true;
+            dataGridView2.Rows.Clear();
+            dataGridView2.Refresh();
+
+            for (int j = 0, k = 200; j < F1.ModBusMaster_ReadData[191]; j++)
+            {
+                // l[0] is the low byte (function code), l[1] the high byte (slave address).
+                byte[] l = BitConverter.GetBytes(F1.ModBusMaster_ReadData[k++]);
+
+                System.Collections.ArrayList m = new System.Collections.ArrayList();
+                m.Add(Convert.ToString(j + 1));
+                m.Add(Convert.ToString(l[1]));
+                if (l[0] == 1) m.Add("1: Read coil status");
+                else if (l[0] == 2) m.Add("2: Read input status");
+                else if (l[0] == 3) m.Add("3: Read holding register");
+                else if (l[0] == 4) m.Add("4: Read input register");
+                else if (l[0] == 5) m.Add("5: Write coil");
+                else if (l[0] == 6) m.Add("6: Write register");
+                else if (l[0] == 15) m.Add("15: Write coils");
+                else if (l[0] == 16) m.Add("16: Write registers");
+                else m.Add("");
+                m.Add(Convert.ToString(F1.ModBusMaster_ReadData[k++]));
+                m.Add(Convert.ToString(F1.ModBusMaster_ReadData[k++]));
+                m.Add(Convert.ToString(F1.ModBusMaster_ReadData[k++]));
+                var memorySelection = F1.ModBusMaster_ReadData[k++];
+                if (memorySelection == 0) m.Add(Description_MemorySelection_DigitalInputs);
+                else if (memorySelection == 1) m.Add(Description_MemorySelection_AnalogInputes);
+                else if (memorySelection == 2) m.Add(Description_MemorySelection_DataMemory);
+                else if (memorySelection == 3) m.Add(Description_MemorySelection_DiagnosticModBusMaster);
+                else if (memorySelection == 4) m.Add(Description_MemorySelection_DiagnosticModBusSlave);
+
+                dataGridView2.Rows.Add(m.ToArray());
+            }
+            dataGridView2.ClearSelection();
+            dataGridView2.AllowUserToAddRows = false;
+        }
+
+        /// <summary>
+        /// Fills comboBox22 with the functions the memory area in comboBox12 allows and sets the
+        /// mapping address ceiling.
+        /// </summary>
+        private void RS485_Master_OrderMemorySelectionFunctionRestriction()
+        {
+            switch (comboBox12.SelectedIndex)
+            {
+                default:
+                    break;
+                case 0:                 // inputs values: written to the slaves only
+                    comboBox22.Items.Clear();
+                    comboBox22.Items.Add("6: Write register");
+                    comboBox22.Items.Add("16: Write registers");
+                    comboBox22.SelectedIndex = 0;
+                    if (numericUpDown72.Value > 17) numericUpDown72.Value = 0;
+                    numericUpDown72.Maximum = 17;
+                    break;
+                case 1:                 // outputs values
+                    comboBox22.Items.Clear();
+                    comboBox22.Items.Add("1: Read coil status");
+                    comboBox22.Items.Add("2: Read input status");
+                    comboBox22.Items.Add("3: Read holding register");
+                    comboBox22.Items.Add("4: Read input register");
+                    comboBox22.Items.Add("5: Write coil");
+                    comboBox22.Items.Add("6: Write register");
+                    comboBox22.Items.Add("15: Write coils");
+                    comboBox22.Items.Add("16: Write registers");
+                    comboBox22.SelectedIndex = 0;
+                    if (numericUpDown72.Value > 1) numericUpDown72.Value = 0;
+                    numericUpDown72.Maximum = 1;
+                    break;
+                case 2:                 // data memory
+                    comboBox22.Items.Clear();
+                    comboBox22.Items.Add("1: Read coil status");
+                    comboBox22.Items.Add("2: Read input status");
+                    comboBox22.Items.Add("3: Read holding register");
+                    comboBox22.Items.Add("4: Read input register");
+                    comboBox22.Items.Add("5: Write coil");
+                    comboBox22.Items.Add("6: Write register");
+                    comboBox22.Items.Add("15: Write coils");
+                    comboBox22.Items.Add("16: Write registers");
+                    comboBox22.SelectedIndex = 0;
+                    if (numericUpDown72.Value > 199) numericUpDown72.Value = 0;
+                    numericUpDown72.Maximum = 199;
+                    break;
+                case 3:                 // master diagnostic
+                    comboBox22.Items.Clear();
+                    comboBox22.Items.Add("6: Write register");
+                    comboBox22.Items.Add("16: Write registers");
+                    comboBox22.SelectedIndex = 0;
+                    if (numericUpDown72.Value > 39) numericUpDown72.Value = 0;
+                    numericUpDown72.Maximum = 39;
+                    break;
+            }
+        }
+
+        private void RS485_Master_FunctionChnged_RefreshRestriction()
+        {
+            switch (comboBox12.SelectedIndex)
+            {
+                case 0:
+                    {
+                        switch (comboBox22.SelectedIndex)
+                        {
+                            case 0:
+                            case 1:
+                            case 6:
+                                {
+                                    if (numericUpDown71.Value > 5) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 5;
+                                    if (numericUpDown72.Value > 4) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 4;
+                                    label58.Text = Message_NoOfRegs_1_5;
+                                    label59.Text = Message_MappingAddress_0_4;
+                                }
+                                break;
+                            case 2:
+                            case 3:
+                            case 5:
+                            case 7:
+                                {
+                                    numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 1;
+                                    numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 0;
+                                    label58.Text = Message_NoOfRegs1;
+                                    label59.Text = Message_MappingAddress_0_17;
+                                }
+                                break;
+                            case 4:
+                                {
+                                    numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 1;
+                                    if (numericUpDown72.Value > 4) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 4;
+                                    label58.Text = Message_NoOfRegs1;
+                                    label59.Text = Message_MappingAddress_0_4;
+                                }
+                                break;
+                        }
+                    }
+                    break;
+                case 1:
+                    {
+                        switch (comboBox22.SelectedIndex)
+                        {
+                            case 0:
+                            case 1:
+                                {
+                                    if (numericUpDown71.Value > 320) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 320;
+                                    if (numericUpDown72.Value > 3183) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 3183;
+                                    label58.Text = Message_NoOfRegs_1_320;
+                                    label59.Text = Message_MappingAddress_0_3183;
+                                }
+                                break;
+                            case 2:
+                            case 3:
+                                {
+                                    if (numericUpDown71.Value > 20) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 20;
+                                    if (numericUpDown72.Value > 199) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 199;
+                                    label58.Text = Message_NoOfRegs_1_20;
+                                    label59.Text = Message_MappingAddress_0_199;
+                                }
+                                break;
+                            case 4:
+                                {
+                                    numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 1;
+                                    if (numericUpDown72.Value > 3183) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 3183;
+                                    label58.Text = Message_NoOfRegs1;
+                                    label59.Text = Message_MappingAddress_0_3183;
+                                }
+                                break;
+                            case 5:
+                                {
+                                    numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 1;
+                                    if (numericUpDown72.Value > 199) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 199;
+                                    label58.Text = Message_NoOfRegs1;
+                                    label59.Text = Message_MappingAddress_0_199;
+                                }
+                                break;
+                            case 6:
+                                {
+                                    if (numericUpDown71.Value > 320) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 320;
+                                    if (numericUpDown72.Value > 3183) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 3183;
+                                    label58.Text = Message_NoOfRegs_1_320;
+                                    label59.Text = Message_MappingAddress_0_3183;
+                                }
+                                break;
+                            case 7:
+                                {
+                                    if (numericUpDown71.Value > 20) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 20;
+                                    if (numericUpDown72.Value > 199) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 199;
+                                    label58.Text = Message_NoOfRegs_1_20;
+                                    label59.Text = Message_MappingAddress_0_199;
+                                }
+                                break;
+                        }
+                    }
+                    break;
+                case 2:
+                    {
+                        switch (comboBox22.SelectedIndex)
+                        {
+                            case 0:
+                                {
+                                    numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 1;
+                                    label58.Text = Message_NoOfRegs1;
+                                    label59.Text = Message_MappingAddress_0_19;
+                                }
+                                break;
+                            case 1:
+                                {
+                                    if (numericUpDown71.Value > 19) numericUpDown71.Value = 0;
+                                    numericUpDown71.Maximum = 19;
+                                    label58.Text = Message_NoOfRegs_1_20;
+                                    label59.Text = Message_MappingAddress_0_19;
+                                }
+                                break;
+                        }
+                    }
+                    break;
+                case 3:
+                    {
+                        switch (comboBox22.SelectedIndex)
+                        {
+                            case 0:
+                                {
+                                    numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 1;
+                                    label58.Text = Message_NoOfRegs1;
+                                    label59.Text = Message_MappingAddress_0_4;
+                                }
+                                break;
+                            case 1:
+                                {
+                                    if (numericUpDown71.Value > 5) numericUpDown71.Value = 0;
+                                    numericUpDown71.Maximum = 5;
+                                    label58.Text = Message_NoOfRegs_1_5;
+                                    label59.Text = Message_MappingAddress_0_4;
+                                }
+                                break;
+                        }
+                    }
+                    break;
+            }
+        }
+
+        private void comboBox12_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RS485_Master_OrderMemorySelectionFunctionRestriction();
+            RS485_Master_FunctionChnged_RefreshRestriction();
+        }
+
+        private void comboBox20_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox20.BackColor = Color.LightSkyBlue;
+            RS485_FunctionalitySelection();
+        }
+
+        private void comboBox18_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox18.BackColor = Color.LightSkyBlue;
+        }
+
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            radioButton1.BackColor = Color.LightSkyBlue;
+        }
+
+        /// <summary>
+        /// numericUpDown65 is edited only for the software address; with the DIP-switch address it
+        /// shows the switches again.
+        /// </summary>
+        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+            radioButton2.BackColor = Color.LightSkyBlue;
+            if (radioButton2.Checked)
+            {
+                numericUpDown65.Enabled = true;
+                numericUpDown65.Value = F1.ModBusMaster_ReadData[172];
+            }
+            else
+            {
+                numericUpDown65.Enabled = false;
+                RS485_DipSwitchValuesRefresh();
+            }
+        }
+
+        /// <summary>
+        /// RS485 read: slave words (order 10) and DIP switches (order 14); with the master role the
+        /// timer goes on to the master block and orders (order 12).
+        /// </summary>
+        private void button14_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+            if (F1.timer1.Enabled)
+            {
+                RS485Parameters_Read_NumberOfOreders = 2;
+                RS485Parameters_Read_Sequence[0] = 10;
+                RS485Parameters_Read_Sequence[1] = 14;
+                RS485Parameters_Read_SequenceFlag = IN_PROGRESS;
+                F1.ModBusMaster_Orders[10].OrderExecutionFlag = 1;
+                F1.ModBusMaster_Orders[14].OrderExecutionFlag = 1;
+            }
+        }
+
+        /// <summary>
+        /// RS485 write: slave words (order 11); with the master role the timer goes on to the master
+        /// block and orders (order 13).
+        /// </summary>
+        private void button13_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+            if (F1.timer1.Enabled)
+            {
+                RS485Parameters_SlaveWritePack();
+                RS485Parameters_Write_NumberOfOreders = 1;
+                RS485Parameters_Write_Sequence[0] = 11;
+                RS485Parameters_Write_SequenceFlag = IN_PROGRESS;
+                F1.ModBusMaster_Orders[11].OrderExecutionFlag = 1;
+            }
+        }
+
+        /// <summary>
+        /// DIP switches re-read (orders 0 and 14 as a single read, which refreshes them).
+        /// </summary>
+        private void button15_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+            if (F1.timer1.Enabled)
+            {
+                F1.ModBusMaster_Orders[0].OrderExecutionFlag = 1;
+                F1.ModBusMaster_Orders[14].OrderExecutionFlag = 1;
+                ActualValues_SingleReadSequenceFlag = IN_PROGRESS;
+                ActualValuesRead_SingleNumberOfOreders = 2;
+                ActualValueRead_SingleSequence[0] = 0;
+                ActualValueRead_SingleSequence[1] = 14;
+            }
+        }
+
+        private void button16_Click(object sender, EventArgs e)
+        {
+            ModBusMaster_ComunicationOn();
+            if (F1.timer1.Enabled)
+            {
+                F1.ModBusMaster_Orders[0].OrderExecutionFlag = 1;
+                F1.ModBusMaster_Orders[14].OrderExecutionFlag = 1;
+                ActualValues_SingleReadSequenceFlag = IN_PROGRESS;
+                ActualValuesRead_SingleNumberOfOreders = 2;
+                ActualValueRead_SingleSequence[0] = 0;
+                ActualValueRead_SingleSequence[1] = 14;
+            }
+        }
+
+        private void button29_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Message_MasterOrder_StartingAddress_Help, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Message_MasterOrder_MappingAddress_Help, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void button17_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Message_MasterOrder_MemorySelection_Help, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// Master order editor: Add puts the edited order after the last row.
+        /// </summary>
+        private void button30_Click(object sender, EventArgs e)
+        {
+            if ((comboBox22.SelectedItem == null) || (comboBox12.SelectedItem == null))
+            {
+                MessageBox.Show(Message_NotAllParametersSet, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            else
+            {
+                int text = dataGridView2.RowCount;
+                dataGridView2.AllowUserToAddRows = true;
+                System.Collections.ArrayList m = new System.Collections.ArrayList();
+                m.Add(Convert.ToString(text + 1));
+                m.Add(Convert.ToString(numericUpDown70.Value));
+                m.Add(comboBox22.SelectedItem.ToString());
+                m.Add(Convert.ToString(numericUpDown69.Value));
+                m.Add(Convert.ToString(numericUpDown71.Value));
+                m.Add(Convert.ToString(numericUpDown72.Value));
+                m.Add(comboBox12.SelectedItem.ToString());
+                dataGridView2.Rows.Add(m.ToArray());
+                dataGridView2.AllowUserToAddRows = false;
+                label64.Text = Convert.ToString(dataGridView2.RowCount);
+                dataGridView2.ClearSelection();
+            }
+        }
+
+        /// <summary>
+        /// Insert puts the edited order in place of the selected row and moves the rows below down.
+        /// </summary>
+        private void button31_Click(object sender, EventArgs e)
+        {
+            if ((comboBox22.SelectedItem == null) || (comboBox12.SelectedItem == null))
+            {
+                MessageBox.Show(Message_NotAllParametersSet, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            else
+            {
+                int i;
+                foreach (DataGridViewRow j in dataGridView2.SelectedRows)
+                {
+                    dataGridView2.AllowUserToAddRows = true;
+                    dataGridView2.Rows.Add(1);
+                    dataGridView2.AllowUserToAddRows = false;
+                    i = dataGridView2.RowCount - 1;
+                    for (; i > j.Index; i--)
+                    {
+                        for (int c = 0; c < 7; c++)
+                            dataGridView2.Rows[i].Cells[c].Value = dataGridView2.Rows[i - 1].Cells[c].Value.ToString();
+                    }
+                    System.Collections.ArrayList m = new System.Collections.ArrayList();
+                    m.Add(Convert.ToString(j.Index + 1));
+                    m.Add(Convert.ToString(numericUpDown70.Value));
+                    m.Add(comboBox22.SelectedItem.ToString());
+                    m.Add(Convert.ToString(numericUpDown69.Value));
+                    m.Add(Convert.ToString(numericUpDown71.Value));
+                    m.Add(Convert.ToString(numericUpDown72.Value));
+                    m.Add(comboBox12.SelectedItem.ToString());
+                    dataGridView2.Rows[j.Index].SetValues(m.ToArray());
+                    for (i = 0; i < dataGridView2.RowCount; i++)
+                    {
+                        dataGridView2.Rows[i].Cells[0].Value = Convert.ToString(i + 1);
+                    }
+                    label64.Text = Convert.ToString(dataGridView2.RowCount);
+                    dataGridView2.ClearSelection();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Modify overwrites the selected row with the edited order.
+        /// </summary>
+        private void button32_Click(object sender, EventArgs e)
+        {
+            if ((comboBox22.SelectedItem == null) || (comboBox12.SelectedItem == null))
+            {
+                MessageBox.Show(Message_NotAllParametersSet, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            else
+            {
+                foreach (DataGridViewRow i in dataGridView2.SelectedRows)
+                {
+                    System.Collections.ArrayList j = new System.Collections.ArrayList();
+                    j.Add(Convert.ToString(i.Index + 1));
+                    j.Add(Convert.ToString(numericUpDown70.Value));
+                    j.Add(comboBox22.SelectedItem.ToString());
+                    j.Add(Convert.ToString(numericUpDown69.Value));
+                    j.Add(Convert.ToString(numericUpDown71.Value));
+                    j.Add(Convert.ToString(numericUpDown72.Value));
+                    j.Add(comboBox12.SelectedItem.ToString());
+                    dataGridView2.Rows[i.Index].SetValues(j.ToArray());
+                    dataGridView2.ClearSelection();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Delete removes the selected row and numbers the rest again.
+        /// </summary>
+        private void button33_Click(object sender, EventArgs e)
+        {
+            DeleteButton_PressedFlag = 1;
+
+            if (dataGridView2.RowCount > 0)
+            {
+                foreach (DataGridViewRow i in dataGridView2.SelectedRows)
+                {
+                    dataGridView2.Rows.RemoveAt(i.Index);
+                }
+                for (int j = 0; j < dataGridView2.RowCount; j++)
+                {
+                    dataGridView2.Rows[j].Cells[0].Value = Convert.ToString(j + 1);
+                }
+                label64.Text = Convert.ToString(dataGridView2.RowCount);
+                dataGridView2.ClearSelection();
+            }
+        }
+
+        /// <summary>
+        /// Loads the selected order row into the editor controls; skipped once after a delete and
+        /// while the orders are being read or written.
+        /// </summary>
+        private void dataGridView2_CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (DeleteButton_PressedFlag > 0) DeleteButton_PressedFlag = 0;
+            else
+            {
+                if (RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag != IDLE) return;
+                if (RS485Parameters_ModBusMaster_Read_SequenceFlag != IDLE) return;
+                if (dataGridView2.CurrentCell == null) return;
+
+                int row = dataGridView2.CurrentCell.RowIndex;
+
+                // Memory area first: it rebuilds the function list and the limits.
+                string A = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
+                if (A == Description_MemorySelection_DigitalInputs) comboBox12.SelectedIndex = 0;
+                else if (A == Description_MemorySelection_AnalogInputes) comboBox12.SelectedIndex = 1;
+                else if (A == Description_MemorySelection_DataMemory) comboBox12.SelectedIndex = 2;
+                else if (A == Description_MemorySelection_DiagnosticModBusMaster) comboBox12.SelectedIndex = 3;
+                RS485_Master_OrderMemorySelectionFunctionRestriction();
+
+                int function = comboBox22.Items.IndexOf(Convert.ToString(dataGridView2.Rows[row].Cells[2].Value));
+                if (function >= 0) comboBox22.SelectedIndex = function;
+                RS485_Master_FunctionChnged_RefreshRestriction();
+
+                // The limits just set apply; a value above them is shown at the limit.
+                numericUpDown70.Value = Math.Min(Convert.ToDecimal(dataGridView2.Rows[row].Cells[1].Value), numericUpDown70.Maximum);
+                numericUpDown69.Value = Math.Min(Convert.ToDecimal(dataGridView2.Rows[row].Cells[3].Value), numericUpDown69.Maximum);
+                numericUpDown71.Value = Math.Min(Convert.ToDecimal(dataGridView2.Rows[row].Cells[4].Value), numericUpDown71.Maximum);
+                numericUpDown72.Value = Math.Min(Convert.ToDecimal(dataGridView2.Rows[row].Cells[5].Value), numericUpDown72.Maximum);
+            }
         }
 
     }

@@ -279,6 +279,57 @@ namespace WindowsFormsApplication1
         {
             switch (DeviceIdentity.ProductCode)
             {
+                case "06-01-06-01-04-00":
+                    {
+                        CDO_120_R window = new CDO_120_R(this);
+                        window.Show();
+                        ModBusMaster_ShowIdentity(DeviceIdentity, window.numericUpDown1, window.label14, window.label16, window.label18);
+                    }
+                    break;
+                case "03-02-01-04-00-00":
+                    if (DeviceIdentity.FirmwareVersion != null && DeviceIdentity.FirmwareVersion.StartsWith("102."))
+                    {
+                        CM_182_102 window = new CM_182_102(this);
+                        window.Show();
+                        ModBusMaster_ShowIdentity(DeviceIdentity, window.numericUpDown1, window.label14, window.label16, window.label18);
+                    }
+                    else ModBusMaster_DeviceIdentity.ProductCode = "0";
+                    break;
+                case "06-01-07-01-04-00":
+                    {
+                        CRO_120_R window = new CRO_120_R(this);
+                        window.Show();
+                        ModBusMaster_ShowIdentity(DeviceIdentity, window.numericUpDown1, window.label14, window.label16, window.label18);
+                    }
+                    break;
+                case "06-06-01-01-01-01":
+                    {
+                        Form5 window = new Form5(this);
+                        window.Show();
+                        ModBusMaster_ShowIdentity(DeviceIdentity, window.numericUpDown1, window.label14, window.label16, window.label18);
+                    }
+                    break;
+                case "04-06-01-02-00-00":
+                    {
+                        CTR_5220_R window = new CTR_5220_R(this);
+                        window.Show();
+                        ModBusMaster_ShowIdentity(DeviceIdentity, window.numericUpDown1, window.label14, window.label16, window.label18);
+                    }
+                    break;
+                case "06-01-09-03-00-00":
+                    {
+                        CPTAI_120_R window = new CPTAI_120_R(this);
+                        window.Show();
+                        ModBusMaster_ShowIdentity(DeviceIdentity, window.numericUpDown1, window.label14, window.label16, window.label18);
+                    }
+                    break;
+                case "06-06-03-01-04-00":
+                    {
+                        CPT_360_R window = new CPT_360_R(this);
+                        window.Show();
+                        ModBusMaster_ShowIdentity(DeviceIdentity, window.numericUpDown1, window.label14, window.label16, window.label18);
+                    }
+                    break;
                 default:
                     ModBusMaster_DeviceIdentity.ProductCode = "0";
                     break;

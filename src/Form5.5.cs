@@ -122,17 +122,15 @@ namespace WindowsFormsApplication1
         {            
             if (ActualValues_RecordingFlag == IDLE)
             {
-               button78.Text = "Recording OFF";                
-               // The flag is set before the dialog opens, so recording stays IN_PROGRESS even if
-               // the user cancels. In that case ActualValues_RecordingPath keeps its previous
-               // value.
-               ActualValues_RecordingFlag = IN_PROGRESS;
                 SaveFileDialog save = new SaveFileDialog();
                 save.Filter = "Text Documents|*.txt";
                 save.ValidateNames = true;
                 using (save)
                   if (save.ShowDialog() == DialogResult.OK)
                   {
+                     // Recording starts only once a file is chosen; a cancelled dialog leaves it off.
+                     button78.Text = "Recording OFF";
+                     ActualValues_RecordingFlag = IN_PROGRESS;
                      ActualValues_RecordingPath = Path.GetFullPath(save.FileName);                     
                      // Creating the StreamWriter overwrites any existing file. Only a single
                      // timestamp header line is written here.

@@ -56,7 +56,7 @@ namespace WindowsFormsApplication1
                         this.comboBox22.SelectedIndex = 0;
                     else if (str2 == "2: Read input status")
                         this.comboBox22.SelectedIndex = 1;
-                    else if (str2 == "3: Read holding registers")
+                    else if (str2 == "3: Read holding register")
                         this.comboBox22.SelectedIndex = 2;
                     else if (str2 == "4: Read input register")
                         this.comboBox22.SelectedIndex = 3;
@@ -76,9 +76,9 @@ namespace WindowsFormsApplication1
                 // Convert.ToInt16 throws on text that is not a number and returns 0 for a null
                 // cell.
                 this.numericUpDown69.Value = (Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[3].Value);
-                // This step runs before the count is loaded so that the value written to
-                // numericUpDown71 is the one now in the cell.
-                if ((Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[4].Value) > this.numericUpDown71.Minimum)
+                // A count above the Maximum the restriction set is rewritten to 1 in the cell
+                // before it is loaded, so numericUpDown71 never receives a value out of range.
+                if ((Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[4].Value) > this.numericUpDown71.Maximum)
                     this.dataGridView2.Rows[index].Cells[4].Value = (object)"1";
                 this.numericUpDown71.Value = (Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[4].Value);
             }
@@ -222,8 +222,6 @@ namespace WindowsFormsApplication1
                     this.comboBox22.Items.Clear();
                     this.comboBox22.Items.Add((object)"1: Read coil status");
                     this.comboBox22.Items.Add((object)"2: Read input status");
-                    // This text reads "register", but dataGridView2_CurrentCellChanged compares
-                    // with "registers", so only the list position links the two.
                     this.comboBox22.Items.Add((object)"3: Read holding register");
                     this.comboBox22.Items.Add((object)"4: Read input register");
                     this.comboBox22.Items.Add((object)"5: Write coil");

@@ -211,16 +211,8 @@ namespace WindowsFormsApplication1
             comboBox19.Items.Add("7N2");
             comboBox19.SelectedIndex = 0;
 
-            comboBox22.Items.Add("1: Read coil status");
-            comboBox22.Items.Add("2: Read input status");
-            comboBox22.Items.Add("3: Read holding register");
-            comboBox22.Items.Add("4: Read input register");
-            comboBox22.Items.Add("5: Write coil");
-            comboBox22.Items.Add("6: Write register");
-            comboBox22.Items.Add("15: Write coils");
-            comboBox22.Items.Add("16: Write registers");
-            // The text before each colon is the Modbus function number. The index is a position in
-            // this list, not the function code: index 6 is function 15.
+            // LanguageVersionHandle has already filled comboBox22 with the functions of comboBox23's
+            // first memory area.
             comboBox22.SelectedIndex = 0;
 
             comboBox24.Items.Add("ModBus RTU");

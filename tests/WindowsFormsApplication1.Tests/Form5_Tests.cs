@@ -1,0 +1,550 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WindowsFormsApplication1.Tests
+{
+    public class Form5_Tests
+    {
+        const string Code = "06-06-01-01-01-01";
+        const string ReadOk = "Read parameters succeeded";
+        const string WriteOk = "Write parameters succeeded";
+
+        // What the module reports: 12 input values (tenths) with the error masks (word 12 hides
+        // IN1, 13 marks IN2 red, 14 IN3 blue, 15..17 the saturated/lower/upper columns of IN4..IN6),
+        // OUT on with trigger 5 and latched 6, the input parameters at 480.., PROG at 410, RS485
+        // at 420 (software address 23, 8E1, ASCII, 500 ms, 10 ms), OUT masks at 430 and a master
+        // block of two orders at 1200/1210.
+        static string[] Registers(int role = 0) => new[] {
+            "--hr", "0=124,45,567,345,2,3456,1,23,456,5678,786,213,1,2,4,8,16,32",
+            "--hr", "30=0,1,5,6",
+            "--hr", "480=" + string.Join(",", Enumerable.Range(1000, 12)), "--hr", "500=" + string.Join(",", Enumerable.Range(2000, 12)),
+            "--hr", "520=" + string.Join(",", Enumerable.Range(3000, 12)), "--hr", "540=" + string.Join(",", Enumerable.Range(4000, 12)),
+            "--hr", "560=" + string.Join(",", Enumerable.Range(5000, 12)), "--hr", "580=5,3,2048",
+            "--hr", "410=0,0,17,4,1,0,300",
+            "--hr", "420=" + role + ",1,23,1,1,500,10",
+            "--hr", "430=5,1,3,2048,1",
+            "--hr", "1200=1,2,1000,200,3,0", "--hr", "1210=2563,100,4,0,1,1286,10,1,2,2" };
+
+        static Form5 Open(Form1 f1, byte address = 7)
+        {
+            f1.ModBusMaster_OpenConfiguration(new DEVICE_ID_INFO { ProductCode = Code, FirmwareVersion = "003.001", SerialNumber = "12-03-1234", SlaveAddress = address, DeviceMode_Name = "RUN" });
+            Form5 w = Ui.Open<Form5>();
+            Assert.NotNull(w);
+            if (address > 0) Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == address)));
+            return w;
+        }
+
+        static string Await(Ui ui, int count, int ms = 15000)
+        {
+            Assert.True(Ui.PumpUntil(() => ui.Messages.Count >= count, ms), "no message " + count);
+            return ui.Messages[count - 1];
+        }
+
+        static T Get<T>(Form w, string name) where T : Control => Ui.Get<T>(w, name);
+        static bool Checked(Form w, string name) => Get<CheckBox>(w, name).Checked;
+        static decimal Num(Form w, string name) => Get<NumericUpDown>(w, name).Value;
+        static int Index(Form w, string name) => Get<ComboBox>(w, name).SelectedIndex;
+        static int Flag(Form w, string name) => Convert.ToInt32(Ui.Field(w, name));
+        static int[] Holding(StandIn m, int from, int count) => Enumerable.Range(from, count).Select(m.Holding).ToArray();
+        static object[] Row(DataGridView g, int r) => g.Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
+
+        static void Click(Form w, Ui ui, string button, string message)
+        {
+            int n = ui.Messages.Count;
+            Ui.Click(w, button);
+            Assert.Equal(message, Await(ui, n + 1));
+        }
+
+        [Fact]
+        public void Opens_from_the_list_and_from_the_search()
+        {
+            using (var module = new StandIn(Code, 7, serial: "11-02-0033", firmware: "003.002"))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                ((ToolStripMenuItem)Ui.Field(f1, "selectModuleToolStripMenuItem")).PerformClick();
+                Form4 list = Ui.Open<Form4>();
+                TreeView tree = Ui.Get<TreeView>(list, "treeView1");
+                tree.SelectedNode = tree.Nodes.Find(Code + "-003.001", true)[0];
+                Ui.Click(list, "button1");
+                Form5 w = Ui.Open<Form5>();
+                Assert.NotNull(w);
+                Assert.Equal("CAI-360-R", Get<Label>(w, "label10").Text);
+                Assert.Equal(Code, Get<Label>(w, "label12").Text);
+                Assert.Equal(12, Get<DataGridView>(w, "dataGridView1").RowCount);
+                Assert.Empty(ui.Messages);
+                w.Close();
+
+                ((ToolStripMenuItem)Ui.Field(f1, "findModulesToolStripMenuItem")).PerformClick();
+                Ui.Click(Ui.Open<Form6>(), "button1");
+                Assert.True(Ui.PumpUntil(() => Ui.Open<FindFirstDevice>() != null, 15000));
+                Ui.Click(Ui.Open<FindFirstDevice>(), "button1");
+                Assert.True(Ui.PumpUntil(() => Ui.Open<Form5>() != null, 5000));
+                w = Ui.Open<Form5>();
+                Assert.Equal(7, w.numericUpDown1.Value);
+                Assert.Equal("11-02-0033", w.label14.Text);
+                Assert.Equal("003.002", w.label16.Text);
+                Assert.Equal("RUN", w.label18.Text);
+                Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == 7)));
+            }
+        }
+
+        [Fact]
+        public void Read_all_fills_every_tab_and_RUN_locks_the_editors()
+        {
+            using (var module = new StandIn(Code, 7, registers: Registers(1)))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                Click(w, ui, "button6", ReadOk);
+                Assert.Single(ui.Messages);
+                Assert.Equal("RUN", w.label18.Text);
+                Assert.Equal("3.001", w.label16.Text);
+                Assert.Equal("CAI-360-R", f1.ModBusMaster_SlaveDeviceName);
+                // actual values and their error colours
+                DataGridView grid = Get<DataGridView>(w, "dataGridView1");
+                Assert.Equal("---", grid.Rows[0].Cells[1].Value);
+                Assert.Equal((ushort)45, grid.Rows[1].Cells[1].Value);
+                Assert.Equal(Color.Red, grid.Rows[1].Cells[1].Style.BackColor);
+                Assert.Equal(Color.LightSkyBlue, grid.Rows[2].Cells[1].Style.BackColor);
+                Assert.Equal(Color.Red, grid.Rows[3].Cells[4].Style.BackColor);
+                Assert.Equal(Color.Red, grid.Rows[4].Cells[3].Style.BackColor);
+                Assert.Equal(Color.Red, grid.Rows[5].Cells[2].Style.BackColor);
+                Assert.Equal(Color.White, grid.Rows[5].Cells[4].Style.BackColor);
+                Assert.Equal(new[] { "32", "16", "8" }, new[] { "label37", "label38", "label39" }.Select(l => Get<Label>(w, l).Text));
+                Assert.Equal("OFF", Get<Button>(w, "button8").Text);
+                Assert.Equal(100, Get<ProgressBar>(w, "progressBar3").Value);
+                Assert.Equal("5", Get<Label>(w, "label43").Text);
+                Assert.Equal("6", Get<Label>(w, "label44").Text);
+                // input parameters
+                Assert.Equal(1000, Num(w, "numericUpDown2"));
+                Assert.Equal(2011, Num(w, "numericUpDown25"));
+                Assert.Equal(3000, Num(w, "numericUpDown38"));
+                Assert.Equal(4011, Num(w, "numericUpDown61"));
+                Assert.Equal(5005, Num(w, "numericUpDown31"));
+                Assert.Equal(new[] { 1, 0, 1, 0 }, new[] { 3, 4, 5, 6 }.Select(i => Index(w, "comboBox" + i)));
+                Assert.True(Checked(w, "checkBox47") && Checked(w, "checkBox48") && !Checked(w, "checkBox49"));
+                Assert.True(Checked(w, "checkBox70") && !Checked(w, "checkBox59"));
+                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown2").BackColor);
+                // PROG, RS485, OUT, master
+                Assert.Equal(17, Num(w, "numericUpDown62"));
+                Assert.Equal(4, Index(w, "comboBox16"));
+                Assert.Equal(300, Num(w, "numericUpDown63"));
+                Assert.Equal(1, Index(w, "comboBox20"));
+                Assert.True(Get<RadioButton>(w, "radioButton2").Checked);
+                Assert.Equal(23, Num(w, "numericUpDown65"));
+                Assert.Equal(1, Index(w, "comboBox26"));
+                Assert.Equal(500, Num(w, "numericUpDown64"));
+                Assert.True(Checked(w, "checkBox1") && Checked(w, "checkBox3") && !Checked(w, "checkBox2"));
+                Assert.Equal(1, Index(w, "comboBox21"));
+                Assert.True(Checked(w, "checkBox11") && Checked(w, "checkBox12") && Checked(w, "checkBox34") && Checked(w, "checkBox35"));
+                Assert.False(Checked(w, "checkBox13") || Checked(w, "checkBox23") || Checked(w, "checkBox36"));
+                Assert.Equal(2, Get<DataGridView>(w, "dataGridView2").RowCount);
+                Assert.Equal(1, Index(w, "comboBox24"));
+                // RUN: editors locked, reading still possible
+                foreach (string b in new[] { "button4", "button11", "button13", "button19" }) Assert.False(Get<Button>(w, b).Enabled, b);
+                foreach (string b in new[] { "button3", "button12", "button14", "button20" }) Assert.True(Get<Button>(w, b).Enabled, b);
+                Assert.False(Get<GroupBox>(w, "groupBox4").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Write_all_sends_every_tab_and_reads_back()
+        {
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers(1)))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                Click(w, ui, "button6", ReadOk);
+                Assert.Equal("CONFIGURATION", w.label18.Text);
+                Assert.True(Get<Button>(w, "button4").Enabled);
+                Get<NumericUpDown>(w, "numericUpDown3").Value = 77;
+                Get<ComboBox>(w, "comboBox4").SelectedIndex = 1;
+                Get<NumericUpDown>(w, "numericUpDown62").Value = 33;
+                Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
+                Get<CheckBox>(w, "checkBox10").Checked = true;
+                Get<NumericUpDown>(w, "numericUpDown67").Value = 250;
+                Click(w, ui, "button7", WriteOk);
+                Assert.Equal(77, module.Holding(481));
+                Assert.Equal(7, module.Holding(580));
+                Assert.Equal(33, module.Holding(412));
+                Assert.Equal(new[] { 1, 1, 23, 1, 1, 500, 25 }, Holding(module, 420, 7));
+                Assert.Equal(5 | 512, module.Holding(430));
+                Assert.Equal(new[] { 1, 2, 1000, 250, 3 }, Holding(module, 1200, 5));
+                Assert.Equal(new[] { 0x0A03, 100, 4, 0, 1, 0x0506, 10, 1, 2, 2 }, Holding(module, 1210, 10));
+
+                Get<NumericUpDown>(w, "numericUpDown3").Value = 1;
+                Get<CheckBox>(w, "checkBox10").Checked = false;
+                Click(w, ui, "button6", ReadOk);
+                Assert.Equal(77, Num(w, "numericUpDown3"));
+                Assert.Equal(1, Index(w, "comboBox4"));
+                Assert.True(Checked(w, "checkBox10"));
+                Assert.Equal(250, Num(w, "numericUpDown67"));
+            }
+        }
+
+        [Fact]
+        public void Single_reads_and_cyclic_refresh_show_inputs_OUT_and_frame_counters()
+        {
+            using (var module = new StandIn(Code, 7, registers: Registers()))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                DataGridView grid = Get<DataGridView>(w, "dataGridView1");
+                foreach (string button in new[] { "button5", "button24", "button26" })
+                {
+                    grid.Rows[11].Cells[1].Value = "x";
+                    Get<Button>(w, "button8").Text = "x";
+                    Ui.Click(w, button);
+                    Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && "OFF" == Get<Button>(w, "button8").Text), button);
+                    Assert.Equal((ushort)213, grid.Rows[11].Cells[1].Value);
+                }
+                Assert.Equal("RUN", w.label18.Text);
+                Assert.Equal(Color.Red, grid.Rows[1].Cells[0].Style.BackColor);
+
+                module.State();
+                Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
+                Ui.Click(w, "button1");
+                Assert.Equal("Stop refreshing", Get<Button>(w, "button1").Text);
+                Assert.True(Ui.PumpUntil(() => Get<ProgressBar>(w, "progressBar2").Value >= 3, 15000));
+                Assert.NotEqual("0", Get<Label>(w, "label107").Text);
+                Assert.Equal(Convert.ToString(f1.ValidFramesCounter), Get<Label>(w, "label103").Text);
+                Assert.True(f1.ValidFramesCounter >= 9);
+                Assert.Equal(Convert.ToString(f1.PooledFramesCounter), Get<Label>(w, "label111").Text);
+                Ui.Click(w, "button1");
+                Assert.Equal("Start refreshing", Get<Button>(w, "button1").Text);
+                Assert.False(f1.timer1.Enabled);
+                Assert.Empty(ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void Recording_writes_a_line_per_cyclic_read_and_a_cancelled_dialog_starts_nothing()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "cai_rec_" + Guid.NewGuid().ToString("N") + ".txt");
+            using (var module = new StandIn(Code, 7, registers: Registers()))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                Button rec = Get<Button>(w, "button78");
+                string answer = null;
+                var dialogs = new Timer { Interval = 100 };
+                dialogs.Tick += (s, e) =>
+                {
+                    // Mono's file dialog: a DialogForm whose owner holds the name box and the Save button.
+                    Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                    if (d == null || answer == null) return;
+                    string a = answer; answer = null;
+                    if (a == "") { d.DialogResult = DialogResult.Cancel; d.Close(); return; }
+                    var hidden = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                    object owner = d.GetType().GetField("owner", hidden).GetValue(d);
+                    ((Control)typeof(FileDialog).GetField("fileNameComboBox", hidden).GetValue(owner)).Text = a;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", hidden).GetValue(owner)).PerformClick();
+                };
+                dialogs.Start();
+
+                answer = "";
+                Ui.Click(w, "button78");
+                Assert.Equal(0, Flag(w, "ActualValues_RecordingFlag"));
+                Assert.Equal("Recording ON", rec.Text);
+
+                answer = file;
+                Ui.Click(w, "button78");
+                Assert.Equal(1, Flag(w, "ActualValues_RecordingFlag"));
+                Assert.Equal("Recording OFF", rec.Text);
+                Assert.StartsWith("Saved: ", File.ReadAllText(file));
+                Ui.Click(w, "button1");
+                Assert.True(Ui.PumpUntil(() => File.ReadAllLines(file).Length >= 4, 15000));
+                Ui.Click(w, "button78");
+                Assert.Equal("Recording ON", rec.Text);
+                int lines = File.ReadAllLines(file).Length;
+                Ui.Pump(500);
+                Assert.Equal(lines, File.ReadAllLines(file).Length);
+                Ui.Click(w, "button1");
+                dialogs.Stop();
+                Assert.Empty(ui.Messages);
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void OUT_switches_on_and_off_and_latches_clear()
+        {
+            using (var module = new StandIn(Code, 7, registers: new[] { "--hr", "30=0,0,5,6" }))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                Button out1 = Get<Button>(w, "button8");
+                Ui.Click(w, "button5");
+                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && out1.Text == "ON"));
+                Ui.Click(w, "button8");
+                Assert.True(Ui.PumpUntil(() => Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "OFF"));
+                Assert.Equal(1, module.Holding(31));
+                Ui.Click(w, "button8");
+                Assert.True(Ui.PumpUntil(() => Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "ON"));
+                Assert.Equal(0, module.Holding(31));
+
+                Ui.Click(w, "button9");
+                Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 1));
+                Ui.Click(w, "button10");
+                Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 2));
+                Assert.Empty(ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void Input_PROG_RS485_and_OUT_parameters_read_and_write()
+        {
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers()))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                Click(w, ui, "button3", ReadOk);
+                Assert.Equal(5011, Num(w, "numericUpDown37"));
+                Get<NumericUpDown>(w, "numericUpDown14").Value = 9;
+                Get<CheckBox>(w, "checkBox59").Checked = true;
+                Assert.Equal(Color.LightSkyBlue, Get<NumericUpDown>(w, "numericUpDown14").BackColor);
+                Click(w, ui, "button4", WriteOk);
+                Assert.Equal(9, module.Holding(500));
+                Assert.Equal(2048 | 1, module.Holding(582));
+                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown14").BackColor);
+
+                Click(w, ui, "button12", ReadOk);
+                Assert.Equal(17, Num(w, "numericUpDown62"));
+                Get<ComboBox>(w, "comboBox17").SelectedIndex = 3;
+                Click(w, ui, "button11", WriteOk);
+                Assert.Equal(new[] { 0, 0, 17, 4, 3, 0, 300 }, Holding(module, 410, 7));
+
+                Click(w, ui, "button14", ReadOk);
+                Get<TabControl>(w, "tabControl1").SelectedIndex = 3;
+                Assert.Equal(23, Num(w, "numericUpDown65"));
+                Assert.False(Get<GroupBox>(w, "groupBox25").Visible);
+                Get<NumericUpDown>(w, "numericUpDown66").Value = 5;
+                Get<NumericUpDown>(w, "numericUpDown65").Value = 42;
+                Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
+                Click(w, ui, "button13", WriteOk);
+                Assert.Equal(new[] { 0, 1, 42, 2, 1, 500, 10 }, Holding(module, 420, 7));
+                Assert.Equal(1000, module.Holding(1202));   // slave role: the master block is not written
+
+                Click(w, ui, "button20", ReadOk);
+                Assert.True(Checked(w, "checkBox3") && Checked(w, "checkBox35"));
+                Get<CheckBox>(w, "checkBox1").Checked = false;
+                Get<CheckBox>(w, "checkBox46").Checked = true;
+                Get<ComboBox>(w, "comboBox21").SelectedIndex = 0;
+                Click(w, ui, "button19", WriteOk);
+                Assert.Equal(new[] { 4, 0, 3, 2048, 2049 }, Holding(module, 430, 5));
+            }
+        }
+
+        [Fact]
+        public void Mode_switch_locks_and_unlocks_and_CONFIGURATION_answers_at_255()
+        {
+            using (var module = new StandIn(Code, 7))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                ComboBox mode = Get<ComboBox>(w, "comboBox2");
+                int n = 0;
+                foreach (var step in new[] { Tuple.Create("STOP", "STOP", 1), Tuple.Create("RUN", "RUN", 0), Tuple.Create("CONFIGURATION", "CONFIGURATION", 8) })
+                {
+                    mode.SelectedItem = step.Item1;
+                    w.label18.Text = "--------";
+                    Ui.Click(w, "button2");
+                    Assert.Equal(WriteOk, Await(ui, ++n, 20000));
+                    Assert.Equal(step.Item2, w.label18.Text);
+                    Assert.Equal(step.Item3, module.Mode);
+                    Assert.Equal(step.Item3 == 8, Get<Button>(w, "button4").Enabled);
+                    Assert.Equal(step.Item3 == 8, Get<GroupBox>(w, "groupBox28").Enabled);
+                }
+                Assert.Equal(255, w.numericUpDown1.Value);
+                Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == 255)));
+                Click(w, ui, "button3", ReadOk);
+            }
+        }
+
+        [Fact]
+        public void Slave_address_change_retargets_every_order()
+        {
+            using (var module = new StandIn(Code, 9, registers: Registers()))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1, 0);
+                Assert.Equal(1, w.numericUpDown1.Value);
+                w.numericUpDown1.Value = 9;
+                Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == 9)));
+                Ui.Click(w, "button5");
+                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 0x0606));
+                Assert.Empty(ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void Master_orders_edit_write_and_read_back()
+        {
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers(1)))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                ComboBox function = Get<ComboBox>(w, "comboBox22"), memory = Get<ComboBox>(w, "comboBox23");
+                // the function list holds the first memory area's two functions, no more
+                Assert.Equal(new object[] { "6: Write register", "16: Write registers" }, function.Items.Cast<object>().ToArray());
+                Click(w, ui, "button14", ReadOk);
+                DataGridView grid = Get<DataGridView>(w, "dataGridView2");
+                Get<TabControl>(w, "tabControl1").SelectedIndex = 3;
+                Assert.True(Get<GroupBox>(w, "groupBox25").Visible);
+                Assert.Equal("2", Get<Label>(w, "label64").Text);
+                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Row(grid, 0));
+                Assert.Equal(new object[] { "2", "5", "6: Write register", "10", "1", "2", "Master Diagnostic" }, Row(grid, 1));
+
+                // selecting a row loads it into the editor, function 3 and its count included
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                Assert.Equal(10, Num(w, "numericUpDown70"));
+                Assert.Equal("3: Read holding register", function.SelectedItem);
+                Assert.Equal(4, Num(w, "numericUpDown71"));
+                Assert.Equal("4", grid.Rows[0].Cells[4].Value);
+
+                memory.SelectedIndex = 1;
+                Get<NumericUpDown>(w, "numericUpDown70").Value = 3;
+                function.SelectedItem = "16: Write registers";
+                Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
+                Get<NumericUpDown>(w, "numericUpDown71").Value = 2;
+                Get<NumericUpDown>(w, "numericUpDown72").Value = 50;
+                Ui.Click(w, "button18");                                    // add: row 3
+                Assert.Equal("3", Get<Label>(w, "label64").Text);
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Get<NumericUpDown>(w, "numericUpDown70").Value = 4;
+                Ui.Click(w, "button21");                                    // insert row 1 as slave 4
+                Assert.Equal(new[] { "1", "2", "3", "4" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray());
+                grid.CurrentCell = grid.Rows[3].Cells[0];
+                Assert.Equal(3, Num(w, "numericUpDown70"));
+                Get<NumericUpDown>(w, "numericUpDown71").Value = 5;
+                Ui.Click(w, "button22");                                    // modify row 4
+                grid.CurrentCell = grid.Rows[2].Cells[0];
+                Ui.Click(w, "button23");                                    // delete the old second order
+                Assert.Equal("3", Get<Label>(w, "label64").Text);
+                Get<NumericUpDown>(w, "numericUpDown66").Value = 700;
+
+                Click(w, ui, "button13", WriteOk);
+                Assert.Equal(new[] { 1, 3, 700, 200, 3 }, Holding(module, 1200, 5));
+                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 300, 5, 50, 1 }, Holding(module, 1210, 15));
+
+                grid.Rows[2].Cells[3].Value = "0";
+                Click(w, ui, "button14", ReadOk);
+                Assert.Equal(3, grid.RowCount);
+                Assert.Equal(new object[] { "3", "3", "16: Write registers", "300", "5", "50", "Data memory" }, Row(grid, 2));
+            }
+        }
+
+        [Fact]
+        public void Help_buttons_and_documentation_link()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "cai_open_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string log = Path.Combine(dir, "opened");
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + log + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            using (var module = new StandIn(Code, 7))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                Ui.Click(w, "button17");
+                Assert.StartsWith("Registers/bits addressing starts from '0'", Await(ui, 1));
+                Ui.Click(w, "button16");
+                Assert.StartsWith("Starting address in module CAI-360 memory", Await(ui, 2));
+                Ui.Click(w, "button15");
+                Assert.StartsWith("Memory region selection", Await(ui, 3));
+
+                LinkLabel link = Get<LinkLabel>(w, "linkLabel1");
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+                try
+                {
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    Assert.True(Ui.PumpUntil(() => File.Exists(log) && File.ReadAllText(log).Trim().Length > 0, 5000));
+                    Assert.StartsWith("http://", File.ReadAllText(log).Trim());
+                }
+                catch (System.Reflection.TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception)
+                {
+                    // Mono here finds no browser to hand the address to; the link was followed all the same.
+                }
+                finally { Environment.SetEnvironmentVariable("PATH", path); }
+                Assert.True(link.LinkVisited);
+            }
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void Configuration_file_save_and_open()
+        {
+            string file = Path.GetTempFileName();
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers()))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                Click(w, ui, "button6", ReadOk);
+                Get<NumericUpDown>(w, "numericUpDown13").Value = 4321;
+                Get<ComboBox>(w, "comboBox14").SelectedIndex = 1;
+
+                f1.ModBusMaster_WriteToFileFlag = 1;
+                Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_WriteToFileFlag == 2));
+                Assert.Equal(4321, f1.ModBusMaster_WriteData[51]);
+                Assert.Equal(5 | 2048, f1.ModBusMaster_WriteData[140]);
+                Assert.Equal(3, f1.ModBusMaster_WriteData[141]);
+                f1.ModBusMaster_WriteToFileFlag = 0;
+
+                f1.ModBusMaster_SaveConfigurationFile(file);
+                Assert.Contains(Await(ui, 2), new[] { "Configuration saved", "Konfiguracja zapisana" });
+                Get<NumericUpDown>(w, "numericUpDown13").Value = 1;
+                Get<ComboBox>(w, "comboBox14").SelectedIndex = 0;
+                Get<CheckBox>(w, "checkBox47").Checked = false;
+
+                f1.ModBusMaster_OpenConfigurationFile(file);
+                Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_ReadFromFileFlag == 0));
+                Assert.Single(Application.OpenForms.OfType<Form5>());
+                Assert.Equal(4321, Num(w, "numericUpDown13"));
+                Assert.Equal(1, Index(w, "comboBox14"));
+                Assert.True(Checked(w, "checkBox47"));
+                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown13").BackColor);
+                Assert.Equal(2, ui.Messages.Count);
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void Unanswered_requests_end_in_the_failure_message()
+        {
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers()))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                Form5 w = Open(f1);
+                module.ToggleMute();
+                foreach (var b in new[] { Tuple.Create("button6", "Read"), Tuple.Create("button7", "Write"), Tuple.Create("button5", "Read"), Tuple.Create("button14", "Read"), Tuple.Create("button19", "Write") })
+                {
+                    int n = ui.Messages.Count;
+                    Ui.Click(w, b.Item1);
+                    Assert.StartsWith(b.Item2 + " parameters failed", Await(ui, n + 1, 20000));
+                    Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.OrderExecutionFlag == 0)), b.Item1);
+                }
+                module.ToggleMute();
+                Click(w, ui, "button12", ReadOk);
+            }
+        }
+    }
+}
