@@ -338,11 +338,18 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Shows a module found on the bus in its freshly opened window: its address, serial,
-        /// firmware and mode. A module picked from the list (address 0) keeps the window's own.
+        /// firmware and mode, and its address to the window's orders. A module picked from the
+        /// list (address 0) keeps the window's own.
         /// </summary>
         private void ModBusMaster_ShowIdentity(DEVICE_ID_INFO DeviceIdentity, NumericUpDown address, Label serial, Label firmware, Label mode)
         {
-            if (DeviceIdentity.SlaveAddress > 0) address.Value = DeviceIdentity.SlaveAddress;
+            if (DeviceIdentity.SlaveAddress > 0)
+            {
+                address.Value = DeviceIdentity.SlaveAddress;
+                // Load has set the orders to the window's default address, and the window moves
+                // them only once the master is free: the first order queued in Load goes here.
+                for (int i = 0; i < ModBusMaster_NumberOfOrders; i++) ModBusMaster_Orders[i].SlaveAddress = DeviceIdentity.SlaveAddress;
+            }
             if (DeviceIdentity.SerialNumber != null) serial.Text = DeviceIdentity.SerialNumber;
             if (DeviceIdentity.FirmwareVersion != null) firmware.Text = DeviceIdentity.FirmwareVersion;
             if (DeviceIdentity.DeviceMode_Name != null) mode.Text = DeviceIdentity.DeviceMode_Name;
