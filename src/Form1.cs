@@ -353,6 +353,12 @@ namespace WindowsFormsApplication1
             if (DeviceIdentity.SerialNumber != null) serial.Text = DeviceIdentity.SerialNumber;
             if (DeviceIdentity.FirmwareVersion != null) firmware.Text = DeviceIdentity.FirmwareVersion;
             if (DeviceIdentity.DeviceMode_Name != null) mode.Text = DeviceIdentity.DeviceMode_Name;
+            // The identity a configuration file is saved with, until the window reads the module's own
+            UInt16[] g = Array.ConvertAll(DeviceIdentity.ProductCode.Split('-'), UInt16.Parse);
+            ModBusMaster_SlaveDeviceName = ModBusMaster_SlaveProductCodeIdentification(g[0], g[1], g[2], g[3], g[4], g[5]);
+            ModBusMaster_SlaveProductCode = DeviceIdentity.ProductCode;
+            ModBusMaster_SlaveSerialNumber = serial.Text;
+            ModBusMaster_SlaveFirmwareVersion = firmware.Text;
         }
 
         //************** Plik konfiguracji ******************
