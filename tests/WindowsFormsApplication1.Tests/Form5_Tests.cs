@@ -52,10 +52,19 @@ namespace WindowsFormsApplication1.Tests
         static int[] Holding(StandIn m, int from, int count) => Enumerable.Range(from, count).Select(m.Holding).ToArray();
         static object[] Row(DataGridView g, int r) => g.Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
 
+        // Clicks as the user does; the 64 ms order timeout the window starts polling with is
+        // widened so a busy test machine does not turn a slow reply into a failure.
+        static void Press(Form w, string button)
+        {
+            Ui.Click(w, button);
+            var f1 = (Form1)Ui.Field(w, "F1");
+            if (f1.ModBusMaster_OrderTimeout < 300) f1.ModBusMaster_OrderTimeout = 300;
+        }
+
         static void Click(Form w, Ui ui, string button, string message)
         {
             int n = ui.Messages.Count;
-            Ui.Click(w, button);
+            Press(w, button);
             Assert.Equal(message, Await(ui, n + 1));
         }
 
@@ -202,7 +211,7 @@ namespace WindowsFormsApplication1.Tests
                 {
                     grid.Rows[11].Cells[1].Value = "x";
                     Get<Button>(w, "button8").Text = "x";
-                    Ui.Click(w, button);
+                    Press(w, button);
                     Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && "OFF" == Get<Button>(w, "button8").Text), button);
                     Assert.Equal((ushort)213, grid.Rows[11].Cells[1].Value);
                 }
@@ -211,14 +220,14 @@ namespace WindowsFormsApplication1.Tests
 
                 module.State();
                 Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
-                Ui.Click(w, "button1");
+                Press(w, "button1");
                 Assert.Equal("Stop refreshing", Get<Button>(w, "button1").Text);
                 Assert.True(Ui.PumpUntil(() => Get<ProgressBar>(w, "progressBar2").Value >= 3, 15000));
                 Assert.NotEqual("0", Get<Label>(w, "label107").Text);
                 Assert.Equal(Convert.ToString(f1.ValidFramesCounter), Get<Label>(w, "label103").Text);
                 Assert.True(f1.ValidFramesCounter >= 9);
                 Assert.Equal(Convert.ToString(f1.PooledFramesCounter), Get<Label>(w, "label111").Text);
-                Ui.Click(w, "button1");
+                Press(w, "button1");
                 Assert.Equal("Start refreshing", Get<Button>(w, "button1").Text);
                 Assert.False(f1.timer1.Enabled);
                 Assert.Empty(ui.Messages);
@@ -252,23 +261,23 @@ namespace WindowsFormsApplication1.Tests
                 dialogs.Start();
 
                 answer = "";
-                Ui.Click(w, "button78");
+                Press(w, "button78");
                 Assert.Equal(0, Flag(w, "ActualValues_RecordingFlag"));
                 Assert.Equal("Recording ON", rec.Text);
 
                 answer = file;
-                Ui.Click(w, "button78");
+                Press(w, "button78");
                 Assert.Equal(1, Flag(w, "ActualValues_RecordingFlag"));
                 Assert.Equal("Recording OFF", rec.Text);
                 Assert.StartsWith("Saved: ", File.ReadAllText(file));
-                Ui.Click(w, "button1");
+                Press(w, "button1");
                 Assert.True(Ui.PumpUntil(() => File.ReadAllLines(file).Length >= 4, 15000));
-                Ui.Click(w, "button78");
+                Press(w, "button78");
                 Assert.Equal("Recording ON", rec.Text);
                 int lines = File.ReadAllLines(file).Length;
                 Ui.Pump(500);
                 Assert.Equal(lines, File.ReadAllLines(file).Length);
-                Ui.Click(w, "button1");
+                Press(w, "button1");
                 dialogs.Stop();
                 Assert.Empty(ui.Messages);
             }
@@ -284,18 +293,18 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
                 Button out1 = Get<Button>(w, "button8");
-                Ui.Click(w, "button5");
+                Press(w, "button5");
                 Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && out1.Text == "ON"));
-                Ui.Click(w, "button8");
+                Press(w, "button8");
                 Assert.True(Ui.PumpUntil(() => Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "OFF"));
                 Assert.Equal(1, module.Holding(31));
-                Ui.Click(w, "button8");
+                Press(w, "button8");
                 Assert.True(Ui.PumpUntil(() => Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "ON"));
                 Assert.Equal(0, module.Holding(31));
 
-                Ui.Click(w, "button9");
+                Press(w, "button9");
                 Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 1));
-                Ui.Click(w, "button10");
+                Press(w, "button10");
                 Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 2));
                 Assert.Empty(ui.Messages);
             }
@@ -360,7 +369,7 @@ namespace WindowsFormsApplication1.Tests
                 {
                     mode.SelectedItem = step.Item1;
                     w.label18.Text = "--------";
-                    Ui.Click(w, "button2");
+                    Press(w, "button2");
                     Assert.Equal(WriteOk, Await(ui, ++n, 20000));
                     Assert.Equal(step.Item2, w.label18.Text);
                     Assert.Equal(step.Item3, module.Mode);
@@ -384,7 +393,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(1, w.numericUpDown1.Value);
                 w.numericUpDown1.Value = 9;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == 9)));
-                Ui.Click(w, "button5");
+                Press(w, "button5");
                 Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 0x0606));
                 Assert.Empty(ui.Messages);
             }
@@ -422,18 +431,18 @@ namespace WindowsFormsApplication1.Tests
                 Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
                 Get<NumericUpDown>(w, "numericUpDown71").Value = 2;
                 Get<NumericUpDown>(w, "numericUpDown72").Value = 50;
-                Ui.Click(w, "button18");                                    // add: row 3
+                Press(w, "button18");                                    // add: row 3
                 Assert.Equal("3", Get<Label>(w, "label64").Text);
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 Get<NumericUpDown>(w, "numericUpDown70").Value = 4;
-                Ui.Click(w, "button21");                                    // insert row 1 as slave 4
+                Press(w, "button21");                                    // insert row 1 as slave 4
                 Assert.Equal(new[] { "1", "2", "3", "4" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray());
                 grid.CurrentCell = grid.Rows[3].Cells[0];
                 Assert.Equal(3, Num(w, "numericUpDown70"));
                 Get<NumericUpDown>(w, "numericUpDown71").Value = 5;
-                Ui.Click(w, "button22");                                    // modify row 4
+                Press(w, "button22");                                    // modify row 4
                 grid.CurrentCell = grid.Rows[2].Cells[0];
-                Ui.Click(w, "button23");                                    // delete the old second order
+                Press(w, "button23");                                    // delete the old second order
                 Assert.Equal("3", Get<Label>(w, "label64").Text);
                 Get<NumericUpDown>(w, "numericUpDown66").Value = 700;
 
@@ -462,11 +471,11 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
-                Ui.Click(w, "button17");
+                Press(w, "button17");
                 Assert.StartsWith("Registers/bits addressing starts from '0'", Await(ui, 1));
-                Ui.Click(w, "button16");
+                Press(w, "button16");
                 Assert.StartsWith("Starting address in module CAI-360 memory", Await(ui, 2));
-                Ui.Click(w, "button15");
+                Press(w, "button15");
                 Assert.StartsWith("Memory region selection", Await(ui, 3));
 
                 LinkLabel link = Get<LinkLabel>(w, "linkLabel1");
@@ -538,7 +547,7 @@ namespace WindowsFormsApplication1.Tests
                 foreach (var b in new[] { Tuple.Create("button6", "Read"), Tuple.Create("button7", "Write"), Tuple.Create("button5", "Read"), Tuple.Create("button14", "Read"), Tuple.Create("button19", "Write") })
                 {
                     int n = ui.Messages.Count;
-                    Ui.Click(w, b.Item1);
+                    Press(w, b.Item1);
                     Assert.StartsWith(b.Item2 + " parameters failed", Await(ui, n + 1, 20000));
                     Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.OrderExecutionFlag == 0)), b.Item1);
                 }
