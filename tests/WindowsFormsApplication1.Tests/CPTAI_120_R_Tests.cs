@@ -35,43 +35,16 @@ namespace WindowsFormsApplication1.Tests
             return w;
         }
 
-        static string Await(Ui ui, int count, int ms = 15000)
-        {
-            Assert.True(Ui.PumpUntil(() => ui.Messages.Count >= count, ms), "no message " + count);
-            return ui.Messages[count - 1];
-        }
-
-        static T Get<T>(Form w, string name) where T : Control => Ui.Get<T>(w, name);
-        static bool Checked(Form w, string name) => Get<CheckBox>(w, name).Checked;
-        static decimal Value(Form w, string name) => Get<NumericUpDown>(w, name).Value;
-        static decimal[] Values(Form w, params string[] names) => names.Select(n => Value(w, n)).ToArray();
-        static int Index(Form w, string name) => Get<ComboBox>(w, name).SelectedIndex;
-        static int Flag(Form w, string name) => Convert.ToInt32(Ui.Field(w, name));
-        static int[] Holding(StandIn m, int from, int count) => Enumerable.Range(from, count).Select(m.Holding).ToArray();
-        static object[] Row(DataGridView grid, int i) => grid.Rows[i].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
-
-        static void Click(Form w, Ui ui, string button, string expected)
-        {
-            int n = ui.Messages.Count;
-            Ui.Click(w, button);
-            Assert.Equal(expected, Await(ui, n + 1));
-        }
-
-        static void Select(DataGridView grid, int i)
-        {
-            grid.CurrentCell = grid.Rows[i].Cells[0];
-            grid.ClearSelection();
-            grid.Rows[i].Selected = true;
-        }
+        static decimal[] Values(Form w, params string[] names) => names.Select(n => Ui.Value(w, n)).ToArray();
 
         static void SetOrder(CPTAI_120_R w, int slave, int memory, string function, int start, int count, int mapping)
         {
-            Get<NumericUpDown>(w, "numericUpDown70").Value = slave;
-            Get<ComboBox>(w, "comboBox23").SelectedIndex = memory;
-            Get<ComboBox>(w, "comboBox22").SelectedItem = function;
-            Get<NumericUpDown>(w, "numericUpDown69").Value = start;
-            Get<NumericUpDown>(w, "numericUpDown71").Value = count;
-            Get<NumericUpDown>(w, "numericUpDown72").Value = mapping;
+            Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = slave;
+            Ui.Get<ComboBox>(w, "comboBox23").SelectedIndex = memory;
+            Ui.Get<ComboBox>(w, "comboBox22").SelectedItem = function;
+            Ui.Get<NumericUpDown>(w, "numericUpDown69").Value = start;
+            Ui.Get<NumericUpDown>(w, "numericUpDown71").Value = count;
+            Ui.Get<NumericUpDown>(w, "numericUpDown72").Value = mapping;
         }
 
         [Fact]
@@ -87,8 +60,8 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Click(Ui.Open<Form4>(), "button1");
                 CPTAI_120_R w = Ui.Open<CPTAI_120_R>();
                 Assert.NotNull(w);
-                Assert.Equal("CPTAI-120-R", Get<Label>(w, "label10").Text);
-                Assert.Equal(Code, Get<Label>(w, "label12").Text);
+                Assert.Equal("CPTAI-120-R", Ui.Get<Label>(w, "label10").Text);
+                Assert.Equal(Code, Ui.Get<Label>(w, "label12").Text);
                 Assert.Equal(1, w.numericUpDown1.Value);
                 Assert.Equal(new object[] { "AII", "AIU", "RTD" }, w.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray());
                 Assert.Empty(ui.Messages);
@@ -116,31 +89,31 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button6", ReadOk);
+                ui.Click(w, "button6", ReadOk);
                 Ui.Pump(300);
                 Assert.Single(ui.Messages);
-                Assert.Equal(100, Get<ProgressBar>(w, "progressBar1").Value);
+                Assert.Equal(100, Ui.Get<ProgressBar>(w, "progressBar1").Value);
                 Assert.Equal("CONFIGURATION", w.label18.Text);
                 Assert.Equal("3.001", w.label16.Text);
                 Assert.Equal("CPTAI-120-R", f1.ModBusMaster_SlaveDeviceName);
                 Assert.Equal(1234, w.dataGridView1.Rows[0].Cells[1].Value);
                 Assert.Equal(new decimal[] { 2000, 1000, 4, 0, 1800, 900, 100, 50 }, Values(w, "numericUpDown2", "numericUpDown3", "numericUpDown14", "numericUpDown15", "numericUpDown38", "numericUpDown39", "numericUpDown50", "numericUpDown51"));
                 Assert.Equal(new decimal[] { -200, -100, -10 }, Values(w, "numericUpDown6", "numericUpDown4", "numericUpDown9"));
-                Assert.Equal(new[] { 1, 0 }, new[] { Index(w, "comboBox3"), Index(w, "comboBox4") });
-                Assert.True(Checked(w, "checkBox47") && Checked(w, "checkBox48") && !Checked(w, "checkBox59") && Checked(w, "checkBox60"));
-                Assert.Equal(1, Index(w, "comboBox20"));
-                Assert.True(Get<RadioButton>(w, "radioButton2").Checked);
+                Assert.Equal(new[] { 1, 0 }, new[] { Ui.Index(w, "comboBox3"), Ui.Index(w, "comboBox4") });
+                Assert.True(Ui.Checked(w, "checkBox47") && Ui.Checked(w, "checkBox48") && !Ui.Checked(w, "checkBox59") && Ui.Checked(w, "checkBox60"));
+                Assert.Equal(1, Ui.Index(w, "comboBox20"));
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton2").Checked);
                 Assert.Equal(new decimal[] { 9, 500, 10 }, Values(w, "numericUpDown65", "numericUpDown64", "numericUpDown73"));
-                Assert.Equal(new[] { 1, 1, 4, 1 }, new[] { Index(w, "comboBox19"), Index(w, "comboBox26"), Index(w, "comboBox18"), Index(w, "comboBox24") });
-                Assert.Equal("2", Get<Label>(w, "label64").Text);
+                Assert.Equal(new[] { 1, 1, 4, 1 }, new[] { Ui.Index(w, "comboBox19"), Ui.Index(w, "comboBox26"), Ui.Index(w, "comboBox18"), Ui.Index(w, "comboBox24") });
+                Assert.Equal("2", Ui.Get<Label>(w, "label64").Text);
                 Assert.Equal(new decimal[] { 1000, 200, 3 }, Values(w, "numericUpDown66", "numericUpDown67", "numericUpDown68"));
-                DataGridView grid = Get<DataGridView>(w, "dataGridView2");
-                Assert.Equal(new object[] { "1", "5", "3: Read holding register", "100", "4", "10", "Data memory" }, Row(grid, 0));
-                Assert.Equal(new object[] { "2", "6", "16: Write registers", "2", "3", "0", "Inputs values" }, Row(grid, 1));
-                Get<TabControl>(w, "tabControl2").SelectedIndex = 2;
-                Assert.True(Get<GroupBox>(w, "groupBox25").Visible);
-                Get<ComboBox>(w, "comboBox20").SelectedIndex = 0;
-                Assert.False(Get<GroupBox>(w, "groupBox25").Visible);
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView2");
+                Assert.Equal(new object[] { "1", "5", "3: Read holding register", "100", "4", "10", "Data memory" }, Ui.Row(grid, 0));
+                Assert.Equal(new object[] { "2", "6", "16: Write registers", "2", "3", "0", "Inputs values" }, Ui.Row(grid, 1));
+                Ui.Get<TabControl>(w, "tabControl2").SelectedIndex = 2;
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Ui.Get<ComboBox>(w, "comboBox20").SelectedIndex = 0;
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox25").Visible);
             }
         }
 
@@ -152,36 +125,36 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button6", ReadOk);
-                Get<NumericUpDown>(w, "numericUpDown2").Value = 1999;
-                Get<ComboBox>(w, "comboBox4").SelectedIndex = 1;
-                Get<CheckBox>(w, "checkBox59").Checked = true;
-                Get<RadioButton>(w, "radioButton1").Checked = true;
-                Assert.Equal(12, Value(w, "numericUpDown65"));
-                Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
-                Get<NumericUpDown>(w, "numericUpDown66").Value = 1500;
-                Click(w, ui, "button7", WriteOk);
-                Assert.Equal(new[] { 1999, 1000 }, Holding(module, 480, 2));
-                Assert.Equal(new[] { 3, 3, 3 }, Holding(module, 580, 3));
+                ui.Click(w, "button6", ReadOk);
+                Ui.Get<NumericUpDown>(w, "numericUpDown2").Value = 1999;
+                Ui.Get<ComboBox>(w, "comboBox4").SelectedIndex = 1;
+                Ui.Get<CheckBox>(w, "checkBox59").Checked = true;
+                Ui.Get<RadioButton>(w, "radioButton1").Checked = true;
+                Assert.Equal(12, Ui.Value(w, "numericUpDown65"));
+                Ui.Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 1500;
+                ui.Click(w, "button7", WriteOk);
+                Assert.Equal(new[] { 1999, 1000 }, module.Holding(480, 2));
+                Assert.Equal(new[] { 3, 3, 3 }, module.Holding(580, 3));
                 Assert.Equal(new[] { 65335, 65435, 65525 }, new[] { module.Holding(522), module.Holding(542), module.Holding(562) });
-                Assert.Equal(new[] { 1, 0, 9, 1, 1, 500, 25 }, Holding(module, 420, 7));
-                Assert.Equal(new[] { 1, 2, 1500, 200, 3, 77 }, Holding(module, 650, 6));
-                Assert.Equal(new[] { 1283, 100, 4, 10, 1, 1552, 2, 3, 0, 0 }, Holding(module, 665, 10));
+                Assert.Equal(new[] { 1, 0, 9, 1, 1, 500, 25 }, module.Holding(420, 7));
+                Assert.Equal(new[] { 1, 2, 1500, 200, 3, 77 }, module.Holding(650, 6));
+                Assert.Equal(new[] { 1283, 100, 4, 10, 1, 1552, 2, 3, 0, 0 }, module.Holding(665, 10));
 
                 // The master chain after a full write leaves the input-parameter write on its own registers.
-                Get<NumericUpDown>(w, "numericUpDown9").Value = -5;
-                Click(w, ui, "button4", WriteOk);
+                Ui.Get<NumericUpDown>(w, "numericUpDown9").Value = -5;
+                ui.Click(w, "button4", WriteOk);
                 Assert.Equal(65530, module.Holding(562));
                 Assert.Equal(1, module.Holding(650));
 
-                Get<NumericUpDown>(w, "numericUpDown2").Value = 1;
-                Get<NumericUpDown>(w, "numericUpDown66").Value = 1;
-                Click(w, ui, "button6", ReadOk);
-                Assert.Equal(1999, Value(w, "numericUpDown2"));
-                Assert.Equal(1, Index(w, "comboBox4"));
-                Assert.True(Get<RadioButton>(w, "radioButton1").Checked);
+                Ui.Get<NumericUpDown>(w, "numericUpDown2").Value = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 1;
+                ui.Click(w, "button6", ReadOk);
+                Assert.Equal(1999, Ui.Value(w, "numericUpDown2"));
+                Assert.Equal(1, Ui.Index(w, "comboBox4"));
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton1").Checked);
                 Assert.Equal(new decimal[] { 25, 1500, -5 }, Values(w, "numericUpDown73", "numericUpDown66", "numericUpDown9"));
-                Assert.Equal(2, Get<DataGridView>(w, "dataGridView2").RowCount);
+                Assert.Equal(2, Ui.Get<DataGridView>(w, "dataGridView2").RowCount);
             }
         }
 
@@ -195,7 +168,7 @@ namespace WindowsFormsApplication1.Tests
                 CPTAI_120_R w = Open(f1);
                 DataGridView grid = w.dataGridView1;
                 Ui.Click(w, "button5");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[10] == 1234));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[10] == 1234));
                 Assert.Equal(new object[] { 1234, 5678, 23.5f }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value).ToArray());
                 Assert.Equal(Color.Red, grid.Rows[0].Cells[1].Style.BackColor);
                 Assert.Equal(Color.LightSkyBlue, grid.Rows[1].Cells[1].Style.BackColor);
@@ -216,12 +189,12 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1);
                 DataGridView grid = w.dataGridView1;
-                Button start = Get<Button>(w, "button1");
-                Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
+                Button start = Ui.Get<Button>(w, "button1");
+                Ui.Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
                 Ui.Click(w, "button1");
                 Assert.Equal("Stop refreshing", start.Text);
-                Assert.Equal(32, Flag(w, "ActualValues_CyclicRefreshTimeout"));
-                Assert.True(Ui.PumpUntil(() => Get<ProgressBar>(w, "progressBar2").Value >= 3, 20000));
+                Assert.Equal(32, Ui.Flag(w, "ActualValues_CyclicRefreshTimeout"));
+                Assert.True(Ui.PumpUntil(() => Ui.Get<ProgressBar>(w, "progressBar2").Value >= 3, 20000));
                 Assert.Equal(1234, grid.Rows[0].Cells[1].Value);
                 Ui.Click(w, "button1");
                 Assert.Equal("Start refreshing", start.Text);
@@ -238,26 +211,26 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button3", ReadOk);
-                Assert.Equal("0...20 mA", Get<ComboBox>(w, "comboBox3").Text);
-                Assert.Equal("2...10 V", Get<ComboBox>(w, "comboBox4").Text);
+                ui.Click(w, "button3", ReadOk);
+                Assert.Equal("0...20 mA", Ui.Get<ComboBox>(w, "comboBox3").Text);
+                Assert.Equal("2...10 V", Ui.Get<ComboBox>(w, "comboBox4").Text);
                 Assert.Equal(new decimal[] { -200, -100, -10 }, Values(w, "numericUpDown6", "numericUpDown4", "numericUpDown9"));
-                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown6").BackColor);
+                Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown6").BackColor);
 
-                Get<ComboBox>(w, "comboBox3").SelectedIndex = 0;
-                Get<NumericUpDown>(w, "numericUpDown6").Value = -32767;
-                Get<NumericUpDown>(w, "numericUpDown14").Value = -3;
-                Click(w, ui, "button4", WriteOk);
-                Assert.Equal(new[] { 0, 3, 2 }, Holding(module, 580, 3));
+                Ui.Get<ComboBox>(w, "comboBox3").SelectedIndex = 0;
+                Ui.Get<NumericUpDown>(w, "numericUpDown6").Value = -32767;
+                Ui.Get<NumericUpDown>(w, "numericUpDown14").Value = -3;
+                ui.Click(w, "button4", WriteOk);
+                Assert.Equal(new[] { 0, 3, 2 }, module.Holding(580, 3));
                 Assert.Equal(32768, module.Holding(522));
                 Assert.Equal(65532, module.Holding(500));
                 Assert.Equal(65435, module.Holding(542));
                 Assert.Equal(65525, module.Holding(562));
 
-                Get<NumericUpDown>(w, "numericUpDown6").Value = 0;
-                Click(w, ui, "button3", ReadOk);
+                Ui.Get<NumericUpDown>(w, "numericUpDown6").Value = 0;
+                ui.Click(w, "button3", ReadOk);
                 Assert.Equal(new decimal[] { -32767, -3 }, Values(w, "numericUpDown6", "numericUpDown14"));
-                Assert.Equal(0, Index(w, "comboBox3"));
+                Assert.Equal(0, Ui.Index(w, "comboBox3"));
             }
         }
 
@@ -271,7 +244,7 @@ namespace WindowsFormsApplication1.Tests
                 CPTAI_120_R w = Open(f1);
                 Assert.Equal("---", w.dataGridView1.Rows[0].Cells[1].Value);
                 Ui.Click(w, "button10");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0, 10000));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0, 10000));
                 Assert.Equal(1, module.Holding(40));
                 Assert.Equal(1234, w.dataGridView1.Rows[0].Cells[1].Value);
                 Assert.Equal(Color.Red, w.dataGridView1.Rows[2].Cells[4].Style.BackColor);
@@ -288,25 +261,25 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1);
-                ComboBox mode = Get<ComboBox>(w, "comboBox2");
+                ComboBox mode = Ui.Get<ComboBox>(w, "comboBox2");
                 mode.SelectedItem = "RUN";
                 Ui.Click(w, "button2");                 // already RUN: nothing is sent
-                Assert.Equal(0, Flag(w, "SwitchMode_SequencerFlag"));
+                Assert.Equal(0, Ui.Flag(w, "SwitchMode_SequencerFlag"));
                 int n = 0;
                 foreach (var step in new[] { Tuple.Create("STOP", "STOP", 1), Tuple.Create("RESET", "RUN", 0), Tuple.Create("CONFIGURATION", "CONFIGURATION", 8) })
                 {
                     mode.SelectedItem = step.Item1;
                     w.label18.Text = "--------";
                     Ui.Click(w, "button2");
-                    Assert.Equal(WriteOk, Await(ui, ++n, 20000));
+                    Assert.Equal(WriteOk, ui.Await(++n, 20000));
                     Assert.Equal(step.Item2, w.label18.Text);
                     Assert.Equal(step.Item3, module.Mode);
-                    Assert.Equal(step.Item3 == 8, Get<GroupBox>(w, "groupBox4").Enabled);
-                    Assert.Equal(step.Item3 == 8, Get<GroupBox>(w, "groupBox28").Enabled);
-                    Assert.Equal(step.Item3 == 8, Get<Button>(w, "button4").Enabled);
-                    Assert.Equal(step.Item3 == 8, Get<GroupBox>(w, "groupBox24").Enabled);
-                    Assert.Equal(step.Item3 == 8, Get<Button>(w, "button13").Enabled);
-                    Assert.True(Get<Button>(w, "button3").Enabled && Get<Button>(w, "button14").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<GroupBox>(w, "groupBox4").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<GroupBox>(w, "groupBox28").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<Button>(w, "button4").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<GroupBox>(w, "groupBox24").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<Button>(w, "button13").Enabled);
+                    Assert.True(Ui.Get<Button>(w, "button3").Enabled && Ui.Get<Button>(w, "button14").Enabled);
                 }
                 Assert.Equal(255, w.numericUpDown1.Value);
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(27).All(o => o.SlaveAddress == 255)));
@@ -324,7 +297,7 @@ namespace WindowsFormsApplication1.Tests
                 w.numericUpDown1.Value = 9;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(27).All(o => o.SlaveAddress == 9)));
                 Ui.Click(w, "button5");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[10] == 1234));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[10] == 1234));
                 Assert.Empty(ui.Messages);
             }
         }
@@ -337,35 +310,35 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1, mode: "CONFIGURATION");
-                Get<TabControl>(w, "tabControl2").SelectedIndex = 2;
-                Click(w, ui, "button14", ReadOk);
-                Assert.Equal(0, Index(w, "comboBox20"));
-                Assert.False(Get<GroupBox>(w, "groupBox25").Visible);
-                Assert.Equal(9, Value(w, "numericUpDown65"));
-                Assert.Equal(4, Index(w, "comboBox18"));
-                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown65").BackColor);
-                Get<RadioButton>(w, "radioButton1").Checked = true;
-                Assert.Equal(12, Value(w, "numericUpDown65"));
-                Get<RadioButton>(w, "radioButton2").Checked = true;
-                Assert.Equal(9, Value(w, "numericUpDown65"));
+                Ui.Get<TabControl>(w, "tabControl2").SelectedIndex = 2;
+                ui.Click(w, "button14", ReadOk);
+                Assert.Equal(0, Ui.Index(w, "comboBox20"));
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Assert.Equal(9, Ui.Value(w, "numericUpDown65"));
+                Assert.Equal(4, Ui.Index(w, "comboBox18"));
+                Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown65").BackColor);
+                Ui.Get<RadioButton>(w, "radioButton1").Checked = true;
+                Assert.Equal(12, Ui.Value(w, "numericUpDown65"));
+                Ui.Get<RadioButton>(w, "radioButton2").Checked = true;
+                Assert.Equal(9, Ui.Value(w, "numericUpDown65"));
 
-                Get<NumericUpDown>(w, "numericUpDown65").Value = 33;
-                Get<ComboBox>(w, "comboBox19").SelectedIndex = 3;
-                Get<ComboBox>(w, "comboBox26").SelectedIndex = 0;
-                Get<NumericUpDown>(w, "numericUpDown64").Value = 700;
-                Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 0, 1, 33, 3, 0, 700, 10 }, Holding(module, 420, 7));
+                Ui.Get<NumericUpDown>(w, "numericUpDown65").Value = 33;
+                Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex = 3;
+                Ui.Get<ComboBox>(w, "comboBox26").SelectedIndex = 0;
+                Ui.Get<NumericUpDown>(w, "numericUpDown64").Value = 700;
+                ui.Click(w, "button13", WriteOk);
+                Assert.Equal(new[] { 0, 1, 33, 3, 0, 700, 10 }, module.Holding(420, 7));
                 Assert.Equal(1, module.Holding(650));          // master block untouched in slave mode
 
                 foreach (string button in new[] { "button24", "button26" })
                 {
                     f1.ModBusMaster_ReadData[78] = 0;
-                    Get<ComboBox>(w, "comboBox18").SelectedIndex = 0;
-                    Get<RadioButton>(w, "radioButton1").Checked = true;
+                    Ui.Get<ComboBox>(w, "comboBox18").SelectedIndex = 0;
+                    Ui.Get<RadioButton>(w, "radioButton1").Checked = true;
                     Ui.Click(w, button);
-                    Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[78] == 4), button);
-                    Assert.Equal(4, Index(w, "comboBox18"));
-                    Assert.Equal(12, Value(w, "numericUpDown65"));
+                    Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[78] == 4), button);
+                    Assert.Equal(4, Ui.Index(w, "comboBox18"));
+                    Assert.Equal(12, Ui.Value(w, "numericUpDown65"));
                 }
                 Assert.Equal(2, ui.Messages.Count);
             }
@@ -379,49 +352,49 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button14", ReadOk);
-                DataGridView grid = Get<DataGridView>(w, "dataGridView2");
+                ui.Click(w, "button14", ReadOk);
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView2");
                 Assert.Equal(2, grid.RowCount);
 
                 // Input values: only 6 and 16, at most 9 registers mapped from 0...8.
-                Get<ComboBox>(w, "comboBox23").SelectedIndex = 0;
-                Assert.Equal(new object[] { "6: Write register", "16: Write registers" }, Get<ComboBox>(w, "comboBox22").Items.Cast<object>().ToArray());
-                Assert.Equal(1, Get<NumericUpDown>(w, "numericUpDown71").Maximum);
-                Get<ComboBox>(w, "comboBox22").SelectedIndex = 1;
-                Assert.Equal(new decimal[] { 9, 8 }, new[] { Get<NumericUpDown>(w, "numericUpDown71").Maximum, Get<NumericUpDown>(w, "numericUpDown72").Maximum });
-                Get<ComboBox>(w, "comboBox23").SelectedIndex = 1;
-                Assert.Equal(8, Get<ComboBox>(w, "comboBox22").Items.Count);
-                Get<ComboBox>(w, "comboBox22").SelectedIndex = 0;
-                Assert.Equal(3183, Get<NumericUpDown>(w, "numericUpDown72").Maximum);
+                Ui.Get<ComboBox>(w, "comboBox23").SelectedIndex = 0;
+                Assert.Equal(new object[] { "6: Write register", "16: Write registers" }, Ui.Get<ComboBox>(w, "comboBox22").Items.Cast<object>().ToArray());
+                Assert.Equal(1, Ui.Get<NumericUpDown>(w, "numericUpDown71").Maximum);
+                Ui.Get<ComboBox>(w, "comboBox22").SelectedIndex = 1;
+                Assert.Equal(new decimal[] { 9, 8 }, new[] { Ui.Get<NumericUpDown>(w, "numericUpDown71").Maximum, Ui.Get<NumericUpDown>(w, "numericUpDown72").Maximum });
+                Ui.Get<ComboBox>(w, "comboBox23").SelectedIndex = 1;
+                Assert.Equal(8, Ui.Get<ComboBox>(w, "comboBox22").Items.Count);
+                Ui.Get<ComboBox>(w, "comboBox22").SelectedIndex = 0;
+                Assert.Equal(3183, Ui.Get<NumericUpDown>(w, "numericUpDown72").Maximum);
 
                 SetOrder(w, 8, 1, "4: Read input register", 300, 2, 150);
                 Ui.Click(w, "button18");                               // add: row 3
-                Select(grid, 0);
+                Ui.Select(grid, 0);
                 SetOrder(w, 9, 2, "6: Write register", 1, 1, 3);
                 Ui.Click(w, "button21");                               // insert before row 1
-                Assert.Equal("4", Get<Label>(w, "label64").Text);
-                Assert.Equal(new object[] { "1", "9", "6: Write register", "1", "1", "3", "Master Diagnostic" }, Row(grid, 0));
-                Assert.Equal(new object[] { "2", "5", "3: Read holding register", "100", "4", "10", "Data memory" }, Row(grid, 1));
+                Assert.Equal("4", Ui.Get<Label>(w, "label64").Text);
+                Assert.Equal(new object[] { "1", "9", "6: Write register", "1", "1", "3", "Master Diagnostic" }, Ui.Row(grid, 0));
+                Assert.Equal(new object[] { "2", "5", "3: Read holding register", "100", "4", "10", "Data memory" }, Ui.Row(grid, 1));
 
-                Select(grid, 2);                                       // the row comes back into the editor
+                Ui.Select(grid, 2);                                       // the row comes back into the editor
                 Assert.Equal(new decimal[] { 6, 2, 3, 0 }, Values(w, "numericUpDown70", "numericUpDown69", "numericUpDown71", "numericUpDown72"));
-                Assert.Equal("16: Write registers", Get<ComboBox>(w, "comboBox22").Text);
-                Get<NumericUpDown>(w, "numericUpDown71").Value = 5;
+                Assert.Equal("16: Write registers", Ui.Get<ComboBox>(w, "comboBox22").Text);
+                Ui.Get<NumericUpDown>(w, "numericUpDown71").Value = 5;
                 Ui.Click(w, "button22");                               // modify
                 Assert.Equal("5", grid.Rows[2].Cells[4].Value);
-                Select(grid, 1);
+                Ui.Select(grid, 1);
                 Ui.Click(w, "button23");                               // delete
-                Assert.Equal("3", Get<Label>(w, "label64").Text);
+                Assert.Equal("3", Ui.Get<Label>(w, "label64").Text);
                 Assert.Equal(new object[] { "1", "2", "3" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray());
 
-                Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 1, 3, 1000, 200, 3, 77 }, Holding(module, 650, 6));
-                Assert.Equal(new[] { 9 << 8 | 6, 1, 1, 3, 2, 6 << 8 | 16, 2, 5, 0, 0, 8 << 8 | 4, 300, 2, 150, 1 }, Holding(module, 665, 15));
+                ui.Click(w, "button13", WriteOk);
+                Assert.Equal(new[] { 1, 3, 1000, 200, 3, 77 }, module.Holding(650, 6));
+                Assert.Equal(new[] { 9 << 8 | 6, 1, 1, 3, 2, 6 << 8 | 16, 2, 5, 0, 0, 8 << 8 | 4, 300, 2, 150, 1 }, module.Holding(665, 15));
 
                 grid.Rows.Clear();
-                Click(w, ui, "button14", ReadOk);
+                ui.Click(w, "button14", ReadOk);
                 Assert.Equal(3, grid.RowCount);
-                Assert.Equal(new object[] { "3", "8", "4: Read input register", "300", "2", "150", "Data memory" }, Row(grid, 2));
+                Assert.Equal(new object[] { "3", "8", "4: Read input register", "300", "2", "150", "Data memory" }, Ui.Row(grid, 2));
             }
         }
 
@@ -433,19 +406,19 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button14", ReadOk);
+                ui.Click(w, "button14", ReadOk);
                 for (int i = 0; i < 5; i++)
                 {
                     SetOrder(w, 20 + i, 1, "3: Read holding register", i, 1, i);
                     Ui.Click(w, "button18");
                 }
-                Click(w, ui, "button13", WriteOk);
+                ui.Click(w, "button13", WriteOk);
                 Assert.Equal(7, module.Holding(651));
-                Assert.Equal(new[] { 24 << 8 | 3, 4, 1, 4, 1 }, Holding(module, 665 + 30, 5));
-                Get<DataGridView>(w, "dataGridView2").Rows.Clear();
-                Click(w, ui, "button14", ReadOk);
-                Assert.Equal(7, Get<DataGridView>(w, "dataGridView2").RowCount);
-                Assert.Equal("24", Get<DataGridView>(w, "dataGridView2").Rows[6].Cells[1].Value);
+                Assert.Equal(new[] { 24 << 8 | 3, 4, 1, 4, 1 }, module.Holding(665 + 30, 5));
+                Ui.Get<DataGridView>(w, "dataGridView2").Rows.Clear();
+                ui.Click(w, "button14", ReadOk);
+                Assert.Equal(7, Ui.Get<DataGridView>(w, "dataGridView2").RowCount);
+                Assert.Equal("24", Ui.Get<DataGridView>(w, "dataGridView2").Rows[6].Cells[1].Value);
             }
         }
 
@@ -457,9 +430,9 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1, mode: "CONFIGURATION");
-                Get<TabControl>(w, "tabControl2").SelectedIndex = 2;
-                Click(w, ui, "button6", ReadOk);
-                Assert.True(Get<GroupBox>(w, "groupBox25").Visible);
+                Ui.Get<TabControl>(w, "tabControl2").SelectedIndex = 2;
+                ui.Click(w, "button6", ReadOk);
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox25").Visible);
                 Array.Clear(f1.ModBusMaster_WriteData, 0, f1.ModBusMaster_WriteData.Length);
                 f1.ModBusMaster_WriteToFileFlag = 1;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_WriteToFileFlag == 2));
@@ -481,13 +454,13 @@ namespace WindowsFormsApplication1.Tests
                 f1.ModBusMaster_ReadFromFileFlag = 1;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_ReadFromFileFlag == 0));
                 Assert.Equal(new decimal[] { 77, -101, 0 }, Values(w, "numericUpDown3", "numericUpDown4", "numericUpDown2"));
-                Assert.Equal(new[] { 0, 1, 0, 2, 5, 0 }, new[] { Index(w, "comboBox3"), Index(w, "comboBox4"), Index(w, "comboBox20"), Index(w, "comboBox19"), Index(w, "comboBox18"), Index(w, "comboBox24") });
-                Assert.True(Checked(w, "checkBox47") && !Checked(w, "checkBox48"));
-                Assert.True(Get<RadioButton>(w, "radioButton2").Checked);
+                Assert.Equal(new[] { 0, 1, 0, 2, 5, 0 }, new[] { Ui.Index(w, "comboBox3"), Ui.Index(w, "comboBox4"), Ui.Index(w, "comboBox20"), Ui.Index(w, "comboBox19"), Ui.Index(w, "comboBox18"), Ui.Index(w, "comboBox24") });
+                Assert.True(Ui.Checked(w, "checkBox47") && !Ui.Checked(w, "checkBox48"));
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton2").Checked);
                 Assert.Equal(new decimal[] { 44, 300, 500 }, Values(w, "numericUpDown65", "numericUpDown64", "numericUpDown66"));
-                Assert.False(Get<GroupBox>(w, "groupBox25").Visible);
-                Assert.Equal("1", Get<Label>(w, "label64").Text);
-                Assert.Equal(new object[] { "1", "3", "16: Write registers", "10", "2", "4", "Inputs values" }, Row(Get<DataGridView>(w, "dataGridView2"), 0));
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Assert.Equal("1", Ui.Get<Label>(w, "label64").Text);
+                Assert.Equal(new object[] { "1", "3", "16: Write registers", "10", "2", "4", "Inputs values" }, Ui.Row(Ui.Get<DataGridView>(w, "dataGridView2"), 0));
             }
         }
 
@@ -504,18 +477,18 @@ namespace WindowsFormsApplication1.Tests
                 foreach (string button in new[] { "button6", "button5", "button3", "button14" })
                 {
                     Ui.Click(w, button);
-                    Assert.StartsWith("Read parameters failed", Await(ui, ++n));
+                    Assert.StartsWith("Read parameters failed", ui.Await(++n));
                 }
                 foreach (string button in new[] { "button7", "button4", "button13" })
                 {
                     Ui.Click(w, button);
-                    Assert.StartsWith("Write parameters failed", Await(ui, ++n));
+                    Assert.StartsWith("Write parameters failed", ui.Await(++n));
                 }
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Status == 0));
                 Assert.True(f1.ModBusMaster_Orders.Take(27).All(o => o.OrderExecutionFlag == 0));
-                Assert.Equal(0, Flag(w, "AllParameters_WriteSequencerFlag"));
+                Assert.Equal(0, Ui.Flag(w, "AllParameters_WriteSequencerFlag"));
                 module.ToggleMute();
-                Click(w, ui, "button3", ReadOk);
+                ui.Click(w, "button3", ReadOk);
             }
         }
 
@@ -528,13 +501,13 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPTAI_120_R w = Open(f1);
                 Ui.Click(w, "button17");
-                Assert.StartsWith("Registers/bits addressing starts from '0'", Await(ui, 1));
+                Assert.StartsWith("Registers/bits addressing starts from '0'", ui.Await(1));
                 Ui.Click(w, "button16");
-                Assert.StartsWith("Starting address in module CPTAI-120 memory", Await(ui, 2));
+                Assert.StartsWith("Starting address in module CPTAI-120 memory", ui.Await(2));
                 Ui.Click(w, "button15");
-                Assert.StartsWith("Memory region selection", Await(ui, 3));
+                Assert.StartsWith("Memory region selection", ui.Await(3));
 
-                LinkLabel link = Get<LinkLabel>(w, "linkLabel1");
+                LinkLabel link = Ui.Get<LinkLabel>(w, "linkLabel1");
                 Assert.Equal("Documentation", link.Text);
                 try
                 {

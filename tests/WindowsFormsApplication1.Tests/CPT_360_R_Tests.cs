@@ -39,27 +39,7 @@ namespace WindowsFormsApplication1.Tests
             return w;
         }
 
-        static string Await(Ui ui, int count, int ms = 15000)
-        {
-            Assert.True(Ui.PumpUntil(() => ui.Messages.Count >= count, ms), "no message " + count);
-            return ui.Messages[count - 1];
-        }
-
-        static T Get<T>(Form w, string name) where T : Control => Ui.Get<T>(w, name);
-        static bool Checked(Form w, string name) => Get<CheckBox>(w, name).Checked;
-        static decimal Num(Form w, string name) => Get<NumericUpDown>(w, name).Value;
-        static int Index(Form w, string name) => Get<ComboBox>(w, name).SelectedIndex;
-        static int Flag(Form w, string name) => Convert.ToInt32(Ui.Field(w, name));
-        static int[] Holding(StandIn m, int from, int count) => Enumerable.Range(from, count).Select(m.Holding).ToArray();
-        static object[] Row(DataGridView g, int r) => g.Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
         static int Word(int v) => v & 0xFFFF;
-
-        static void Click(Form w, Ui ui, string button, string message)
-        {
-            int n = ui.Messages.Count;
-            Ui.Click(w, button);
-            Assert.Equal(message, Await(ui, n + 1));
-        }
 
         [Fact]
         public void Opens_from_the_list_and_from_the_search()
@@ -75,10 +55,10 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Click(list, "button1");
                 CPT_360_R w = Ui.Open<CPT_360_R>();
                 Assert.NotNull(w);
-                Assert.Equal("CPT-360-R", Get<Label>(w, "label10").Text);
-                Assert.Equal(Code, Get<Label>(w, "label12").Text);
-                Assert.Equal(9, Get<DataGridView>(w, "dataGridView1").RowCount);
-                Assert.Equal("RTD9", Get<DataGridView>(w, "dataGridView1").Rows[8].Cells[0].Value);
+                Assert.Equal("CPT-360-R", Ui.Get<Label>(w, "label10").Text);
+                Assert.Equal(Code, Ui.Get<Label>(w, "label12").Text);
+                Assert.Equal(9, Ui.Get<DataGridView>(w, "dataGridView1").RowCount);
+                Assert.Equal("RTD9", Ui.Get<DataGridView>(w, "dataGridView1").Rows[8].Cells[0].Value);
                 Assert.Empty(ui.Messages);
                 w.Close();
 
@@ -104,12 +84,12 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
-                Click(w, ui, "button6", ReadOk);
+                ui.Click(w, "button6", ReadOk);
                 Assert.Single(ui.Messages);
                 Assert.Equal("RUN", w.label18.Text);
                 Assert.Equal("CPT-360-R", f1.ModBusMaster_SlaveDeviceName);
                 // signed temperatures in 0.1 degC and the alarm colours
-                DataGridView grid = Get<DataGridView>(w, "dataGridView1");
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView1");
                 Assert.Equal("---", grid.Rows[0].Cells[1].Value);
                 Assert.Equal(-1.5f, grid.Rows[1].Cells[1].Value);
                 Assert.Equal(-200f, grid.Rows[3].Cells[1].Value);
@@ -119,36 +99,36 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(Color.Red, grid.Rows[3].Cells[4].Style.BackColor);
                 Assert.Equal(Color.Red, grid.Rows[4].Cells[2].Style.BackColor);
                 Assert.Equal(Color.Red, grid.Rows[5].Cells[3].Style.BackColor);
-                Assert.Equal(new[] { "32", "16", "8" }, new[] { "label37", "label38", "label39" }.Select(l => Get<Label>(w, l).Text));
-                Assert.Equal("OFF", Get<Button>(w, "button8").Text);
-                Assert.Equal("5", Get<Label>(w, "label43").Text);
+                Assert.Equal(new[] { "32", "16", "8" }, new[] { "label37", "label38", "label39" }.Select(l => Ui.Get<Label>(w, l).Text));
+                Assert.Equal("OFF", Ui.Get<Button>(w, "button8").Text);
+                Assert.Equal("5", Ui.Get<Label>(w, "label43").Text);
                 // input parameters, signed: upper from 520, lower from 540, offsets from 560
-                Assert.Equal(800, Num(w, "numericUpDown38"));
-                Assert.Equal(808, Num(w, "numericUpDown46"));
-                Assert.Equal(-100, Num(w, "numericUpDown50"));
-                Assert.Equal(-108, Num(w, "numericUpDown58"));
-                Assert.Equal(-5, Num(w, "numericUpDown3"));
-                Assert.Equal(-32768, Num(w, "numericUpDown10"));
-                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown3").BackColor);
+                Assert.Equal(800, Ui.Value(w, "numericUpDown38"));
+                Assert.Equal(808, Ui.Value(w, "numericUpDown46"));
+                Assert.Equal(-100, Ui.Value(w, "numericUpDown50"));
+                Assert.Equal(-108, Ui.Value(w, "numericUpDown58"));
+                Assert.Equal(-5, Ui.Value(w, "numericUpDown3"));
+                Assert.Equal(-32768, Ui.Value(w, "numericUpDown10"));
+                Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown3").BackColor);
                 // PROG, RS485, OUT, master
-                Assert.Equal(17, Num(w, "numericUpDown62"));
-                Assert.Equal(4, Index(w, "comboBox16"));
-                Assert.Equal(1, Index(w, "comboBox20"));
-                Assert.True(Get<RadioButton>(w, "radioButton2").Checked);
-                Assert.Equal(23, Num(w, "numericUpDown65"));
-                Assert.Equal(4, Index(w, "comboBox18"));
-                Assert.Equal(1, Index(w, "comboBox26"));
-                Assert.Equal(500, Num(w, "numericUpDown64"));
-                Assert.True(Checked(w, "checkBox1") && Checked(w, "checkBox3") && !Checked(w, "checkBox2"));
-                Assert.Equal(1, Index(w, "comboBox21"));
-                Assert.True(Checked(w, "checkBox11") && Checked(w, "checkBox12") && Checked(w, "checkBox28") && Checked(w, "checkBox29"));
-                Assert.False(Checked(w, "checkBox13") || Checked(w, "checkBox20") || Checked(w, "checkBox30"));
-                Assert.Equal(2, Get<DataGridView>(w, "dataGridView2").RowCount);
-                Assert.Equal(1, Index(w, "comboBox24"));
+                Assert.Equal(17, Ui.Value(w, "numericUpDown62"));
+                Assert.Equal(4, Ui.Index(w, "comboBox16"));
+                Assert.Equal(1, Ui.Index(w, "comboBox20"));
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton2").Checked);
+                Assert.Equal(23, Ui.Value(w, "numericUpDown65"));
+                Assert.Equal(4, Ui.Index(w, "comboBox18"));
+                Assert.Equal(1, Ui.Index(w, "comboBox26"));
+                Assert.Equal(500, Ui.Value(w, "numericUpDown64"));
+                Assert.True(Ui.Checked(w, "checkBox1") && Ui.Checked(w, "checkBox3") && !Ui.Checked(w, "checkBox2"));
+                Assert.Equal(1, Ui.Index(w, "comboBox21"));
+                Assert.True(Ui.Checked(w, "checkBox11") && Ui.Checked(w, "checkBox12") && Ui.Checked(w, "checkBox28") && Ui.Checked(w, "checkBox29"));
+                Assert.False(Ui.Checked(w, "checkBox13") || Ui.Checked(w, "checkBox20") || Ui.Checked(w, "checkBox30"));
+                Assert.Equal(2, Ui.Get<DataGridView>(w, "dataGridView2").RowCount);
+                Assert.Equal(1, Ui.Index(w, "comboBox24"));
                 // RUN: editors locked, reading still possible
-                foreach (string b in new[] { "button4", "button11", "button13", "button19" }) Assert.False(Get<Button>(w, b).Enabled, b);
-                foreach (string b in new[] { "button3", "button12", "button14", "button20" }) Assert.True(Get<Button>(w, b).Enabled, b);
-                Assert.False(Get<GroupBox>(w, "groupBox18").Enabled);
+                foreach (string b in new[] { "button4", "button11", "button13", "button19" }) Assert.False(Ui.Get<Button>(w, b).Enabled, b);
+                foreach (string b in new[] { "button3", "button12", "button14", "button20" }) Assert.True(Ui.Get<Button>(w, b).Enabled, b);
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox18").Enabled);
             }
         }
 
@@ -160,34 +140,34 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
-                Click(w, ui, "button6", ReadOk);
+                ui.Click(w, "button6", ReadOk);
                 Assert.Equal("CONFIGURATION", w.label18.Text);
-                Assert.True(Get<Button>(w, "button4").Enabled);
-                Get<NumericUpDown>(w, "numericUpDown39").Value = 1500;
-                Get<NumericUpDown>(w, "numericUpDown51").Value = -1999;
-                Get<NumericUpDown>(w, "numericUpDown2").Value = -7;
-                Get<NumericUpDown>(w, "numericUpDown62").Value = 33;
-                Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
-                Get<CheckBox>(w, "checkBox10").Checked = true;
-                Get<NumericUpDown>(w, "numericUpDown67").Value = 250;
-                Click(w, ui, "button7", WriteOk);
+                Assert.True(Ui.Get<Button>(w, "button4").Enabled);
+                Ui.Get<NumericUpDown>(w, "numericUpDown39").Value = 1500;
+                Ui.Get<NumericUpDown>(w, "numericUpDown51").Value = -1999;
+                Ui.Get<NumericUpDown>(w, "numericUpDown2").Value = -7;
+                Ui.Get<NumericUpDown>(w, "numericUpDown62").Value = 33;
+                Ui.Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
+                Ui.Get<CheckBox>(w, "checkBox10").Checked = true;
+                Ui.Get<NumericUpDown>(w, "numericUpDown67").Value = 250;
+                ui.Click(w, "button7", WriteOk);
                 Assert.Equal(1500, module.Holding(521));
                 Assert.Equal(Word(-1999), module.Holding(541));
                 Assert.Equal(Word(-7), module.Holding(560));
                 Assert.Equal(Word(-32768), module.Holding(568));
                 Assert.Equal(33, module.Holding(412));
-                Assert.Equal(new[] { 1, 1, 23, 1, 1, 500, 25 }, Holding(module, 420, 7));
+                Assert.Equal(new[] { 1, 1, 23, 1, 1, 500, 25 }, module.Holding(420, 7));
                 Assert.Equal(5 | 512, module.Holding(430));
-                Assert.Equal(new[] { 1, 2, 1000, 250, 3 }, Holding(module, 1200, 5));
-                Assert.Equal(new[] { 0x0A03, 100, 4, 0, 1, 0x0506, 10, 1, 2, 2 }, Holding(module, 1210, 10));
+                Assert.Equal(new[] { 1, 2, 1000, 250, 3 }, module.Holding(1200, 5));
+                Assert.Equal(new[] { 0x0A03, 100, 4, 0, 1, 0x0506, 10, 1, 2, 2 }, module.Holding(1210, 10));
 
-                Get<NumericUpDown>(w, "numericUpDown51").Value = 1;
-                Get<CheckBox>(w, "checkBox10").Checked = false;
-                Click(w, ui, "button6", ReadOk);
-                Assert.Equal(-1999, Num(w, "numericUpDown51"));
-                Assert.Equal(-7, Num(w, "numericUpDown2"));
-                Assert.True(Checked(w, "checkBox10"));
-                Assert.Equal(250, Num(w, "numericUpDown67"));
+                Ui.Get<NumericUpDown>(w, "numericUpDown51").Value = 1;
+                Ui.Get<CheckBox>(w, "checkBox10").Checked = false;
+                ui.Click(w, "button6", ReadOk);
+                Assert.Equal(-1999, Ui.Value(w, "numericUpDown51"));
+                Assert.Equal(-7, Ui.Value(w, "numericUpDown2"));
+                Assert.True(Ui.Checked(w, "checkBox10"));
+                Assert.Equal(250, Ui.Value(w, "numericUpDown67"));
             }
         }
 
@@ -199,29 +179,29 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
-                DataGridView grid = Get<DataGridView>(w, "dataGridView1");
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView1");
                 foreach (string button in new[] { "button5", "button24", "button26" })
                 {
                     grid.Rows[8].Cells[1].Value = "x";
-                    Get<Button>(w, "button8").Text = "x";
+                    Ui.Get<Button>(w, "button8").Text = "x";
                     Ui.Click(w, button);
-                    Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && "OFF" == Get<Button>(w, "button8").Text), button);
+                    Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && "OFF" == Ui.Get<Button>(w, "button8").Text), button);
                     Assert.Equal(3f, grid.Rows[8].Cells[1].Value);
                 }
                 Assert.Equal("RUN", w.label18.Text);
-                Assert.Equal(12, Num(w, "numericUpDown65"));       // DIP-switch address, radioButton1
+                Assert.Equal(12, Ui.Value(w, "numericUpDown65"));       // DIP-switch address, radioButton1
                 Assert.Equal(Color.Red, grid.Rows[1].Cells[0].Style.BackColor);
 
-                Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
+                Ui.Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
                 Ui.Click(w, "button1");
-                Assert.Equal("Stop refreshing", Get<Button>(w, "button1").Text);
-                Assert.True(Ui.PumpUntil(() => Get<ProgressBar>(w, "progressBar2").Value >= 3, 15000));
-                Assert.NotEqual("0", Get<Label>(w, "label107").Text);
-                Assert.Equal(Convert.ToString(f1.ValidFramesCounter), Get<Label>(w, "label103").Text);
+                Assert.Equal("Stop refreshing", Ui.Get<Button>(w, "button1").Text);
+                Assert.True(Ui.PumpUntil(() => Ui.Get<ProgressBar>(w, "progressBar2").Value >= 3, 15000));
+                Assert.NotEqual("0", Ui.Get<Label>(w, "label107").Text);
+                Assert.Equal(Convert.ToString(f1.ValidFramesCounter), Ui.Get<Label>(w, "label103").Text);
                 Assert.True(f1.ValidFramesCounter >= 9);
-                Assert.Equal(Convert.ToString(f1.PooledFramesCounter), Get<Label>(w, "label111").Text);
+                Assert.Equal(Convert.ToString(f1.PooledFramesCounter), Ui.Get<Label>(w, "label111").Text);
                 Ui.Click(w, "button1");
-                Assert.Equal("Start refreshing", Get<Button>(w, "button1").Text);
+                Assert.Equal("Start refreshing", Ui.Get<Button>(w, "button1").Text);
                 Assert.False(f1.timer1.Enabled);
                 Assert.Empty(ui.Messages);
             }
@@ -235,20 +215,20 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
-                Button out1 = Get<Button>(w, "button8");
+                Button out1 = Ui.Get<Button>(w, "button8");
                 Ui.Click(w, "button5");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && out1.Text == "ON"));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && out1.Text == "ON"));
                 Ui.Click(w, "button8");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "OFF"));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "OFF"));
                 Assert.Equal(1, module.Holding(31));
                 Ui.Click(w, "button8");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "ON"));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "ON"));
                 Assert.Equal(0, module.Holding(31));
 
                 Ui.Click(w, "button9");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 1));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 1));
                 Ui.Click(w, "button10");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 2));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 2));
                 Assert.Empty(ui.Messages);
             }
         }
@@ -261,41 +241,41 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
-                Click(w, ui, "button3", ReadOk);
-                Assert.Equal(-101, Num(w, "numericUpDown51"));
-                Assert.Equal(5, Num(w, "numericUpDown2"));
-                Get<NumericUpDown>(w, "numericUpDown40").Value = -250;
-                Assert.Equal(Color.LightSkyBlue, Get<NumericUpDown>(w, "numericUpDown40").BackColor);
-                Click(w, ui, "button4", WriteOk);
+                ui.Click(w, "button3", ReadOk);
+                Assert.Equal(-101, Ui.Value(w, "numericUpDown51"));
+                Assert.Equal(5, Ui.Value(w, "numericUpDown2"));
+                Ui.Get<NumericUpDown>(w, "numericUpDown40").Value = -250;
+                Assert.Equal(Color.LightSkyBlue, Ui.Get<NumericUpDown>(w, "numericUpDown40").BackColor);
+                ui.Click(w, "button4", WriteOk);
                 Assert.Equal(Word(-250), module.Holding(522));
                 Assert.Equal(Word(-108), module.Holding(548));
                 Assert.Equal(Word(-5), module.Holding(561));
-                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown40").BackColor);
+                Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown40").BackColor);
 
-                Click(w, ui, "button12", ReadOk);
-                Assert.Equal(17, Num(w, "numericUpDown62"));
-                Get<ComboBox>(w, "comboBox17").SelectedIndex = 3;
-                Click(w, ui, "button11", WriteOk);
-                Assert.Equal(new[] { 0, 0, 17, 4, 3, 0, 300 }, Holding(module, 410, 7));
+                ui.Click(w, "button12", ReadOk);
+                Assert.Equal(17, Ui.Value(w, "numericUpDown62"));
+                Ui.Get<ComboBox>(w, "comboBox17").SelectedIndex = 3;
+                ui.Click(w, "button11", WriteOk);
+                Assert.Equal(new[] { 0, 0, 17, 4, 3, 0, 300 }, module.Holding(410, 7));
 
-                Get<TabControl>(w, "tabControl1").SelectedTab = Get<TabPage>(w, "tabPage6");
-                Click(w, ui, "button14", ReadOk);
-                Assert.Equal(23, Num(w, "numericUpDown65"));
-                Assert.False(Get<GroupBox>(w, "groupBox25").Visible);
-                Get<NumericUpDown>(w, "numericUpDown65").Value = 42;
-                Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
-                Get<NumericUpDown>(w, "numericUpDown67").Value = 999;
-                Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 0, 1, 42, 2, 1, 500, 10 }, Holding(module, 420, 7));
+                Ui.Get<TabControl>(w, "tabControl1").SelectedTab = Ui.Get<TabPage>(w, "tabPage6");
+                ui.Click(w, "button14", ReadOk);
+                Assert.Equal(23, Ui.Value(w, "numericUpDown65"));
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Ui.Get<NumericUpDown>(w, "numericUpDown65").Value = 42;
+                Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
+                Ui.Get<NumericUpDown>(w, "numericUpDown67").Value = 999;
+                ui.Click(w, "button13", WriteOk);
+                Assert.Equal(new[] { 0, 1, 42, 2, 1, 500, 10 }, module.Holding(420, 7));
                 Assert.Equal(200, module.Holding(1203));    // slave role: the master block is not written
 
-                Click(w, ui, "button20", ReadOk);
-                Assert.True(Checked(w, "checkBox3") && Checked(w, "checkBox29"));
-                Get<CheckBox>(w, "checkBox1").Checked = false;
-                Get<CheckBox>(w, "checkBox37").Checked = true;
-                Get<ComboBox>(w, "comboBox21").SelectedIndex = 0;
-                Click(w, ui, "button19", WriteOk);
-                Assert.Equal(new[] { 4, 0, 3, 256, 257 }, Holding(module, 430, 5));
+                ui.Click(w, "button20", ReadOk);
+                Assert.True(Ui.Checked(w, "checkBox3") && Ui.Checked(w, "checkBox29"));
+                Ui.Get<CheckBox>(w, "checkBox1").Checked = false;
+                Ui.Get<CheckBox>(w, "checkBox37").Checked = true;
+                Ui.Get<ComboBox>(w, "comboBox21").SelectedIndex = 0;
+                ui.Click(w, "button19", WriteOk);
+                Assert.Equal(new[] { 4, 0, 3, 256, 257 }, module.Holding(430, 5));
             }
         }
 
@@ -307,22 +287,22 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
-                ComboBox mode = Get<ComboBox>(w, "comboBox2");
+                ComboBox mode = Ui.Get<ComboBox>(w, "comboBox2");
                 int n = 0;
                 foreach (var step in new[] { Tuple.Create("STOP", 1), Tuple.Create("RUN", 0), Tuple.Create("CONFIGURATION", 8) })
                 {
                     mode.SelectedItem = step.Item1;
                     w.label18.Text = "--------";
                     Ui.Click(w, "button2");
-                    Assert.Equal(WriteOk, Await(ui, ++n, 20000));
+                    Assert.Equal(WriteOk, ui.Await(++n, 20000));
                     Assert.Equal(step.Item1, w.label18.Text);
                     Assert.Equal(step.Item2, module.Mode);
-                    Assert.Equal(step.Item2 == 8, Get<Button>(w, "button4").Enabled);
-                    Assert.Equal(step.Item2 == 8, Get<GroupBox>(w, "groupBox28").Enabled);
+                    Assert.Equal(step.Item2 == 8, Ui.Get<Button>(w, "button4").Enabled);
+                    Assert.Equal(step.Item2 == 8, Ui.Get<GroupBox>(w, "groupBox28").Enabled);
                 }
                 Assert.Equal(255, w.numericUpDown1.Value);
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == 255)));
-                Click(w, ui, "button3", ReadOk);
+                ui.Click(w, "button3", ReadOk);
             }
         }
 
@@ -338,7 +318,7 @@ namespace WindowsFormsApplication1.Tests
                 w.numericUpDown1.Value = 9;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == 9)));
                 Ui.Click(w, "button5");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 0x0606));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 0x0606));
                 Assert.Empty(ui.Messages);
             }
         }
@@ -351,51 +331,51 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
-                ComboBox function = Get<ComboBox>(w, "comboBox22"), memory = Get<ComboBox>(w, "comboBox23");
-                Get<TabControl>(w, "tabControl1").SelectedTab = Get<TabPage>(w, "tabPage6");
-                Click(w, ui, "button14", ReadOk);
-                DataGridView grid = Get<DataGridView>(w, "dataGridView2");
-                Assert.True(Get<GroupBox>(w, "groupBox25").Visible);
-                Assert.Equal("2", Get<Label>(w, "label64").Text);
-                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Row(grid, 0));
-                Assert.Equal(new object[] { "2", "5", "6: Write register", "10", "1", "2", "Master Diagnostic" }, Row(grid, 1));
+                ComboBox function = Ui.Get<ComboBox>(w, "comboBox22"), memory = Ui.Get<ComboBox>(w, "comboBox23");
+                Ui.Get<TabControl>(w, "tabControl1").SelectedTab = Ui.Get<TabPage>(w, "tabPage6");
+                ui.Click(w, "button14", ReadOk);
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView2");
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Assert.Equal("2", Ui.Get<Label>(w, "label64").Text);
+                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Ui.Row(grid, 0));
+                Assert.Equal(new object[] { "2", "5", "6: Write register", "10", "1", "2", "Master Diagnostic" }, Ui.Row(grid, 1));
 
                 // selecting a row loads it into the editor, function 3 included
                 grid.CurrentCell = grid.Rows[0].Cells[1];
-                Assert.Equal(10, Num(w, "numericUpDown70"));
+                Assert.Equal(10, Ui.Value(w, "numericUpDown70"));
                 Assert.Equal("3: Read holding register", function.SelectedItem);
-                Assert.Equal(4, Num(w, "numericUpDown71"));
+                Assert.Equal(4, Ui.Value(w, "numericUpDown71"));
 
                 memory.SelectedIndex = 0;
-                Get<NumericUpDown>(w, "numericUpDown70").Value = 3;
+                Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 3;
                 function.SelectedItem = "16: Write registers";
-                Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
-                Get<NumericUpDown>(w, "numericUpDown71").Value = 9;
-                Get<NumericUpDown>(w, "numericUpDown72").Value = 0;
+                Ui.Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
+                Ui.Get<NumericUpDown>(w, "numericUpDown71").Value = 9;
+                Ui.Get<NumericUpDown>(w, "numericUpDown72").Value = 0;
                 Ui.Click(w, "button18");                                    // add: row 3
-                Assert.Equal("3", Get<Label>(w, "label64").Text);
+                Assert.Equal("3", Ui.Get<Label>(w, "label64").Text);
                 grid.CurrentCell = grid.Rows[0].Cells[0];
-                Get<NumericUpDown>(w, "numericUpDown70").Value = 4;
+                Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 4;
                 Ui.Click(w, "button21");                                    // insert before row 1
-                Assert.Equal("4", Get<Label>(w, "label64").Text);
+                Assert.Equal("4", Ui.Get<Label>(w, "label64").Text);
                 Assert.Equal(new[] { "1", "2", "3", "4" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray());
                 grid.CurrentCell = grid.Rows[3].Cells[0];
-                Assert.Equal(3, Num(w, "numericUpDown70"));
-                Get<NumericUpDown>(w, "numericUpDown71").Value = 5;
+                Assert.Equal(3, Ui.Value(w, "numericUpDown70"));
+                Ui.Get<NumericUpDown>(w, "numericUpDown71").Value = 5;
                 Ui.Click(w, "button22");                                    // modify row 4
                 grid.CurrentCell = grid.Rows[2].Cells[0];
                 Ui.Click(w, "button23");                                    // delete the old second order
-                Assert.Equal("3", Get<Label>(w, "label64").Text);
-                Get<NumericUpDown>(w, "numericUpDown66").Value = 700;
+                Assert.Equal("3", Ui.Get<Label>(w, "label64").Text);
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 700;
 
-                Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 1, 3, 700, 200, 3 }, Holding(module, 1200, 5));
-                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 300, 5, 0, 0 }, Holding(module, 1210, 15));
+                ui.Click(w, "button13", WriteOk);
+                Assert.Equal(new[] { 1, 3, 700, 200, 3 }, module.Holding(1200, 5));
+                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 300, 5, 0, 0 }, module.Holding(1210, 15));
 
                 grid.Rows[2].Cells[4].Value = "x";
-                Click(w, ui, "button14", ReadOk);
+                ui.Click(w, "button14", ReadOk);
                 Assert.Equal(3, grid.RowCount);
-                Assert.Equal(new object[] { "3", "3", "16: Write registers", "300", "5", "0", "RTD inputs values" }, Row(grid, 2));
+                Assert.Equal(new object[] { "3", "3", "16: Write registers", "300", "5", "0", "RTD inputs values" }, Ui.Row(grid, 2));
             }
         }
 
@@ -408,13 +388,13 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
                 Ui.Click(w, "button17");
-                Assert.StartsWith("Registers/bits addressing starts from '0'", Await(ui, 1));
+                Assert.StartsWith("Registers/bits addressing starts from '0'", ui.Await(1));
                 Ui.Click(w, "button16");
-                Assert.StartsWith("Starting address in module CPT-360 memory", Await(ui, 2));
+                Assert.StartsWith("Starting address in module CPT-360 memory", ui.Await(2));
                 Ui.Click(w, "button15");
-                Assert.StartsWith("Memory region selection", Await(ui, 3));
+                Assert.StartsWith("Memory region selection", ui.Await(3));
 
-                LinkLabel link = Get<LinkLabel>(w, "linkLabel1");
+                LinkLabel link = Ui.Get<LinkLabel>(w, "linkLabel1");
                 Assert.Equal("Documentation", link.Text);
                 Assert.False(link.LinkVisited);
                 try
@@ -437,9 +417,9 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CPT_360_R w = Open(f1);
-                Click(w, ui, "button6", ReadOk);
-                Get<NumericUpDown>(w, "numericUpDown46").Value = -4321;
-                Get<CheckBox>(w, "checkBox60").Checked = true;
+                ui.Click(w, "button6", ReadOk);
+                Ui.Get<NumericUpDown>(w, "numericUpDown46").Value = -4321;
+                Ui.Get<CheckBox>(w, "checkBox60").Checked = true;
 
                 f1.ModBusMaster_WriteToFileFlag = 1;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_WriteToFileFlag == 2));
@@ -450,16 +430,16 @@ namespace WindowsFormsApplication1.Tests
                 f1.ModBusMaster_WriteToFileFlag = 0;
 
                 f1.ModBusMaster_SaveConfigurationFile(file);
-                Assert.Equal((string)Ui.Field(f1, "Message_FileSaved"), Await(ui, 2));
-                Get<NumericUpDown>(w, "numericUpDown46").Value = 1;
-                Get<CheckBox>(w, "checkBox60").Checked = false;
+                Assert.Equal((string)Ui.Field(f1, "Message_FileSaved"), ui.Await(2));
+                Ui.Get<NumericUpDown>(w, "numericUpDown46").Value = 1;
+                Ui.Get<CheckBox>(w, "checkBox60").Checked = false;
 
                 f1.ModBusMaster_OpenConfigurationFile(file);
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_ReadFromFileFlag == 0));
                 Assert.Single(Application.OpenForms.OfType<CPT_360_R>());
-                Assert.Equal(-4321, Num(w, "numericUpDown46"));
-                Assert.True(Checked(w, "checkBox60"));
-                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown46").BackColor);
+                Assert.Equal(-4321, Ui.Value(w, "numericUpDown46"));
+                Assert.True(Ui.Checked(w, "checkBox60"));
+                Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown46").BackColor);
                 Assert.Equal(2, ui.Messages.Count);
             }
             File.Delete(file);
@@ -478,11 +458,11 @@ namespace WindowsFormsApplication1.Tests
                 {
                     int n = ui.Messages.Count;
                     Ui.Click(w, b.Item1);
-                    Assert.StartsWith(b.Item2 + " parameters failed", Await(ui, n + 1, 20000));
+                    Assert.StartsWith(b.Item2 + " parameters failed", ui.Await(n + 1, 20000));
                     Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.OrderExecutionFlag == 0)), b.Item1);
                 }
                 module.ToggleMute();
-                Click(w, ui, "button12", ReadOk);
+                ui.Click(w, "button12", ReadOk);
             }
         }
     }

@@ -27,41 +27,14 @@ namespace WindowsFormsApplication1.Tests
             return w;
         }
 
-        static string Await(Ui ui, int count, int ms = 15000)
-        {
-            Assert.True(Ui.PumpUntil(() => ui.Messages.Count >= count, ms), "no message " + count);
-            return ui.Messages[count - 1];
-        }
-
-        static T Get<T>(Form w, string name) where T : Control => Ui.Get<T>(w, name);
-        static bool Checked(Form w, string name) => Get<CheckBox>(w, name).Checked;
-        static decimal Value(Form w, string name) => Get<NumericUpDown>(w, name).Value;
-        static int Flag(Form w, string name) => Convert.ToInt32(Ui.Field(w, name));
-        static int[] Holding(StandIn m, int from, int count) => Enumerable.Range(from, count).Select(m.Holding).ToArray();
-        static object[] Row(DataGridView grid, int i) => grid.Rows[i].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
-
-        static void Click(Form w, Ui ui, string button, string expected)
-        {
-            int n = ui.Messages.Count;
-            Ui.Click(w, button);
-            Assert.Equal(expected, Await(ui, n + 1));
-        }
-
-        static void Select(DataGridView grid, int i)
-        {
-            grid.CurrentCell = grid.Rows[i].Cells[0];
-            grid.ClearSelection();
-            grid.Rows[i].Selected = true;
-        }
-
         static void AddOrder(CRO_120_R w, int slave, int memory, string function, int start, int count, int mapping)
         {
-            Get<NumericUpDown>(w, "numericUpDown70").Value = slave;
-            Get<ComboBox>(w, "comboBox12").SelectedIndex = memory;
-            Get<ComboBox>(w, "comboBox22").SelectedItem = function;
-            Get<NumericUpDown>(w, "numericUpDown69").Value = start;
-            Get<NumericUpDown>(w, "numericUpDown71").Value = count;
-            Get<NumericUpDown>(w, "numericUpDown72").Value = mapping;
+            Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = slave;
+            Ui.Get<ComboBox>(w, "comboBox12").SelectedIndex = memory;
+            Ui.Get<ComboBox>(w, "comboBox22").SelectedItem = function;
+            Ui.Get<NumericUpDown>(w, "numericUpDown69").Value = start;
+            Ui.Get<NumericUpDown>(w, "numericUpDown71").Value = count;
+            Ui.Get<NumericUpDown>(w, "numericUpDown72").Value = mapping;
             Ui.Click(w, "button30");
         }
 
@@ -78,8 +51,8 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Click(Ui.Open<Form4>(), "button1");
                 CRO_120_R w = Ui.Open<CRO_120_R>();
                 Assert.NotNull(w);
-                Assert.Equal("CRO-120-R", Get<Label>(w, "label10").Text);
-                Assert.Equal(Code, Get<Label>(w, "label12").Text);
+                Assert.Equal("CRO-120-R", Ui.Get<Label>(w, "label10").Text);
+                Assert.Equal(Code, Ui.Get<Label>(w, "label12").Text);
                 Assert.Equal(1, w.numericUpDown1.Value);
                 Assert.Empty(ui.Messages);
                 w.Close();
@@ -106,33 +79,33 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button6", ReadOk);
+                ui.Click(w, "button6", ReadOk);
                 Assert.Single(ui.Messages);
-                Assert.Equal(100, Get<ProgressBar>(w, "progressBar1").Value);
+                Assert.Equal(100, Ui.Get<ProgressBar>(w, "progressBar1").Value);
                 Assert.Equal("CONFIGURATION", w.label18.Text);
                 Assert.Equal("3.001", w.label16.Text);
                 Assert.Equal("12-03-1234", w.label14.Text);
                 Assert.Equal("CRO-120-R", f1.ModBusMaster_SlaveDeviceName);
-                Assert.True(Checked(w, "checkBox55") && !Checked(w, "checkBox56") && Checked(w, "checkBox57"));
-                Assert.Equal(new[] { "OFF", "ON", "OFF" }, new[] { "button21", "button22", "button23" }.Select(b => Get<Button>(w, b).Text).ToArray());
-                Assert.True(Checked(w, "checkBox139") && Checked(w, "checkBox132") && Checked(w, "checkBox125") && Checked(w, "checkBox115") && Checked(w, "checkBox6"));
-                Assert.False(Checked(w, "checkBox140") || Checked(w, "checkBox131") || Checked(w, "checkBox123") || Checked(w, "checkBox116") || Checked(w, "checkBox5"));
-                Assert.Equal(1, Get<ComboBox>(w, "comboBox20").SelectedIndex);
-                Assert.True(Get<RadioButton>(w, "radioButton2").Checked);
-                Assert.Equal(new decimal[] { 23, 500, 10 }, new[] { "numericUpDown65", "numericUpDown64", "numericUpDown73" }.Select(n => Value(w, n)).ToArray());
-                Assert.Equal(1, Get<ComboBox>(w, "comboBox19").SelectedIndex);
-                Assert.Equal(4, Get<ComboBox>(w, "comboBox18").SelectedIndex);
-                Assert.Equal("2", Get<Label>(w, "label64").Text);
-                Assert.Equal(new decimal[] { 1000, 200, 3 }, new[] { "numericUpDown66", "numericUpDown67", "numericUpDown68" }.Select(n => Value(w, n)).ToArray());
-                DataGridView grid = Get<DataGridView>(w, "dataGridView2");
-                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Row(grid, 0));
-                Assert.Equal(new object[] { "2", "5", "6: Write register", "10", "1", "2", "Master Diagnostic" }, Row(grid, 1));
-                Get<TabControl>(w, "tabControl2").SelectedIndex = 2;
-                Assert.True(Get<GroupBox>(w, "groupBox25").Visible);
-                Assert.False(Get<GroupBox>(w, "groupBox24").Visible);
-                Get<ComboBox>(w, "comboBox20").SelectedIndex = 0;
-                Assert.False(Get<GroupBox>(w, "groupBox25").Visible);
-                Assert.True(Get<GroupBox>(w, "groupBox24").Visible);
+                Assert.True(Ui.Checked(w, "checkBox55") && !Ui.Checked(w, "checkBox56") && Ui.Checked(w, "checkBox57"));
+                Assert.Equal(new[] { "OFF", "ON", "OFF" }, new[] { "button21", "button22", "button23" }.Select(b => Ui.Get<Button>(w, b).Text).ToArray());
+                Assert.True(Ui.Checked(w, "checkBox139") && Ui.Checked(w, "checkBox132") && Ui.Checked(w, "checkBox125") && Ui.Checked(w, "checkBox115") && Ui.Checked(w, "checkBox6"));
+                Assert.False(Ui.Checked(w, "checkBox140") || Ui.Checked(w, "checkBox131") || Ui.Checked(w, "checkBox123") || Ui.Checked(w, "checkBox116") || Ui.Checked(w, "checkBox5"));
+                Assert.Equal(1, Ui.Get<ComboBox>(w, "comboBox20").SelectedIndex);
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton2").Checked);
+                Assert.Equal(new decimal[] { 23, 500, 10 }, new[] { "numericUpDown65", "numericUpDown64", "numericUpDown73" }.Select(n => Ui.Value(w, n)).ToArray());
+                Assert.Equal(1, Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex);
+                Assert.Equal(4, Ui.Get<ComboBox>(w, "comboBox18").SelectedIndex);
+                Assert.Equal("2", Ui.Get<Label>(w, "label64").Text);
+                Assert.Equal(new decimal[] { 1000, 200, 3 }, new[] { "numericUpDown66", "numericUpDown67", "numericUpDown68" }.Select(n => Ui.Value(w, n)).ToArray());
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView2");
+                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Ui.Row(grid, 0));
+                Assert.Equal(new object[] { "2", "5", "6: Write register", "10", "1", "2", "Master Diagnostic" }, Ui.Row(grid, 1));
+                Ui.Get<TabControl>(w, "tabControl2").SelectedIndex = 2;
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox24").Visible);
+                Ui.Get<ComboBox>(w, "comboBox20").SelectedIndex = 0;
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox24").Visible);
             }
         }
 
@@ -144,30 +117,30 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button6", ReadOk);
-                Get<CheckBox>(w, "checkBox140").Checked = true;
-                Get<CheckBox>(w, "checkBox6").Checked = false;
-                Get<RadioButton>(w, "radioButton1").Checked = true;
-                Assert.Equal(7, Value(w, "numericUpDown65"));
-                Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
-                Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
-                Get<NumericUpDown>(w, "numericUpDown66").Value = 1500;
-                Click(w, ui, "button7", WriteOk);
-                Assert.Equal(new[] { 3, 2, 4, 1, 0 }, Holding(module, 440, 5));
-                Assert.Equal(new[] { 1, 0, 23, 2, 0, 500, 25 }, Holding(module, 420, 7));
-                Assert.Equal(new[] { 0, 2, 1500, 200, 3, 77 }, Holding(module, 650, 6));
-                Assert.Equal(new[] { 0x0A03, 100, 4, 0, 1, 0x0506, 10, 1, 2, 2 }, Holding(module, 665, 10));
+                ui.Click(w, "button6", ReadOk);
+                Ui.Get<CheckBox>(w, "checkBox140").Checked = true;
+                Ui.Get<CheckBox>(w, "checkBox6").Checked = false;
+                Ui.Get<RadioButton>(w, "radioButton1").Checked = true;
+                Assert.Equal(7, Ui.Value(w, "numericUpDown65"));
+                Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
+                Ui.Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 1500;
+                ui.Click(w, "button7", WriteOk);
+                Assert.Equal(new[] { 3, 2, 4, 1, 0 }, module.Holding(440, 5));
+                Assert.Equal(new[] { 1, 0, 23, 2, 0, 500, 25 }, module.Holding(420, 7));
+                Assert.Equal(new[] { 0, 2, 1500, 200, 3, 77 }, module.Holding(650, 6));
+                Assert.Equal(new[] { 0x0A03, 100, 4, 0, 1, 0x0506, 10, 1, 2, 2 }, module.Holding(665, 10));
 
-                Get<CheckBox>(w, "checkBox140").Checked = false;
-                Get<NumericUpDown>(w, "numericUpDown73").Value = 1;
-                Get<NumericUpDown>(w, "numericUpDown66").Value = 1;
-                Click(w, ui, "button6", ReadOk);
-                Assert.True(Checked(w, "checkBox140") && !Checked(w, "checkBox6"));
-                Assert.True(Get<RadioButton>(w, "radioButton1").Checked);
-                Assert.Equal(25, Value(w, "numericUpDown73"));
-                Assert.Equal(1500, Value(w, "numericUpDown66"));
-                Assert.Equal(2, Get<ComboBox>(w, "comboBox19").SelectedIndex);
-                Assert.Equal(2, Get<DataGridView>(w, "dataGridView2").RowCount);
+                Ui.Get<CheckBox>(w, "checkBox140").Checked = false;
+                Ui.Get<NumericUpDown>(w, "numericUpDown73").Value = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 1;
+                ui.Click(w, "button6", ReadOk);
+                Assert.True(Ui.Checked(w, "checkBox140") && !Ui.Checked(w, "checkBox6"));
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton1").Checked);
+                Assert.Equal(25, Ui.Value(w, "numericUpDown73"));
+                Assert.Equal(1500, Ui.Value(w, "numericUpDown66"));
+                Assert.Equal(2, Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex);
+                Assert.Equal(2, Ui.Get<DataGridView>(w, "dataGridView2").RowCount);
             }
         }
 
@@ -184,10 +157,10 @@ namespace WindowsFormsApplication1.Tests
                     f1.ModBusMaster_ReadData[0] = 0;
                     f1.ModBusMaster_ReadData[78] = 0;
                     Ui.Click(w, button);
-                    Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 5), button);
-                    Assert.True(Checked(w, "checkBox55") && Checked(w, "checkBox57"), button);
-                    Assert.Equal(4, Get<ComboBox>(w, "comboBox18").SelectedIndex);
-                    Assert.Equal(7, Value(w, "numericUpDown65"));
+                    Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 5), button);
+                    Assert.True(Ui.Checked(w, "checkBox55") && Ui.Checked(w, "checkBox57"), button);
+                    Assert.Equal(4, Ui.Get<ComboBox>(w, "comboBox18").SelectedIndex);
+                    Assert.Equal(7, Ui.Value(w, "numericUpDown65"));
                 }
                 Assert.Empty(ui.Messages);
             }
@@ -201,20 +174,20 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1);
-                Button start = Get<Button>(w, "button1");
-                Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
+                Button start = Ui.Get<Button>(w, "button1");
+                Ui.Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
                 Ui.Click(w, "button1");
                 Assert.Equal("Stop refreshing", start.Text);
-                Assert.Equal(32, Flag(w, "ActualValues_CyclicRefreshTimeout"));
-                Assert.True(Ui.PumpUntil(() => Get<ProgressBar>(w, "progressBar2").Value >= 3, 20000));
-                Assert.True(Checked(w, "checkBox57"));
+                Assert.Equal(32, Ui.Flag(w, "ActualValues_CyclicRefreshTimeout"));
+                Assert.True(Ui.PumpUntil(() => Ui.Get<ProgressBar>(w, "progressBar2").Value >= 3, 20000));
+                Assert.True(Ui.Checked(w, "checkBox57"));
                 Ui.Click(w, "button1");
                 Assert.Equal("Start refreshing", start.Text);
                 Assert.False(f1.timer1.Enabled);
-                Assert.Equal(0, Get<ProgressBar>(w, "progressBar2").Value);
-                Get<ComboBox>(w, "comboBox1").SelectedIndex = 4;
+                Assert.Equal(0, Ui.Get<ProgressBar>(w, "progressBar2").Value);
+                Ui.Get<ComboBox>(w, "comboBox1").SelectedIndex = 4;
                 Ui.Click(w, "button1");
-                Assert.Equal(640, Flag(w, "ActualValues_CyclicRefreshTimeout"));
+                Assert.Equal(640, Ui.Flag(w, "ActualValues_CyclicRefreshTimeout"));
                 Ui.Click(w, "button1");
                 Assert.Empty(ui.Messages);
             }
@@ -232,11 +205,11 @@ namespace WindowsFormsApplication1.Tests
                 {
                     string button = "button" + (21 + i), box = "checkBox" + (55 + i);
                     Ui.Click(w, button);
-                    Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_WriteOutputsFlag") == 0 && Checked(w, box)), "on " + (i + 1));
+                    Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_WriteOutputsFlag") == 0 && Ui.Checked(w, box)), "on " + (i + 1));
                     Assert.Equal(1 << i, module.Holding(0));
-                    Assert.Equal("OFF", Get<Button>(w, button).Text);
+                    Assert.Equal("OFF", Ui.Get<Button>(w, button).Text);
                     Ui.Click(w, button);
-                    Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_WriteOutputsFlag") == 0 && !Checked(w, box)), "off " + (i + 1));
+                    Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_WriteOutputsFlag") == 0 && !Ui.Checked(w, box)), "off " + (i + 1));
                     Assert.Equal(0, module.Holding(0));
                 }
                 Assert.Empty(ui.Messages);
@@ -251,23 +224,23 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1);
-                ComboBox mode = Get<ComboBox>(w, "comboBox2");
+                ComboBox mode = Ui.Get<ComboBox>(w, "comboBox2");
                 mode.SelectedItem = "RUN";
                 Ui.Click(w, "button2");                 // already RUN: nothing is sent
-                Assert.Equal(0, Flag(w, "SwitchMode_SequencerFlag"));
+                Assert.Equal(0, Ui.Flag(w, "SwitchMode_SequencerFlag"));
                 int n = 0;
                 foreach (var step in new[] { Tuple.Create("STOP", "STOP", 1), Tuple.Create("RESET", "RUN", 0), Tuple.Create("CONFIGURATION", "CONFIGURATION", 8) })
                 {
                     mode.SelectedItem = step.Item1;
                     w.label18.Text = "--------";
                     Ui.Click(w, "button2");
-                    Assert.Equal(WriteOk, Await(ui, ++n, 20000));
+                    Assert.Equal(WriteOk, ui.Await(++n, 20000));
                     Assert.Equal(step.Item2, w.label18.Text);
                     Assert.Equal(step.Item3, module.Mode);
-                    Assert.Equal(step.Item3 == 8, Get<GroupBox>(w, "groupBox53").Enabled);
-                    Assert.Equal(step.Item3 == 8, Get<Button>(w, "button115").Enabled);
-                    Assert.Equal(step.Item3 == 8, Get<GroupBox>(w, "groupBox24").Enabled);
-                    Assert.Equal(step.Item3 == 8, Get<Button>(w, "button13").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<GroupBox>(w, "groupBox53").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<Button>(w, "button115").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<GroupBox>(w, "groupBox24").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<Button>(w, "button13").Enabled);
                 }
                 Assert.Equal(255, w.numericUpDown1.Value);
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(21).All(o => o.SlaveAddress == 255)));
@@ -288,7 +261,7 @@ namespace WindowsFormsApplication1.Tests
                 w.numericUpDown1.Value = 9;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(21).All(o => o.SlaveAddress == 9)));
                 Ui.Click(w, "button5");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 5));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 5));
                 Assert.Empty(ui.Messages);
             }
         }
@@ -301,16 +274,16 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button114", ReadOk);
-                Assert.True(Checked(w, "checkBox139") && Checked(w, "checkBox132") && Checked(w, "checkBox125") && Checked(w, "checkBox115") && Checked(w, "checkBox6"));
-                Get<CheckBox>(w, "checkBox141").Checked = true;     // initial state of relay 3
-                Get<CheckBox>(w, "checkBox117").Checked = true;     // polarity of relay 3
-                Get<CheckBox>(w, "checkBox125").Checked = false;
-                Get<CheckBox>(w, "checkBox11").Checked = true;
-                Get<CheckBox>(w, "checkBox11").BackColor = System.Drawing.Color.LightSkyBlue;
-                Click(w, ui, "button115", WriteOk);
-                Assert.Equal(new[] { 5, 2, 0, 5, 6 }, Holding(module, 440, 5));
-                Assert.Equal(System.Drawing.Color.White, Get<CheckBox>(w, "checkBox11").BackColor);
+                ui.Click(w, "button114", ReadOk);
+                Assert.True(Ui.Checked(w, "checkBox139") && Ui.Checked(w, "checkBox132") && Ui.Checked(w, "checkBox125") && Ui.Checked(w, "checkBox115") && Ui.Checked(w, "checkBox6"));
+                Ui.Get<CheckBox>(w, "checkBox141").Checked = true;     // initial state of relay 3
+                Ui.Get<CheckBox>(w, "checkBox117").Checked = true;     // polarity of relay 3
+                Ui.Get<CheckBox>(w, "checkBox125").Checked = false;
+                Ui.Get<CheckBox>(w, "checkBox11").Checked = true;
+                Ui.Get<CheckBox>(w, "checkBox11").BackColor = System.Drawing.Color.LightSkyBlue;
+                ui.Click(w, "button115", WriteOk);
+                Assert.Equal(new[] { 5, 2, 0, 5, 6 }, module.Holding(440, 5));
+                Assert.Equal(System.Drawing.Color.White, Ui.Get<CheckBox>(w, "checkBox11").BackColor);
             }
         }
 
@@ -322,27 +295,27 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button14", ReadOk);
-                Assert.True(Get<RadioButton>(w, "radioButton2").Checked);
-                Assert.True(Get<NumericUpDown>(w, "numericUpDown65").Enabled);
-                Assert.Equal(23, Value(w, "numericUpDown65"));
-                Assert.Equal(4, Get<ComboBox>(w, "comboBox18").SelectedIndex);
-                NumericUpDown delay = Get<NumericUpDown>(w, "numericUpDown73");
+                ui.Click(w, "button14", ReadOk);
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton2").Checked);
+                Assert.True(Ui.Get<NumericUpDown>(w, "numericUpDown65").Enabled);
+                Assert.Equal(23, Ui.Value(w, "numericUpDown65"));
+                Assert.Equal(4, Ui.Get<ComboBox>(w, "comboBox18").SelectedIndex);
+                NumericUpDown delay = Ui.Get<NumericUpDown>(w, "numericUpDown73");
                 Assert.Equal(System.Drawing.Color.White, delay.BackColor);
-                Get<NumericUpDown>(w, "numericUpDown65").Value = 42;
-                Get<ComboBox>(w, "comboBox11").SelectedIndex = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown65").Value = 42;
+                Ui.Get<ComboBox>(w, "comboBox11").SelectedIndex = 1;
                 delay.Value = 25;
                 Assert.Equal(System.Drawing.Color.LightSkyBlue, delay.BackColor);
-                Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 0, 1, 42, 1, 1, 500, 25 }, Holding(module, 420, 7));
+                ui.Click(w, "button13", WriteOk);
+                Assert.Equal(new[] { 0, 1, 42, 1, 1, 500, 25 }, module.Holding(420, 7));
                 Assert.Equal(System.Drawing.Color.White, delay.BackColor);
                 Assert.Equal(2, module.Holding(651));       // slave: the master block is not written
 
-                Get<RadioButton>(w, "radioButton1").Checked = true;       // switch address: shown, locked
-                Assert.Equal(7, Value(w, "numericUpDown65"));
-                Assert.False(Get<NumericUpDown>(w, "numericUpDown65").Enabled);
-                Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 0, 0, 42 }, Holding(module, 420, 3));
+                Ui.Get<RadioButton>(w, "radioButton1").Checked = true;       // switch address: shown, locked
+                Assert.Equal(7, Ui.Value(w, "numericUpDown65"));
+                Assert.False(Ui.Get<NumericUpDown>(w, "numericUpDown65").Enabled);
+                ui.Click(w, "button13", WriteOk);
+                Assert.Equal(new[] { 0, 0, 42 }, module.Holding(420, 3));
             }
         }
 
@@ -354,16 +327,16 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button14", ReadOk);
-                DataGridView grid = Get<DataGridView>(w, "dataGridView2");
-                ComboBox memory = Get<ComboBox>(w, "comboBox12"), function = Get<ComboBox>(w, "comboBox22");
-                NumericUpDown count = Get<NumericUpDown>(w, "numericUpDown71"), mapping = Get<NumericUpDown>(w, "numericUpDown72");
+                ui.Click(w, "button14", ReadOk);
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView2");
+                ComboBox memory = Ui.Get<ComboBox>(w, "comboBox12"), function = Ui.Get<ComboBox>(w, "comboBox22");
+                NumericUpDown count = Ui.Get<NumericUpDown>(w, "numericUpDown71"), mapping = Ui.Get<NumericUpDown>(w, "numericUpDown72");
 
                 grid.CurrentCell = grid.Rows[1].Cells[1];           // a row goes into the editor
-                Assert.Equal(5, Value(w, "numericUpDown70"));
+                Assert.Equal(5, Ui.Value(w, "numericUpDown70"));
                 Assert.Equal(2, memory.SelectedIndex);
                 Assert.Equal("6: Write register", function.SelectedItem);
-                Assert.Equal(10, Value(w, "numericUpDown69"));
+                Assert.Equal(10, Ui.Value(w, "numericUpDown69"));
                 Assert.Equal(2, mapping.Value);
 
                 // limits per memory and function
@@ -383,35 +356,35 @@ namespace WindowsFormsApplication1.Tests
 
                 function.SelectedIndex = -1;
                 Ui.Click(w, "button30");
-                Assert.Equal("Not all order parameters are set!", Await(ui, 2));
+                Assert.Equal("Not all order parameters are set!", ui.Await(2));
 
                 for (int i = 3; i <= 7; i++) AddOrder(w, i, 1, "16: Write registers", 300 + i, 2, 50 + i);
-                Assert.Equal("7", Get<Label>(w, "label64").Text);
-                Select(grid, 0);
-                Get<NumericUpDown>(w, "numericUpDown70").Value = 4;
+                Assert.Equal("7", Ui.Get<Label>(w, "label64").Text);
+                Ui.Select(grid, 0);
+                Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 4;
                 Ui.Click(w, "button31");                            // insert before row 1
-                Assert.Equal("8", Get<Label>(w, "label64").Text);
+                Assert.Equal("8", Ui.Get<Label>(w, "label64").Text);
                 Assert.Equal(Enumerable.Range(1, 8).Select(i => i.ToString()).ToArray(), grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray());
                 Assert.Equal(new object[] { "4", "10" }, new[] { grid.Rows[0].Cells[1].Value, grid.Rows[1].Cells[1].Value });
-                Select(grid, 7);
-                Assert.Equal(7, Value(w, "numericUpDown70"));
+                Ui.Select(grid, 7);
+                Assert.Equal(7, Ui.Value(w, "numericUpDown70"));
                 count.Value = 5;
                 Ui.Click(w, "button32");                            // modify the last row
-                Select(grid, 2);
+                Ui.Select(grid, 2);
                 Ui.Click(w, "button33");                            // delete the old second order
-                Assert.Equal("7", Get<Label>(w, "label64").Text);
-                Get<NumericUpDown>(w, "numericUpDown67").Value = 250;
+                Assert.Equal("7", Ui.Get<Label>(w, "label64").Text);
+                Ui.Get<NumericUpDown>(w, "numericUpDown67").Value = 250;
 
-                Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 0, 7, 1000, 250, 3, 77 }, Holding(module, 650, 6));
-                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 303, 2, 53, 1 }, Holding(module, 665, 15));
-                Assert.Equal(new[] { 0x0710, 307, 5, 57, 1 }, Holding(module, 665 + 30, 5));
+                ui.Click(w, "button13", WriteOk);
+                Assert.Equal(new[] { 0, 7, 1000, 250, 3, 77 }, module.Holding(650, 6));
+                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 303, 2, 53, 1 }, module.Holding(665, 15));
+                Assert.Equal(new[] { 0x0710, 307, 5, 57, 1 }, module.Holding(665 + 30, 5));
 
                 grid.Rows.Clear();
-                Click(w, ui, "button14", ReadOk);
+                ui.Click(w, "button14", ReadOk);
                 Assert.Equal(7, grid.RowCount);
-                Assert.Equal(new object[] { "7", "7", "16: Write registers", "307", "5", "57", "Data memory" }, Row(grid, 6));
-                Assert.Equal(new object[] { "2", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Row(grid, 1));
+                Assert.Equal(new object[] { "7", "7", "16: Write registers", "307", "5", "57", "Data memory" }, Ui.Row(grid, 6));
+                Assert.Equal(new object[] { "2", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Ui.Row(grid, 1));
             }
         }
 
@@ -424,15 +397,15 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1, mode: "CONFIGURATION");
-                Click(w, ui, "button14", ReadOk);
+                ui.Click(w, "button14", ReadOk);
                 Assert.Equal(77, f1.ModBusMaster_ReadData[195]);
                 f1.ModBusMaster_ReadData[195] = 1;
-                Click(w, ui, "button14", ReadOk);
+                ui.Click(w, "button14", ReadOk);
                 Assert.Equal(77, f1.ModBusMaster_ReadData[195]);
 
-                Click(w, ui, "button13", WriteOk);
+                ui.Click(w, "button13", WriteOk);
                 f1.ModBusMaster_ReadData[195] = 99;
-                Click(w, ui, "button13", WriteOk);
+                ui.Click(w, "button13", WriteOk);
                 Assert.Equal(99, module.Holding(655));
             }
         }
@@ -450,16 +423,16 @@ namespace WindowsFormsApplication1.Tests
                 foreach (string button in new[] { "button6", "button5", "button114", "button14" })
                 {
                     Ui.Click(w, button);
-                    Assert.StartsWith("Read parameters failed", Await(ui, ++n));
+                    Assert.StartsWith("Read parameters failed", ui.Await(++n));
                 }
                 Ui.Click(w, "button7");
-                Assert.StartsWith("Write parameters failed", Await(ui, ++n));
+                Assert.StartsWith("Write parameters failed", ui.Await(++n));
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Status == 0));
                 Assert.Equal(0, f1.ModBusMaster_Orders[7].OrderExecutionFlag);
                 Assert.Equal(0, f1.ModBusMaster_Orders[11].OrderExecutionFlag);
-                Assert.Equal(0, Flag(w, "AllParameters_WriteSequencerFlag"));
+                Assert.Equal(0, Ui.Flag(w, "AllParameters_WriteSequencerFlag"));
                 module.ToggleMute();
-                Click(w, ui, "button115", WriteOk);
+                ui.Click(w, "button115", WriteOk);
             }
         }
 
@@ -472,13 +445,13 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CRO_120_R w = Open(f1);
                 Ui.Click(w, "button29");
-                Assert.StartsWith("Registers/bits addressing starts from '0'", Await(ui, 1));
+                Assert.StartsWith("Registers/bits addressing starts from '0'", ui.Await(1));
                 Ui.Click(w, "button18");
-                Assert.StartsWith("Starting address in module CRO-120 memory", Await(ui, 2));
+                Assert.StartsWith("Starting address in module CRO-120 memory", ui.Await(2));
                 Ui.Click(w, "button17");
-                Assert.StartsWith("Memory region selection", Await(ui, 3));
+                Assert.StartsWith("Memory region selection", ui.Await(3));
 
-                LinkLabel link = Get<LinkLabel>(w, "linkLabel1");
+                LinkLabel link = Ui.Get<LinkLabel>(w, "linkLabel1");
                 Assert.Equal("Documentation", link.Text);
                 try
                 {

@@ -55,8 +55,6 @@ namespace WindowsFormsApplication1.Tests
             return w;
         }
 
-        static T Get<T>(Form w, string name) where T : Control => Ui.Get<T>(w, name);
-
         static void Click(Form w, string name, Ui ui, string message)
         {
             Ui.Click(w, name);
@@ -72,44 +70,37 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CTR_5220_R w = Open(f1, ui);
 
-                Assert.Equal("CTR-5220-R", Get<Label>(w, "label10").Text);
+                Assert.Equal("CTR-5220-R", Ui.Get<Label>(w, "label10").Text);
                 Assert.Equal("12-03-1234", w.label14.Text);
                 Assert.Equal("3.001", w.label16.Text);
                 Assert.Equal("CONFIGURATION", w.label18.Text);
                 Assert.Equal(Code, f1.ModBusMaster_SlaveProductCode);
                 // input parameters
-                Assert.True(Get<CheckBox>(w, "checkBox63").Checked);
-                Assert.Equal(100, Get<NumericUpDown>(w, "numericUpDown8").Value);
-                Assert.Equal(20, Get<NumericUpDown>(w, "numericUpDown27").Value);
-                Assert.Equal("Counter", Get<ComboBox>(w, "comboBox3").Text);
-                Assert.Equal("Hz", Get<ComboBox>(w, "comboBox23").Text);
-                Assert.Equal("Input", Get<ComboBox>(w, "comboBox4").Text);
+                Assert.True(Ui.Get<CheckBox>(w, "checkBox63").Checked);
+                Assert.Equal(100, Ui.Get<NumericUpDown>(w, "numericUpDown8").Value);
+                Assert.Equal(20, Ui.Get<NumericUpDown>(w, "numericUpDown27").Value);
+                Assert.Equal("Counter", Ui.Get<ComboBox>(w, "comboBox3").Text);
+                Assert.Equal("Hz", Ui.Get<ComboBox>(w, "comboBox23").Text);
+                Assert.Equal("Input", Ui.Get<ComboBox>(w, "comboBox4").Text);
                 // relay and analog output parameters
-                Assert.Equal(1, Get<ComboBox>(w, "comboBox5").SelectedIndex);
-                Assert.Equal(800, Get<NumericUpDown>(w, "numericUpDown15").Value);
-                Assert.True(Get<RadioButton>(w, "radioButton9").Checked);
-                Assert.Equal(11, Get<NumericUpDown>(w, "numericUpDown20").Value);
-                Assert.Equal(2, Get<ComboBox>(w, "comboBox7").SelectedIndex);
-                Assert.Equal(2000, Get<NumericUpDown>(w, "numericUpDown9").Value);
+                Assert.Equal(1, Ui.Get<ComboBox>(w, "comboBox5").SelectedIndex);
+                Assert.Equal(800, Ui.Get<NumericUpDown>(w, "numericUpDown15").Value);
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton9").Checked);
+                Assert.Equal(11, Ui.Get<NumericUpDown>(w, "numericUpDown20").Value);
+                Assert.Equal(2, Ui.Get<ComboBox>(w, "comboBox7").SelectedIndex);
+                Assert.Equal(2000, Ui.Get<NumericUpDown>(w, "numericUpDown9").Value);
                 // RS485 and the master orders
-                Assert.Equal(1, Get<ComboBox>(w, "comboBox20").SelectedIndex);
-                Assert.True(Get<RadioButton>(w, "radioButton2").Checked);
-                Assert.Equal(17, Get<NumericUpDown>(w, "numericUpDown65").Value);
-                Assert.Equal(4, Get<ComboBox>(w, "comboBox18").SelectedIndex);
-                Assert.Equal(1000, Get<NumericUpDown>(w, "numericUpDown66").Value);
-                var grid = Get<DataGridView>(w, "dataGridView2");
+                Assert.Equal(1, Ui.Get<ComboBox>(w, "comboBox20").SelectedIndex);
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton2").Checked);
+                Assert.Equal(17, Ui.Get<NumericUpDown>(w, "numericUpDown65").Value);
+                Assert.Equal(4, Ui.Get<ComboBox>(w, "comboBox18").SelectedIndex);
+                Assert.Equal(1000, Ui.Get<NumericUpDown>(w, "numericUpDown66").Value);
+                var grid = Ui.Get<DataGridView>(w, "dataGridView2");
                 Assert.Equal(2, grid.RowCount);
-                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Row(grid, 0));
-                Assert.Equal(new object[] { "2", "7", "4: Read input register", "0", "2", "5", "Master Diagnostic" }, Row(grid, 1));
-                Assert.Equal("2", Get<Label>(w, "label64").Text);
+                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Ui.Row(grid, 0));
+                Assert.Equal(new object[] { "2", "7", "4: Read input register", "0", "2", "5", "Master Diagnostic" }, Ui.Row(grid, 1));
+                Assert.Equal("2", Ui.Get<Label>(w, "label64").Text);
             }
-        }
-
-        static object[] Row(DataGridView grid, int row)
-        {
-            var values = new object[7];
-            for (int c = 0; c < 7; c++) values[c] = grid.Rows[row].Cells[c].Value;
-            return values;
         }
 
         [Fact]
@@ -130,8 +121,8 @@ namespace WindowsFormsApplication1.Tests
                 Click(w, "button6", ui, ReadOk);
                 Assert.Equal("RUN", w.label18.Text);
                 // RUN locks the parameter groups
-                Assert.False(Get<Button>(w, "button4").Enabled);
-                Assert.False(Get<GroupBox>(w, "groupBox22").Enabled);
+                Assert.False(Ui.Get<Button>(w, "button4").Enabled);
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox22").Enabled);
             }
         }
 
@@ -143,12 +134,12 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CTR_5220_R w = Open(f1, ui);
-                Get<NumericUpDown>(w, "numericUpDown8").Value = 321;
-                Get<CheckBox>(w, "checkBox64").Checked = true;
-                Get<ComboBox>(w, "comboBox5").SelectedIndex = 2;
-                Get<NumericUpDown>(w, "numericUpDown17").Value = 44;
-                Get<NumericUpDown>(w, "numericUpDown73").Value = 9;
-                Get<NumericUpDown>(w, "numericUpDown66").Value = 1500;
+                Ui.Get<NumericUpDown>(w, "numericUpDown8").Value = 321;
+                Ui.Get<CheckBox>(w, "checkBox64").Checked = true;
+                Ui.Get<ComboBox>(w, "comboBox5").SelectedIndex = 2;
+                Ui.Get<NumericUpDown>(w, "numericUpDown17").Value = 44;
+                Ui.Get<NumericUpDown>(w, "numericUpDown73").Value = 9;
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 1500;
                 Click(w, "button7", ui, WriteOk);
 
                 Assert.Equal(321, module.Holding(451));
@@ -160,11 +151,11 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(2563, module.Holding(665));
                 Assert.Equal(3, module.Holding(674));
 
-                Get<NumericUpDown>(w, "numericUpDown8").Value = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown8").Value = 1;
                 Click(w, "button6", ui, ReadOk);
-                Assert.Equal(321, Get<NumericUpDown>(w, "numericUpDown8").Value);
-                Assert.Equal(2, Get<ComboBox>(w, "comboBox5").SelectedIndex);
-                Assert.Equal(1500, Get<NumericUpDown>(w, "numericUpDown66").Value);
+                Assert.Equal(321, Ui.Get<NumericUpDown>(w, "numericUpDown8").Value);
+                Assert.Equal(2, Ui.Get<ComboBox>(w, "comboBox5").SelectedIndex);
+                Assert.Equal(1500, Ui.Get<NumericUpDown>(w, "numericUpDown66").Value);
             }
         }
 
@@ -179,28 +170,28 @@ namespace WindowsFormsApplication1.Tests
 
                 // cyclic first: it starts only while the communication is off
                 Ui.Click(w, "button1");
-                Assert.Equal("Stop refreshing", Get<Button>(w, "button1").Text);
-                var bar = Get<ProgressBar>(w, "progressBar2");
+                Assert.Equal("Stop refreshing", Ui.Get<Button>(w, "button1").Text);
+                var bar = Ui.Get<ProgressBar>(w, "progressBar2");
                 Assert.True(Ui.PumpUntil(() => bar.Value >= 2, 15000));
                 Ui.Click(w, "button1");
-                Assert.Equal("Start refreshing", Get<Button>(w, "button1").Text);
+                Assert.Equal("Start refreshing", Ui.Get<Button>(w, "button1").Text);
                 Assert.False(f1.timer1.Enabled);
 
-                Get<TextBox>(w, "textBox6").Text = "";
+                Ui.Get<TextBox>(w, "textBox6").Text = "";
                 Ui.Click(w, "button5");
                 Assert.True(Ui.PumpUntil(() => (byte)Ui.Field(w, "ActualValues_SingleReadSequenceFlag") == 0, 5000));
-                Assert.Equal((23.5f).ToString(), Get<TextBox>(w, "textBox6").Text);
-                Assert.Equal((41.2f).ToString(), Get<TextBox>(w, "textBox5").Text);
-                Assert.True(Get<CheckBox>(w, "checkBox47").Checked);
-                Assert.True(Get<CheckBox>(w, "checkBox48").Checked);
-                Assert.True(Get<CheckBox>(w, "checkBox55").Checked);
-                Assert.Equal("OFF", Get<Button>(w, "button21").Text);
-                Assert.Equal("150", Get<TextBox>(w, "textBox12").Text);
-                Assert.Equal((1.5f).ToString("0.00"), Get<TextBox>(w, "textBox13").Text);
-                Assert.Equal("1234", Get<TextBox>(w, "textBox7").Text);
-                Assert.Equal("77", Get<TextBox>(w, "textBox8").Text);
-                Assert.Equal("65541", Get<TextBox>(w, "textBox10").Text);
-                Assert.Equal("9", Get<TextBox>(w, "textBox11").Text);
+                Assert.Equal((23.5f).ToString(), Ui.Get<TextBox>(w, "textBox6").Text);
+                Assert.Equal((41.2f).ToString(), Ui.Get<TextBox>(w, "textBox5").Text);
+                Assert.True(Ui.Get<CheckBox>(w, "checkBox47").Checked);
+                Assert.True(Ui.Get<CheckBox>(w, "checkBox48").Checked);
+                Assert.True(Ui.Get<CheckBox>(w, "checkBox55").Checked);
+                Assert.Equal("OFF", Ui.Get<Button>(w, "button21").Text);
+                Assert.Equal("150", Ui.Get<TextBox>(w, "textBox12").Text);
+                Assert.Equal((1.5f).ToString("0.00"), Ui.Get<TextBox>(w, "textBox13").Text);
+                Assert.Equal("1234", Ui.Get<TextBox>(w, "textBox7").Text);
+                Assert.Equal("77", Ui.Get<TextBox>(w, "textBox8").Text);
+                Assert.Equal("65541", Ui.Get<TextBox>(w, "textBox10").Text);
+                Assert.Equal("9", Ui.Get<TextBox>(w, "textBox11").Text);
                 Assert.Empty(ui.Messages);
             }
         }
@@ -213,13 +204,13 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CTR_5220_R w = Open(f1, ui);
-                var state = Get<CheckBox>(w, "checkBox55");
+                var state = Ui.Get<CheckBox>(w, "checkBox55");
                 Assert.True(state.Checked);
 
                 Ui.Click(w, "button21");
                 Assert.True(Ui.PumpUntil(() => !state.Checked, 5000));
                 Assert.Equal(0, module.Holding(7));
-                Assert.Equal("ON", Get<Button>(w, "button21").Text);
+                Assert.Equal("ON", Ui.Get<Button>(w, "button21").Text);
 
                 Ui.Click(w, "button21");
                 Assert.True(Ui.PumpUntil(() => state.Checked, 5000));
@@ -236,28 +227,28 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CTR_5220_R w = Open(f1, ui);
                 // comboBox7 at ModBus trigger enables the new value
-                Assert.True(Get<Button>(w, "button19").Enabled);
-                Get<NumericUpDown>(w, "numericUpDown3").Value = -5;
+                Assert.True(Ui.Get<Button>(w, "button19").Enabled);
+                Ui.Get<NumericUpDown>(w, "numericUpDown3").Value = -5;
                 Ui.Click(w, "button19");
-                Assert.True(Ui.PumpUntil(() => Get<TextBox>(w, "textBox12").Text == "-5", 5000));
+                Assert.True(Ui.PumpUntil(() => Ui.Get<TextBox>(w, "textBox12").Text == "-5", 5000));
                 Assert.Equal(65530, module.Holding(8));
 
-                Get<ComboBox>(w, "comboBox7").SelectedIndex = 1;
-                Get<NumericUpDown>(w, "numericUpDown9").Value = 40000;
-                Get<NumericUpDown>(w, "numericUpDown16").Value = 77;
-                Get<ComboBox>(w, "comboBox10").SelectedIndex = 1;
+                Ui.Get<ComboBox>(w, "comboBox7").SelectedIndex = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown9").Value = 40000;
+                Ui.Get<NumericUpDown>(w, "numericUpDown16").Value = 77;
+                Ui.Get<ComboBox>(w, "comboBox10").SelectedIndex = 1;
                 Click(w, "button12", ui, WriteOk);
                 Assert.Equal(1, module.Holding(520));
                 Assert.Equal(40000, module.Holding(522));
                 Assert.Equal(1 | 4, module.Holding(524));
                 Assert.Equal(77, module.Holding(526));
 
-                Get<NumericUpDown>(w, "numericUpDown16").Value = 0;
+                Ui.Get<NumericUpDown>(w, "numericUpDown16").Value = 0;
                 Click(w, "button11", ui, ReadOk);
-                Assert.Equal(77, Get<NumericUpDown>(w, "numericUpDown16").Value);
-                Assert.Equal(1, Get<ComboBox>(w, "comboBox10").SelectedIndex);
-                Assert.False(Get<Button>(w, "button19").Enabled);
-                Assert.False(Get<NumericUpDown>(w, "numericUpDown3").Enabled);
+                Assert.Equal(77, Ui.Get<NumericUpDown>(w, "numericUpDown16").Value);
+                Assert.Equal(1, Ui.Get<ComboBox>(w, "comboBox10").SelectedIndex);
+                Assert.False(Ui.Get<Button>(w, "button19").Enabled);
+                Assert.False(Ui.Get<NumericUpDown>(w, "numericUpDown3").Enabled);
             }
         }
 
@@ -290,7 +281,7 @@ namespace WindowsFormsApplication1.Tests
         static bool Idle(CTR_5220_R w) =>
             (byte)Ui.Field(w, "ActualValues_WriteCountersEventsFlag") == 0 && (byte)Ui.Field(w, "ActualValues_SingleReadSequenceFlag") == 0;
 
-        static void Show(CTR_5220_R w, string page) => Get<TabControl>(w, "tabControl2").SelectedTab = Get<TabPage>(w, page);
+        static void Show(CTR_5220_R w, string page) => Ui.Get<TabControl>(w, "tabControl2").SelectedTab = Ui.Get<TabPage>(w, page);
 
         [Fact]
         public void Input_parameters_read_with_the_encoder_view_and_write()
@@ -302,21 +293,21 @@ namespace WindowsFormsApplication1.Tests
                 CTR_5220_R w = Open(f1, ui);
                 Click(w, "button3", ui, ReadOk);
                 Show(w, "tabPage3");
-                Assert.Equal(2, Get<ComboBox>(w, "comboBox3").SelectedIndex);
-                Assert.Equal("Encoder 1: B", Get<ComboBox>(w, "comboBox4").Text);
-                Assert.Equal("A-Imp.", Get<ComboBox>(w, "comboBox23").Text);
-                Assert.Equal("B-RPM", Get<ComboBox>(w, "comboBox24").Text);
-                Assert.True(Get<TextBox>(w, "textBox4").Visible);
-                Assert.Equal("Encoder 1: A", Get<Label>(w, "label103").Text);
+                Assert.Equal(2, Ui.Get<ComboBox>(w, "comboBox3").SelectedIndex);
+                Assert.Equal("Encoder 1: B", Ui.Get<ComboBox>(w, "comboBox4").Text);
+                Assert.Equal("A-Imp.", Ui.Get<ComboBox>(w, "comboBox23").Text);
+                Assert.Equal("B-RPM", Ui.Get<ComboBox>(w, "comboBox24").Text);
+                Assert.True(Ui.Get<TextBox>(w, "textBox4").Visible);
+                Assert.Equal("Encoder 1: A", Ui.Get<Label>(w, "label103").Text);
 
                 // leaving the encoder: IN1 counter in Hz, IN2 counter in RPM
-                Get<ComboBox>(w, "comboBox3").SelectedIndex = 1;
-                Assert.Equal("Input", Get<ComboBox>(w, "comboBox4").Text);
-                Get<ComboBox>(w, "comboBox23").SelectedIndex = 1;
-                Get<ComboBox>(w, "comboBox4").SelectedIndex = 1;
-                Get<ComboBox>(w, "comboBox24").SelectedIndex = 3;
-                Get<CheckBox>(w, "checkBox72").Checked = true;
-                Get<NumericUpDown>(w, "numericUpDown26").Value = 60;
+                Ui.Get<ComboBox>(w, "comboBox3").SelectedIndex = 1;
+                Assert.Equal("Input", Ui.Get<ComboBox>(w, "comboBox4").Text);
+                Ui.Get<ComboBox>(w, "comboBox23").SelectedIndex = 1;
+                Ui.Get<ComboBox>(w, "comboBox4").SelectedIndex = 1;
+                Ui.Get<ComboBox>(w, "comboBox24").SelectedIndex = 3;
+                Ui.Get<CheckBox>(w, "checkBox72").Checked = true;
+                Ui.Get<NumericUpDown>(w, "numericUpDown26").Value = 60;
                 Click(w, "button4", ui, WriteOk);
                 Assert.Equal(0, module.Holding(476));
                 Assert.Equal(3, module.Holding(455));
@@ -327,9 +318,9 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(60, module.Holding(453));
 
                 Click(w, "button3", ui, ReadOk);
-                Assert.Equal("Hz", Get<ComboBox>(w, "comboBox23").Text);
-                Assert.Equal("RPM", Get<ComboBox>(w, "comboBox24").Text);
-                Assert.False(Get<TextBox>(w, "textBox4").Visible);
+                Assert.Equal("Hz", Ui.Get<ComboBox>(w, "comboBox23").Text);
+                Assert.Equal("RPM", Ui.Get<ComboBox>(w, "comboBox24").Text);
+                Assert.False(Ui.Get<TextBox>(w, "textBox4").Visible);
             }
         }
 
@@ -341,21 +332,21 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CTR_5220_R w = Open(f1, ui);
-                Get<NumericUpDown>(w, "numericUpDown15").Value = 0;
+                Ui.Get<NumericUpDown>(w, "numericUpDown15").Value = 0;
                 Click(w, "button114", ui, ReadOk);
-                Assert.Equal(800, Get<NumericUpDown>(w, "numericUpDown15").Value);
-                Assert.True(Get<CheckBox>(w, "checkBox139").Checked);
-                Assert.True(Get<CheckBox>(w, "checkBox3").Checked && Get<CheckBox>(w, "checkBox1").Checked);
-                Assert.True(Get<RadioButton>(w, "radioButton5").Checked);
+                Assert.Equal(800, Ui.Get<NumericUpDown>(w, "numericUpDown15").Value);
+                Assert.True(Ui.Get<CheckBox>(w, "checkBox139").Checked);
+                Assert.True(Ui.Get<CheckBox>(w, "checkBox3").Checked && Ui.Get<CheckBox>(w, "checkBox1").Checked);
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton5").Checked);
                 Show(w, "tabPage1");
-                Assert.True(Get<GroupBox>(w, "groupBox34").Visible);
-                Assert.False(Get<GroupBox>(w, "groupBox28").Visible);
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox34").Visible);
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox28").Visible);
 
-                Get<ComboBox>(w, "comboBox5").SelectedIndex = 0;
-                Get<CheckBox>(w, "checkBox131").Checked = true;
-                Get<RadioButton>(w, "radioButton4").Checked = true;
-                Get<RadioButton>(w, "radioButton10").Checked = true;
-                Get<NumericUpDown>(w, "numericUpDown6").Value = 65535;
+                Ui.Get<ComboBox>(w, "comboBox5").SelectedIndex = 0;
+                Ui.Get<CheckBox>(w, "checkBox131").Checked = true;
+                Ui.Get<RadioButton>(w, "radioButton4").Checked = true;
+                Ui.Get<RadioButton>(w, "radioButton10").Checked = true;
+                Ui.Get<NumericUpDown>(w, "numericUpDown6").Value = 65535;
                 Click(w, "button115", ui, WriteOk);
                 Assert.Equal(0, module.Holding(490));
                 Assert.Equal(1, module.Holding(492));
@@ -375,19 +366,19 @@ namespace WindowsFormsApplication1.Tests
                 CTR_5220_R w = Open(f1, ui);
                 Assert.Equal("RUN", w.label18.Text);
 
-                Get<ComboBox>(w, "comboBox2").SelectedItem = "STOP";
+                Ui.Get<ComboBox>(w, "comboBox2").SelectedItem = "STOP";
                 Click(w, "button2", ui, WriteOk);
                 Assert.Equal(1, module.Mode);
                 Assert.Equal("STOP", w.label18.Text);
-                Assert.False(Get<Button>(w, "button115").Enabled);
+                Assert.False(Ui.Get<Button>(w, "button115").Enabled);
 
-                Get<ComboBox>(w, "comboBox2").SelectedItem = "CONFIGURATION";
+                Ui.Get<ComboBox>(w, "comboBox2").SelectedItem = "CONFIGURATION";
                 Click(w, "button2", ui, WriteOk);
                 Assert.Equal(8, module.Mode);
                 Assert.Equal("CONFIGURATION", w.label18.Text);
                 Assert.Equal(255, w.numericUpDown1.Value);
-                Assert.True(Get<Button>(w, "button115").Enabled);
-                Assert.True(Get<GroupBox>(w, "groupBox43").Enabled);
+                Assert.True(Ui.Get<Button>(w, "button115").Enabled);
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox43").Enabled);
             }
         }
 
@@ -400,36 +391,36 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CTR_5220_R w = Open(f1, ui);
                 Show(w, "tabPage6");
-                Assert.False(Get<GroupBox>(w, "groupBox24").Visible);
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox24").Visible);
 
-                Get<ComboBox>(w, "comboBox20").SelectedIndex = 0;
-                Assert.False(Get<GroupBox>(w, "groupBox25").Visible);
-                Assert.True(Get<GroupBox>(w, "groupBox24").Visible);
-                Get<NumericUpDown>(w, "numericUpDown65").Value = 33;
-                Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
-                Get<NumericUpDown>(w, "numericUpDown64").Value = 250;
+                Ui.Get<ComboBox>(w, "comboBox20").SelectedIndex = 0;
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox24").Visible);
+                Ui.Get<NumericUpDown>(w, "numericUpDown65").Value = 33;
+                Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
+                Ui.Get<NumericUpDown>(w, "numericUpDown64").Value = 250;
                 Click(w, "button13", ui, WriteOk);
-                Assert.Equal(new[] { 0, 1, 33, 2, 0, 250, 5 }, new[] { 420, 421, 422, 423, 424, 425, 426 }.Select(module.Holding));
+                Assert.Equal(new[] { 0, 1, 33, 2, 0, 250, 5 }, module.Holding(420, 7));
 
                 // the switch address keeps the software address as it was
-                Get<RadioButton>(w, "radioButton1").Checked = true;
-                Assert.Equal(3, Get<NumericUpDown>(w, "numericUpDown65").Value);
-                Assert.False(Get<NumericUpDown>(w, "numericUpDown65").Enabled);
+                Ui.Get<RadioButton>(w, "radioButton1").Checked = true;
+                Assert.Equal(3, Ui.Get<NumericUpDown>(w, "numericUpDown65").Value);
+                Assert.False(Ui.Get<NumericUpDown>(w, "numericUpDown65").Enabled);
                 Click(w, "button13", ui, WriteOk);
                 Assert.Equal(0, module.Holding(421));
                 Assert.Equal(33, module.Holding(422));
 
-                Get<ComboBox>(w, "comboBox19").SelectedIndex = 0;
+                Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex = 0;
                 Click(w, "button14", ui, ReadOk);
-                Assert.Equal(2, Get<ComboBox>(w, "comboBox19").SelectedIndex);
-                Assert.True(Get<RadioButton>(w, "radioButton1").Checked);
-                Assert.Equal(3, Get<NumericUpDown>(w, "numericUpDown65").Value);
-                Assert.Equal(4, Get<ComboBox>(w, "comboBox18").SelectedIndex);
+                Assert.Equal(2, Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex);
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton1").Checked);
+                Assert.Equal(3, Ui.Get<NumericUpDown>(w, "numericUpDown65").Value);
+                Assert.Equal(4, Ui.Get<ComboBox>(w, "comboBox18").SelectedIndex);
 
                 // DIP-switch re-read
-                Get<ComboBox>(w, "comboBox18").SelectedIndex = 0;
+                Ui.Get<ComboBox>(w, "comboBox18").SelectedIndex = 0;
                 Ui.Click(w, "button15");
-                Assert.True(Ui.PumpUntil(() => Get<ComboBox>(w, "comboBox18").SelectedIndex == 4, 5000));
+                Assert.True(Ui.PumpUntil(() => Ui.Get<ComboBox>(w, "comboBox18").SelectedIndex == 4, 5000));
             }
         }
 
@@ -441,39 +432,39 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CTR_5220_R w = Open(f1, ui);
-                var grid = Get<DataGridView>(w, "dataGridView2");
+                var grid = Ui.Get<DataGridView>(w, "dataGridView2");
 
                 // selecting a row loads it into the editor
                 grid.CurrentCell = grid.Rows[1].Cells[0];
-                Assert.Equal(7, Get<NumericUpDown>(w, "numericUpDown70").Value);
-                Assert.Equal("Master Diagnostic", Get<ComboBox>(w, "comboBox12").Text);
-                Assert.Equal("6: Write register", Get<ComboBox>(w, "comboBox22").Text);
+                Assert.Equal(7, Ui.Get<NumericUpDown>(w, "numericUpDown70").Value);
+                Assert.Equal("Master Diagnostic", Ui.Get<ComboBox>(w, "comboBox12").Text);
+                Assert.Equal("6: Write register", Ui.Get<ComboBox>(w, "comboBox22").Text);
 
                 // add: input values may only be written to the slaves
-                Get<ComboBox>(w, "comboBox12").SelectedIndex = 0;
-                Assert.Equal(new object[] { "6: Write register", "16: Write registers" }, Items(Get<ComboBox>(w, "comboBox22")));
-                Get<ComboBox>(w, "comboBox22").SelectedIndex = 1;
-                Get<NumericUpDown>(w, "numericUpDown70").Value = 20;
-                Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
+                Ui.Get<ComboBox>(w, "comboBox12").SelectedIndex = 0;
+                Assert.Equal(new object[] { "6: Write register", "16: Write registers" }, Items(Ui.Get<ComboBox>(w, "comboBox22")));
+                Ui.Get<ComboBox>(w, "comboBox22").SelectedIndex = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 20;
+                Ui.Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
                 Ui.Click(w, "button30");
                 Assert.Equal(3, grid.RowCount);
-                Assert.Equal("3", Get<Label>(w, "label64").Text);
+                Assert.Equal("3", Ui.Get<Label>(w, "label64").Text);
                 // modify the first row, delete the second
                 grid.Rows[0].Selected = true;
-                Get<NumericUpDown>(w, "numericUpDown70").Value = 11;
+                Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 11;
                 Ui.Click(w, "button32");
                 grid.Rows[1].Selected = true;
                 Ui.Click(w, "button33");
-                Assert.Equal("2", Get<Label>(w, "label64").Text);
+                Assert.Equal("2", Ui.Get<Label>(w, "label64").Text);
 
                 Click(w, "button13", ui, WriteOk);
                 Assert.Equal(2, module.Holding(651));
-                Assert.Equal(new[] { 11 << 8 | 16, 300, 1, 0, 0, 20 << 8 | 16, 300, 1, 0, 0 }, Enumerable.Range(665, 10).Select(module.Holding));
+                Assert.Equal(new[] { 11 << 8 | 16, 300, 1, 0, 0, 20 << 8 | 16, 300, 1, 0, 0 }, module.Holding(665, 10));
 
                 grid.Rows.Clear();
                 Click(w, "button14", ui, ReadOk);
                 Assert.Equal(2, grid.RowCount);
-                Assert.Equal(new object[] { "2", "20", "16: Write registers", "300", "1", "0", "Inputs values" }, Row(grid, 1));
+                Assert.Equal(new object[] { "2", "20", "16: Write registers", "300", "1", "0", "Inputs values" }, Ui.Row(grid, 1));
             }
         }
 
@@ -492,16 +483,16 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 CTR_5220_R w = Open(f1, ui);
-                Get<NumericUpDown>(w, "numericUpDown70").Value = 9;
+                Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 9;
                 Ui.Click(w, "button30");
-                Assert.Equal("3", Get<Label>(w, "label64").Text);
+                Assert.Equal("3", Ui.Get<Label>(w, "label64").Text);
                 // three orders leave order 13 at 15 registers after the first write
                 Click(w, "button13", ui, WriteOk);
                 Click(w, "button7", ui, WriteOk);
                 Click(w, "button13", ui, WriteOk);
                 Assert.Equal(4242, module.Holding(660));
                 Click(w, "button14", ui, ReadOk);
-                Assert.Equal(3, Get<DataGridView>(w, "dataGridView2").RowCount);
+                Assert.Equal(3, Ui.Get<DataGridView>(w, "dataGridView2").RowCount);
             }
         }
 
@@ -523,7 +514,7 @@ namespace WindowsFormsApplication1.Tests
 
                 // the link is marked visited and its URL handed to the system; with no browser
                 // on this machine Mono reports that it could not start one
-                var link = Get<LinkLabel>(w, "linkLabel1");
+                var link = Ui.Get<LinkLabel>(w, "linkLabel1");
                 Exception opened = Record.Exception(() => typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
                 Assert.True(link.LinkVisited);

@@ -38,20 +38,6 @@ namespace WindowsFormsApplication1.Tests
             return w;
         }
 
-        static string Await(Ui ui, int count, int ms = 15000)
-        {
-            Assert.True(Ui.PumpUntil(() => ui.Messages.Count >= count, ms), "no message " + count);
-            return ui.Messages[count - 1];
-        }
-
-        static T Get<T>(Form w, string name) where T : Control => Ui.Get<T>(w, name);
-        static bool Checked(Form w, string name) => Get<CheckBox>(w, name).Checked;
-        static decimal Num(Form w, string name) => Get<NumericUpDown>(w, name).Value;
-        static int Index(Form w, string name) => Get<ComboBox>(w, name).SelectedIndex;
-        static int Flag(Form w, string name) => Convert.ToInt32(Ui.Field(w, name));
-        static int[] Holding(StandIn m, int from, int count) => Enumerable.Range(from, count).Select(m.Holding).ToArray();
-        static object[] Row(DataGridView g, int r) => g.Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
-
         // Clicks as the user does; the 64 ms order timeout the window starts polling with is
         // widened so a busy test machine does not turn a slow reply into a failure.
         static void Press(Form w, string button)
@@ -65,7 +51,7 @@ namespace WindowsFormsApplication1.Tests
         {
             int n = ui.Messages.Count;
             Press(w, button);
-            Assert.Equal(message, Await(ui, n + 1));
+            Assert.Equal(message, ui.Await(n + 1));
         }
 
         [Fact]
@@ -82,9 +68,9 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Click(list, "button1");
                 Form5 w = Ui.Open<Form5>();
                 Assert.NotNull(w);
-                Assert.Equal("CAI-360-R", Get<Label>(w, "label10").Text);
-                Assert.Equal(Code, Get<Label>(w, "label12").Text);
-                Assert.Equal(12, Get<DataGridView>(w, "dataGridView1").RowCount);
+                Assert.Equal("CAI-360-R", Ui.Get<Label>(w, "label10").Text);
+                Assert.Equal(Code, Ui.Get<Label>(w, "label12").Text);
+                Assert.Equal(12, Ui.Get<DataGridView>(w, "dataGridView1").RowCount);
                 Assert.Empty(ui.Messages);
                 w.Close();
 
@@ -116,7 +102,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("3.001", w.label16.Text);
                 Assert.Equal("CAI-360-R", f1.ModBusMaster_SlaveDeviceName);
                 // actual values and their error colours
-                DataGridView grid = Get<DataGridView>(w, "dataGridView1");
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView1");
                 Assert.Equal("---", grid.Rows[0].Cells[1].Value);
                 Assert.Equal((ushort)45, grid.Rows[1].Cells[1].Value);
                 Assert.Equal(Color.Red, grid.Rows[1].Cells[1].Style.BackColor);
@@ -125,40 +111,40 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(Color.Red, grid.Rows[4].Cells[3].Style.BackColor);
                 Assert.Equal(Color.Red, grid.Rows[5].Cells[2].Style.BackColor);
                 Assert.Equal(Color.White, grid.Rows[5].Cells[4].Style.BackColor);
-                Assert.Equal(new[] { "32", "16", "8" }, new[] { "label37", "label38", "label39" }.Select(l => Get<Label>(w, l).Text));
-                Assert.Equal("OFF", Get<Button>(w, "button8").Text);
-                Assert.Equal(100, Get<ProgressBar>(w, "progressBar3").Value);
-                Assert.Equal("5", Get<Label>(w, "label43").Text);
-                Assert.Equal("6", Get<Label>(w, "label44").Text);
+                Assert.Equal(new[] { "32", "16", "8" }, new[] { "label37", "label38", "label39" }.Select(l => Ui.Get<Label>(w, l).Text));
+                Assert.Equal("OFF", Ui.Get<Button>(w, "button8").Text);
+                Assert.Equal(100, Ui.Get<ProgressBar>(w, "progressBar3").Value);
+                Assert.Equal("5", Ui.Get<Label>(w, "label43").Text);
+                Assert.Equal("6", Ui.Get<Label>(w, "label44").Text);
                 // input parameters
-                Assert.Equal(1000, Num(w, "numericUpDown2"));
-                Assert.Equal(2011, Num(w, "numericUpDown25"));
-                Assert.Equal(3000, Num(w, "numericUpDown38"));
-                Assert.Equal(4011, Num(w, "numericUpDown61"));
-                Assert.Equal(5005, Num(w, "numericUpDown31"));
-                Assert.Equal(new[] { 1, 0, 1, 0 }, new[] { 3, 4, 5, 6 }.Select(i => Index(w, "comboBox" + i)));
-                Assert.True(Checked(w, "checkBox47") && Checked(w, "checkBox48") && !Checked(w, "checkBox49"));
-                Assert.True(Checked(w, "checkBox70") && !Checked(w, "checkBox59"));
-                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown2").BackColor);
+                Assert.Equal(1000, Ui.Value(w, "numericUpDown2"));
+                Assert.Equal(2011, Ui.Value(w, "numericUpDown25"));
+                Assert.Equal(3000, Ui.Value(w, "numericUpDown38"));
+                Assert.Equal(4011, Ui.Value(w, "numericUpDown61"));
+                Assert.Equal(5005, Ui.Value(w, "numericUpDown31"));
+                Assert.Equal(new[] { 1, 0, 1, 0 }, new[] { 3, 4, 5, 6 }.Select(i => Ui.Index(w, "comboBox" + i)));
+                Assert.True(Ui.Checked(w, "checkBox47") && Ui.Checked(w, "checkBox48") && !Ui.Checked(w, "checkBox49"));
+                Assert.True(Ui.Checked(w, "checkBox70") && !Ui.Checked(w, "checkBox59"));
+                Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown2").BackColor);
                 // PROG, RS485, OUT, master
-                Assert.Equal(17, Num(w, "numericUpDown62"));
-                Assert.Equal(4, Index(w, "comboBox16"));
-                Assert.Equal(300, Num(w, "numericUpDown63"));
-                Assert.Equal(1, Index(w, "comboBox20"));
-                Assert.True(Get<RadioButton>(w, "radioButton2").Checked);
-                Assert.Equal(23, Num(w, "numericUpDown65"));
-                Assert.Equal(1, Index(w, "comboBox26"));
-                Assert.Equal(500, Num(w, "numericUpDown64"));
-                Assert.True(Checked(w, "checkBox1") && Checked(w, "checkBox3") && !Checked(w, "checkBox2"));
-                Assert.Equal(1, Index(w, "comboBox21"));
-                Assert.True(Checked(w, "checkBox11") && Checked(w, "checkBox12") && Checked(w, "checkBox34") && Checked(w, "checkBox35"));
-                Assert.False(Checked(w, "checkBox13") || Checked(w, "checkBox23") || Checked(w, "checkBox36"));
-                Assert.Equal(2, Get<DataGridView>(w, "dataGridView2").RowCount);
-                Assert.Equal(1, Index(w, "comboBox24"));
+                Assert.Equal(17, Ui.Value(w, "numericUpDown62"));
+                Assert.Equal(4, Ui.Index(w, "comboBox16"));
+                Assert.Equal(300, Ui.Value(w, "numericUpDown63"));
+                Assert.Equal(1, Ui.Index(w, "comboBox20"));
+                Assert.True(Ui.Get<RadioButton>(w, "radioButton2").Checked);
+                Assert.Equal(23, Ui.Value(w, "numericUpDown65"));
+                Assert.Equal(1, Ui.Index(w, "comboBox26"));
+                Assert.Equal(500, Ui.Value(w, "numericUpDown64"));
+                Assert.True(Ui.Checked(w, "checkBox1") && Ui.Checked(w, "checkBox3") && !Ui.Checked(w, "checkBox2"));
+                Assert.Equal(1, Ui.Index(w, "comboBox21"));
+                Assert.True(Ui.Checked(w, "checkBox11") && Ui.Checked(w, "checkBox12") && Ui.Checked(w, "checkBox34") && Ui.Checked(w, "checkBox35"));
+                Assert.False(Ui.Checked(w, "checkBox13") || Ui.Checked(w, "checkBox23") || Ui.Checked(w, "checkBox36"));
+                Assert.Equal(2, Ui.Get<DataGridView>(w, "dataGridView2").RowCount);
+                Assert.Equal(1, Ui.Index(w, "comboBox24"));
                 // RUN: editors locked, reading still possible
-                foreach (string b in new[] { "button4", "button11", "button13", "button19" }) Assert.False(Get<Button>(w, b).Enabled, b);
-                foreach (string b in new[] { "button3", "button12", "button14", "button20" }) Assert.True(Get<Button>(w, b).Enabled, b);
-                Assert.False(Get<GroupBox>(w, "groupBox4").Enabled);
+                foreach (string b in new[] { "button4", "button11", "button13", "button19" }) Assert.False(Ui.Get<Button>(w, b).Enabled, b);
+                foreach (string b in new[] { "button3", "button12", "button14", "button20" }) Assert.True(Ui.Get<Button>(w, b).Enabled, b);
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox4").Enabled);
             }
         }
 
@@ -172,29 +158,29 @@ namespace WindowsFormsApplication1.Tests
                 Form5 w = Open(f1);
                 Click(w, ui, "button6", ReadOk);
                 Assert.Equal("CONFIGURATION", w.label18.Text);
-                Assert.True(Get<Button>(w, "button4").Enabled);
-                Get<NumericUpDown>(w, "numericUpDown3").Value = 77;
-                Get<ComboBox>(w, "comboBox4").SelectedIndex = 1;
-                Get<NumericUpDown>(w, "numericUpDown62").Value = 33;
-                Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
-                Get<CheckBox>(w, "checkBox10").Checked = true;
-                Get<NumericUpDown>(w, "numericUpDown67").Value = 250;
+                Assert.True(Ui.Get<Button>(w, "button4").Enabled);
+                Ui.Get<NumericUpDown>(w, "numericUpDown3").Value = 77;
+                Ui.Get<ComboBox>(w, "comboBox4").SelectedIndex = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown62").Value = 33;
+                Ui.Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
+                Ui.Get<CheckBox>(w, "checkBox10").Checked = true;
+                Ui.Get<NumericUpDown>(w, "numericUpDown67").Value = 250;
                 Click(w, ui, "button7", WriteOk);
                 Assert.Equal(77, module.Holding(481));
                 Assert.Equal(7, module.Holding(580));
                 Assert.Equal(33, module.Holding(412));
-                Assert.Equal(new[] { 1, 1, 23, 1, 1, 500, 25 }, Holding(module, 420, 7));
+                Assert.Equal(new[] { 1, 1, 23, 1, 1, 500, 25 }, module.Holding(420, 7));
                 Assert.Equal(5 | 512, module.Holding(430));
-                Assert.Equal(new[] { 1, 2, 1000, 250, 3 }, Holding(module, 1200, 5));
-                Assert.Equal(new[] { 0x0A03, 100, 4, 0, 1, 0x0506, 10, 1, 2, 2 }, Holding(module, 1210, 10));
+                Assert.Equal(new[] { 1, 2, 1000, 250, 3 }, module.Holding(1200, 5));
+                Assert.Equal(new[] { 0x0A03, 100, 4, 0, 1, 0x0506, 10, 1, 2, 2 }, module.Holding(1210, 10));
 
-                Get<NumericUpDown>(w, "numericUpDown3").Value = 1;
-                Get<CheckBox>(w, "checkBox10").Checked = false;
+                Ui.Get<NumericUpDown>(w, "numericUpDown3").Value = 1;
+                Ui.Get<CheckBox>(w, "checkBox10").Checked = false;
                 Click(w, ui, "button6", ReadOk);
-                Assert.Equal(77, Num(w, "numericUpDown3"));
-                Assert.Equal(1, Index(w, "comboBox4"));
-                Assert.True(Checked(w, "checkBox10"));
-                Assert.Equal(250, Num(w, "numericUpDown67"));
+                Assert.Equal(77, Ui.Value(w, "numericUpDown3"));
+                Assert.Equal(1, Ui.Index(w, "comboBox4"));
+                Assert.True(Ui.Checked(w, "checkBox10"));
+                Assert.Equal(250, Ui.Value(w, "numericUpDown67"));
             }
         }
 
@@ -206,29 +192,29 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
-                DataGridView grid = Get<DataGridView>(w, "dataGridView1");
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView1");
                 foreach (string button in new[] { "button5", "button24", "button26" })
                 {
                     grid.Rows[11].Cells[1].Value = "x";
-                    Get<Button>(w, "button8").Text = "x";
+                    Ui.Get<Button>(w, "button8").Text = "x";
                     Press(w, button);
-                    Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && "OFF" == Get<Button>(w, "button8").Text), button);
+                    Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && "OFF" == Ui.Get<Button>(w, "button8").Text), button);
                     Assert.Equal((ushort)213, grid.Rows[11].Cells[1].Value);
                 }
                 Assert.Equal("RUN", w.label18.Text);
                 Assert.Equal(Color.Red, grid.Rows[1].Cells[0].Style.BackColor);
 
                 module.State();
-                Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
+                Ui.Get<ComboBox>(w, "comboBox1").SelectedIndex = 0;
                 Press(w, "button1");
-                Assert.Equal("Stop refreshing", Get<Button>(w, "button1").Text);
-                Assert.True(Ui.PumpUntil(() => Get<ProgressBar>(w, "progressBar2").Value >= 3, 15000));
-                Assert.NotEqual("0", Get<Label>(w, "label107").Text);
-                Assert.Equal(Convert.ToString(f1.ValidFramesCounter), Get<Label>(w, "label103").Text);
+                Assert.Equal("Stop refreshing", Ui.Get<Button>(w, "button1").Text);
+                Assert.True(Ui.PumpUntil(() => Ui.Get<ProgressBar>(w, "progressBar2").Value >= 3, 15000));
+                Assert.NotEqual("0", Ui.Get<Label>(w, "label107").Text);
+                Assert.Equal(Convert.ToString(f1.ValidFramesCounter), Ui.Get<Label>(w, "label103").Text);
                 Assert.True(f1.ValidFramesCounter >= 9);
-                Assert.Equal(Convert.ToString(f1.PooledFramesCounter), Get<Label>(w, "label111").Text);
+                Assert.Equal(Convert.ToString(f1.PooledFramesCounter), Ui.Get<Label>(w, "label111").Text);
                 Press(w, "button1");
-                Assert.Equal("Start refreshing", Get<Button>(w, "button1").Text);
+                Assert.Equal("Start refreshing", Ui.Get<Button>(w, "button1").Text);
                 Assert.False(f1.timer1.Enabled);
                 Assert.Empty(ui.Messages);
             }
@@ -243,7 +229,7 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
-                Button rec = Get<Button>(w, "button78");
+                Button rec = Ui.Get<Button>(w, "button78");
                 string answer = null;
                 var dialogs = new Timer { Interval = 100 };
                 dialogs.Tick += (s, e) =>
@@ -262,12 +248,12 @@ namespace WindowsFormsApplication1.Tests
 
                 answer = "";
                 Press(w, "button78");
-                Assert.Equal(0, Flag(w, "ActualValues_RecordingFlag"));
+                Assert.Equal(0, Ui.Flag(w, "ActualValues_RecordingFlag"));
                 Assert.Equal("Recording ON", rec.Text);
 
                 answer = file;
                 Press(w, "button78");
-                Assert.Equal(1, Flag(w, "ActualValues_RecordingFlag"));
+                Assert.Equal(1, Ui.Flag(w, "ActualValues_RecordingFlag"));
                 Assert.Equal("Recording OFF", rec.Text);
                 Assert.StartsWith("Saved: ", File.ReadAllText(file));
                 Press(w, "button1");
@@ -292,20 +278,20 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
-                Button out1 = Get<Button>(w, "button8");
+                Button out1 = Ui.Get<Button>(w, "button8");
                 Press(w, "button5");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && out1.Text == "ON"));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && out1.Text == "ON"));
                 Press(w, "button8");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "OFF"));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "OFF"));
                 Assert.Equal(1, module.Holding(31));
                 Press(w, "button8");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "ON"));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "OUTState_RefreshSequencerFlag") == 0 && out1.Text == "ON"));
                 Assert.Equal(0, module.Holding(31));
 
                 Press(w, "button9");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 1));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 1));
                 Press(w, "button10");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 2));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ErasingCommand_RefreshSequencerFlag") == 0 && module.Holding(40) == 2));
                 Assert.Empty(ui.Messages);
             }
         }
@@ -319,39 +305,39 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
                 Click(w, ui, "button3", ReadOk);
-                Assert.Equal(5011, Num(w, "numericUpDown37"));
-                Get<NumericUpDown>(w, "numericUpDown14").Value = 9;
-                Get<CheckBox>(w, "checkBox59").Checked = true;
-                Assert.Equal(Color.LightSkyBlue, Get<NumericUpDown>(w, "numericUpDown14").BackColor);
+                Assert.Equal(5011, Ui.Value(w, "numericUpDown37"));
+                Ui.Get<NumericUpDown>(w, "numericUpDown14").Value = 9;
+                Ui.Get<CheckBox>(w, "checkBox59").Checked = true;
+                Assert.Equal(Color.LightSkyBlue, Ui.Get<NumericUpDown>(w, "numericUpDown14").BackColor);
                 Click(w, ui, "button4", WriteOk);
                 Assert.Equal(9, module.Holding(500));
                 Assert.Equal(2048 | 1, module.Holding(582));
-                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown14").BackColor);
+                Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown14").BackColor);
 
                 Click(w, ui, "button12", ReadOk);
-                Assert.Equal(17, Num(w, "numericUpDown62"));
-                Get<ComboBox>(w, "comboBox17").SelectedIndex = 3;
+                Assert.Equal(17, Ui.Value(w, "numericUpDown62"));
+                Ui.Get<ComboBox>(w, "comboBox17").SelectedIndex = 3;
                 Click(w, ui, "button11", WriteOk);
-                Assert.Equal(new[] { 0, 0, 17, 4, 3, 0, 300 }, Holding(module, 410, 7));
+                Assert.Equal(new[] { 0, 0, 17, 4, 3, 0, 300 }, module.Holding(410, 7));
 
                 Click(w, ui, "button14", ReadOk);
-                Get<TabControl>(w, "tabControl1").SelectedIndex = 3;
-                Assert.Equal(23, Num(w, "numericUpDown65"));
-                Assert.False(Get<GroupBox>(w, "groupBox25").Visible);
-                Get<NumericUpDown>(w, "numericUpDown66").Value = 5;
-                Get<NumericUpDown>(w, "numericUpDown65").Value = 42;
-                Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
+                Ui.Get<TabControl>(w, "tabControl1").SelectedIndex = 3;
+                Assert.Equal(23, Ui.Value(w, "numericUpDown65"));
+                Assert.False(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 5;
+                Ui.Get<NumericUpDown>(w, "numericUpDown65").Value = 42;
+                Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex = 2;
                 Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 0, 1, 42, 2, 1, 500, 10 }, Holding(module, 420, 7));
+                Assert.Equal(new[] { 0, 1, 42, 2, 1, 500, 10 }, module.Holding(420, 7));
                 Assert.Equal(1000, module.Holding(1202));   // slave role: the master block is not written
 
                 Click(w, ui, "button20", ReadOk);
-                Assert.True(Checked(w, "checkBox3") && Checked(w, "checkBox35"));
-                Get<CheckBox>(w, "checkBox1").Checked = false;
-                Get<CheckBox>(w, "checkBox46").Checked = true;
-                Get<ComboBox>(w, "comboBox21").SelectedIndex = 0;
+                Assert.True(Ui.Checked(w, "checkBox3") && Ui.Checked(w, "checkBox35"));
+                Ui.Get<CheckBox>(w, "checkBox1").Checked = false;
+                Ui.Get<CheckBox>(w, "checkBox46").Checked = true;
+                Ui.Get<ComboBox>(w, "comboBox21").SelectedIndex = 0;
                 Click(w, ui, "button19", WriteOk);
-                Assert.Equal(new[] { 4, 0, 3, 2048, 2049 }, Holding(module, 430, 5));
+                Assert.Equal(new[] { 4, 0, 3, 2048, 2049 }, module.Holding(430, 5));
             }
         }
 
@@ -363,18 +349,18 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
-                ComboBox mode = Get<ComboBox>(w, "comboBox2");
+                ComboBox mode = Ui.Get<ComboBox>(w, "comboBox2");
                 int n = 0;
                 foreach (var step in new[] { Tuple.Create("STOP", "STOP", 1), Tuple.Create("RUN", "RUN", 0), Tuple.Create("CONFIGURATION", "CONFIGURATION", 8) })
                 {
                     mode.SelectedItem = step.Item1;
                     w.label18.Text = "--------";
                     Press(w, "button2");
-                    Assert.Equal(WriteOk, Await(ui, ++n, 20000));
+                    Assert.Equal(WriteOk, ui.Await(++n, 20000));
                     Assert.Equal(step.Item2, w.label18.Text);
                     Assert.Equal(step.Item3, module.Mode);
-                    Assert.Equal(step.Item3 == 8, Get<Button>(w, "button4").Enabled);
-                    Assert.Equal(step.Item3 == 8, Get<GroupBox>(w, "groupBox28").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<Button>(w, "button4").Enabled);
+                    Assert.Equal(step.Item3 == 8, Ui.Get<GroupBox>(w, "groupBox28").Enabled);
                 }
                 Assert.Equal(255, w.numericUpDown1.Value);
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == 255)));
@@ -394,7 +380,7 @@ namespace WindowsFormsApplication1.Tests
                 w.numericUpDown1.Value = 9;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.SlaveAddress == 9)));
                 Press(w, "button5");
-                Assert.True(Ui.PumpUntil(() => Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 0x0606));
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_SingleReadSequenceFlag") == 0 && f1.ModBusMaster_ReadData[0] == 0x0606));
                 Assert.Empty(ui.Messages);
             }
         }
@@ -407,53 +393,53 @@ namespace WindowsFormsApplication1.Tests
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
-                ComboBox function = Get<ComboBox>(w, "comboBox22"), memory = Get<ComboBox>(w, "comboBox23");
+                ComboBox function = Ui.Get<ComboBox>(w, "comboBox22"), memory = Ui.Get<ComboBox>(w, "comboBox23");
                 // the function list holds the first memory area's two functions, no more
                 Assert.Equal(new object[] { "6: Write register", "16: Write registers" }, function.Items.Cast<object>().ToArray());
                 Click(w, ui, "button14", ReadOk);
-                DataGridView grid = Get<DataGridView>(w, "dataGridView2");
-                Get<TabControl>(w, "tabControl1").SelectedIndex = 3;
-                Assert.True(Get<GroupBox>(w, "groupBox25").Visible);
-                Assert.Equal("2", Get<Label>(w, "label64").Text);
-                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Row(grid, 0));
-                Assert.Equal(new object[] { "2", "5", "6: Write register", "10", "1", "2", "Master Diagnostic" }, Row(grid, 1));
+                DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView2");
+                Ui.Get<TabControl>(w, "tabControl1").SelectedIndex = 3;
+                Assert.True(Ui.Get<GroupBox>(w, "groupBox25").Visible);
+                Assert.Equal("2", Ui.Get<Label>(w, "label64").Text);
+                Assert.Equal(new object[] { "1", "10", "3: Read holding register", "100", "4", "0", "Data memory" }, Ui.Row(grid, 0));
+                Assert.Equal(new object[] { "2", "5", "6: Write register", "10", "1", "2", "Master Diagnostic" }, Ui.Row(grid, 1));
 
                 // selecting a row loads it into the editor, function 3 and its count included
                 grid.CurrentCell = grid.Rows[0].Cells[1];
-                Assert.Equal(10, Num(w, "numericUpDown70"));
+                Assert.Equal(10, Ui.Value(w, "numericUpDown70"));
                 Assert.Equal("3: Read holding register", function.SelectedItem);
-                Assert.Equal(4, Num(w, "numericUpDown71"));
+                Assert.Equal(4, Ui.Value(w, "numericUpDown71"));
                 Assert.Equal("4", grid.Rows[0].Cells[4].Value);
 
                 memory.SelectedIndex = 1;
-                Get<NumericUpDown>(w, "numericUpDown70").Value = 3;
+                Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 3;
                 function.SelectedItem = "16: Write registers";
-                Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
-                Get<NumericUpDown>(w, "numericUpDown71").Value = 2;
-                Get<NumericUpDown>(w, "numericUpDown72").Value = 50;
+                Ui.Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
+                Ui.Get<NumericUpDown>(w, "numericUpDown71").Value = 2;
+                Ui.Get<NumericUpDown>(w, "numericUpDown72").Value = 50;
                 Press(w, "button18");                                    // add: row 3
-                Assert.Equal("3", Get<Label>(w, "label64").Text);
+                Assert.Equal("3", Ui.Get<Label>(w, "label64").Text);
                 grid.CurrentCell = grid.Rows[0].Cells[0];
-                Get<NumericUpDown>(w, "numericUpDown70").Value = 4;
+                Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 4;
                 Press(w, "button21");                                    // insert row 1 as slave 4
                 Assert.Equal(new[] { "1", "2", "3", "4" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray());
                 grid.CurrentCell = grid.Rows[3].Cells[0];
-                Assert.Equal(3, Num(w, "numericUpDown70"));
-                Get<NumericUpDown>(w, "numericUpDown71").Value = 5;
+                Assert.Equal(3, Ui.Value(w, "numericUpDown70"));
+                Ui.Get<NumericUpDown>(w, "numericUpDown71").Value = 5;
                 Press(w, "button22");                                    // modify row 4
                 grid.CurrentCell = grid.Rows[2].Cells[0];
                 Press(w, "button23");                                    // delete the old second order
-                Assert.Equal("3", Get<Label>(w, "label64").Text);
-                Get<NumericUpDown>(w, "numericUpDown66").Value = 700;
+                Assert.Equal("3", Ui.Get<Label>(w, "label64").Text);
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 700;
 
                 Click(w, ui, "button13", WriteOk);
-                Assert.Equal(new[] { 1, 3, 700, 200, 3 }, Holding(module, 1200, 5));
-                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 300, 5, 50, 1 }, Holding(module, 1210, 15));
+                Assert.Equal(new[] { 1, 3, 700, 200, 3 }, module.Holding(1200, 5));
+                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 300, 5, 50, 1 }, module.Holding(1210, 15));
 
                 grid.Rows[2].Cells[3].Value = "0";
                 Click(w, ui, "button14", ReadOk);
                 Assert.Equal(3, grid.RowCount);
-                Assert.Equal(new object[] { "3", "3", "16: Write registers", "300", "5", "50", "Data memory" }, Row(grid, 2));
+                Assert.Equal(new object[] { "3", "3", "16: Write registers", "300", "5", "50", "Data memory" }, Ui.Row(grid, 2));
             }
         }
 
@@ -472,13 +458,13 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
                 Press(w, "button17");
-                Assert.StartsWith("Registers/bits addressing starts from '0'", Await(ui, 1));
+                Assert.StartsWith("Registers/bits addressing starts from '0'", ui.Await(1));
                 Press(w, "button16");
-                Assert.StartsWith("Starting address in module CAI-360 memory", Await(ui, 2));
+                Assert.StartsWith("Starting address in module CAI-360 memory", ui.Await(2));
                 Press(w, "button15");
-                Assert.StartsWith("Memory region selection", Await(ui, 3));
+                Assert.StartsWith("Memory region selection", ui.Await(3));
 
-                LinkLabel link = Get<LinkLabel>(w, "linkLabel1");
+                LinkLabel link = Ui.Get<LinkLabel>(w, "linkLabel1");
                 Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
                 try
                 {
@@ -507,8 +493,8 @@ namespace WindowsFormsApplication1.Tests
                 Form1 f1 = Ui.StartProgram(module.Port);
                 Form5 w = Open(f1);
                 Click(w, ui, "button6", ReadOk);
-                Get<NumericUpDown>(w, "numericUpDown13").Value = 4321;
-                Get<ComboBox>(w, "comboBox14").SelectedIndex = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown13").Value = 4321;
+                Ui.Get<ComboBox>(w, "comboBox14").SelectedIndex = 1;
 
                 f1.ModBusMaster_WriteToFileFlag = 1;
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_WriteToFileFlag == 2));
@@ -518,18 +504,18 @@ namespace WindowsFormsApplication1.Tests
                 f1.ModBusMaster_WriteToFileFlag = 0;
 
                 f1.ModBusMaster_SaveConfigurationFile(file);
-                Assert.Contains(Await(ui, 2), new[] { "Configuration saved", "Konfiguracja zapisana" });
-                Get<NumericUpDown>(w, "numericUpDown13").Value = 1;
-                Get<ComboBox>(w, "comboBox14").SelectedIndex = 0;
-                Get<CheckBox>(w, "checkBox47").Checked = false;
+                Assert.Contains(ui.Await(2), new[] { "Configuration saved", "Konfiguracja zapisana" });
+                Ui.Get<NumericUpDown>(w, "numericUpDown13").Value = 1;
+                Ui.Get<ComboBox>(w, "comboBox14").SelectedIndex = 0;
+                Ui.Get<CheckBox>(w, "checkBox47").Checked = false;
 
                 f1.ModBusMaster_OpenConfigurationFile(file);
                 Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_ReadFromFileFlag == 0));
                 Assert.Single(Application.OpenForms.OfType<Form5>());
-                Assert.Equal(4321, Num(w, "numericUpDown13"));
-                Assert.Equal(1, Index(w, "comboBox14"));
-                Assert.True(Checked(w, "checkBox47"));
-                Assert.Equal(Color.White, Get<NumericUpDown>(w, "numericUpDown13").BackColor);
+                Assert.Equal(4321, Ui.Value(w, "numericUpDown13"));
+                Assert.Equal(1, Ui.Index(w, "comboBox14"));
+                Assert.True(Ui.Checked(w, "checkBox47"));
+                Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown13").BackColor);
                 Assert.Equal(2, ui.Messages.Count);
             }
             File.Delete(file);
@@ -548,7 +534,7 @@ namespace WindowsFormsApplication1.Tests
                 {
                     int n = ui.Messages.Count;
                     Press(w, b.Item1);
-                    Assert.StartsWith(b.Item2 + " parameters failed", Await(ui, n + 1, 20000));
+                    Assert.StartsWith(b.Item2 + " parameters failed", ui.Await(n + 1, 20000));
                     Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders.Take(32).All(o => o.OrderExecutionFlag == 0)), b.Item1);
                 }
                 module.ToggleMute();

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 
 namespace WindowsFormsApplication1.Tests
@@ -44,6 +45,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         public int Holding(int register) { int v; return State().TryGetValue("H" + register, out v) ? v : 0; }
+        public int[] Holding(int from, int count) => Enumerable.Range(from, count).Select(r => Holding(r)).ToArray();
         public int Input(int register) { int v; return State().TryGetValue("I" + register, out v) ? v : 0; }
         public int Mode => State()["mode"];
 

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 // The windows share one message loop and one set of open forms: tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -67,6 +69,39 @@ namespace WindowsFormsApplication1.Tests
         /// <summary>A field of the form (private ones too), such as a state flag.</summary>
         public static object Field(object form, string name) =>
             form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+
+        /// <summary>A state flag of the form as a number.</summary>
+        public static int Flag(object form, string name) => Convert.ToInt32(Field(form, name));
+
+        public static bool Checked(Control form, string name) => Get<CheckBox>(form, name).Checked;
+        public static decimal Value(Control form, string name) => Get<NumericUpDown>(form, name).Value;
+        public static int Index(Control form, string name) => Get<ComboBox>(form, name).SelectedIndex;
+
+        /// <summary>The values of all cells of the grid's row.</summary>
+        public static object[] Row(DataGridView grid, int i) => grid.Rows[i].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
+
+        /// <summary>Makes the row the current and only selected one, as a click on it does.</summary>
+        public static void Select(DataGridView grid, int i)
+        {
+            grid.CurrentCell = grid.Rows[i].Cells[0];
+            grid.ClearSelection();
+            grid.Rows[i].Selected = true;
+        }
+
+        /// <summary>Pumps until the count-th message box has been closed; its text.</summary>
+        public string Await(int count, int ms = 15000)
+        {
+            Assert.True(PumpUntil(() => Messages.Count >= count, ms), "no message " + count);
+            return Messages[count - 1];
+        }
+
+        /// <summary>Clicks the control and asserts the text of the message box that follows.</summary>
+        public void Click(Control form, string button, string expected)
+        {
+            int n = Messages.Count;
+            Click(form, button);
+            Assert.Equal(expected, Await(n + 1));
+        }
 
         /// <summary>Starts the main window as Program does and opens its port to the given one.</summary>
         public static Form1 StartProgram(string port, int language = 1)
