@@ -409,24 +409,15 @@ namespace WindowsFormsApplication1
         public void ModBusMaster_OpenConfigurationFile(string path)
         {
             string[] lines = File.ReadAllLines(path);
-            UInt16[] data;
-            if (lines.Length != 6 || lines[0] != ConfigurationFileHeader || !lines[1].StartsWith("DeviceName=") || !lines[2].StartsWith("ProductCode=")
-                || !lines[3].StartsWith("SerialNumber=") || !lines[4].StartsWith("FirmwareVersion=") || !lines[5].StartsWith("Data="))
-            {
-                MessageBox.Show(Message_FileInvalid, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            try
+            UInt16[] data = null;
+            if (lines.Length == 6 && lines[0] == ConfigurationFileHeader && lines[1].StartsWith("DeviceName=") && lines[2].StartsWith("ProductCode=")
+                && lines[3].StartsWith("SerialNumber=") && lines[4].StartsWith("FirmwareVersion=") && lines[5].StartsWith("Data="))
             {
                 string values = lines[5].Substring(5);
-                data = values.Length == 0 ? new UInt16[0] : Array.ConvertAll(values.Split(','), UInt16.Parse);
+                try { data = values.Length == 0 ? new UInt16[0] : Array.ConvertAll(values.Split(','), UInt16.Parse); }
+                catch (Exception) { data = null; }
             }
-            catch (Exception)
-            {
-                MessageBox.Show(Message_FileInvalid, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            if (data.Length > ModBusMaster_ReadData.Length)
+            if (data == null || data.Length > ModBusMaster_ReadData.Length)
             {
                 MessageBox.Show(Message_FileInvalid, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
