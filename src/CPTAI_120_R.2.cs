@@ -477,9 +477,6 @@ namespace WindowsFormsApplication1
                 {
                     F1.timer1.Enabled = false;
                     F1.timer1.Stop();
-
-                    timer1.Enabled = false;
-                    timer1.Stop();
                 }
             }
             else

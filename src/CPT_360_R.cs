@@ -575,15 +575,11 @@ namespace WindowsFormsApplication1
             // shown. Polling that is already running is not stopped on this path.
             if (F1.serialPort1.IsOpen) //If COM port is closed error in ModBus timer (time out)
             {
-                // Both timers are stopped only when F1.timer1 is running, which keeps them
-                // switching on and off as a pair.
+                // Only F1.timer1 is stopped: this form's timer1 keeps answering the file flags.
                 if (F1.timer1.Enabled)
                 {
                     F1.timer1.Enabled = false;
                     F1.timer1.Stop();
-
-                    timer1.Enabled = false;
-                    timer1.Stop();
                 }
             }
             else

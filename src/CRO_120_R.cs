@@ -609,8 +609,8 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// With the port closed, the warning is shown and neither timer is stopped. If F1.timer1 is
-        /// already off, this form's timer1 also keeps running.
+        /// With the port closed, the warning is shown and neither timer is stopped. This form's timer1
+        /// keeps running in any case, so the file flags are still answered.
         /// </summary>
         private void ModBusMaster_ComunicationOff()
         {
@@ -620,8 +620,6 @@ namespace WindowsFormsApplication1
                 {
                     F1.timer1.Enabled = false;
                     F1.timer1.Stop();
-                    timer1.Enabled = false;
-                    timer1.Stop();
                 }
             }
             else

@@ -402,9 +402,9 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Reads a configuration file into ReadData and the Slave* strings, opens the module's
-        /// window unless it is open already and raises the read flag so the window fills its
-        /// controls. A file that is not one, or is for a module with no window, changes nothing.
+        /// Reads a configuration file into ReadData (from word 7) and the Slave* strings, opens the
+        /// module's window unless it is open already and raises the read flag so the window fills
+        /// its controls. A file that is not one, or is for a module with no window, changes nothing.
         /// </summary>
         public void ModBusMaster_OpenConfigurationFile(string path)
         {
@@ -448,8 +448,9 @@ namespace WindowsFormsApplication1
                 }
             }
 
-            Array.Clear(ModBusMaster_ReadData, 0, ModBusMaster_ReadData.Length);
-            Array.Copy(data, ModBusMaster_ReadData, data.Length);
+            // Words 0..6 (the module's identification and mode, as the window last read them) stay.
+            Array.Clear(ModBusMaster_ReadData, 7, ModBusMaster_ReadData.Length - 7);
+            if (data.Length > 7) Array.Copy(data, 7, ModBusMaster_ReadData, 7, data.Length - 7);
             ModBusMaster_SlaveDeviceName = identity.DeviceName;
             ModBusMaster_SlaveProductCode = identity.ProductCode;
             ModBusMaster_SlaveSerialNumber = identity.SerialNumber;

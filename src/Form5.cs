@@ -620,16 +620,14 @@ namespace WindowsFormsApplication1
         private void ModBusMaster_ComunicationOff()
         {
             // When the port is closed, the timers are left as they are and only the warning is
-            // shown. Stopping depends on F1.timer1 being enabled, and both timers are stopped
-            // together.
+            // shown. Stopping depends on F1.timer1 being enabled; this form's timer1 keeps running
+            // to answer the file flags.
             if (F1.serialPort1.IsOpen)
             {
                 if (F1.timer1.Enabled)
                 {
                     F1.timer1.Enabled = false;
                     F1.timer1.Stop();
-                    timer1.Enabled = false;
-                    timer1.Stop();
                 }
             }
             else

@@ -10,13 +10,16 @@ namespace WindowsFormsApplication1.Tests
         public void Saved_window_values_come_back_in_a_fresh_start_of_the_program()
         {
             string path = Path.GetTempFileName();
+            using (var module = new StandIn("06-01-07-01-04-00", 7))
             using (var ui = new Ui())
             {
-                var f1 = new Form1();
-                f1.ModBusMaster_LanguageSelection = 1;
-                f1.Show();
+                Form1 f1 = Ui.StartProgram(module.Port);
                 f1.ModBusMaster_OpenConfiguration(new DEVICE_ID_INFO { ProductCode = "06-01-07-01-04-00", FirmwareVersion = "003.001", SerialNumber = "12-03-1234", SlaveAddress = 7 });
                 CRO_120_R w = Ui.Open<CRO_120_R>();
+                // Saved after the cyclic refresh has been started and stopped.
+                Ui.Click(w, "button1");
+                Assert.True(Ui.PumpUntil(() => Ui.Get<ProgressBar>(w, "progressBar2").Value >= 1, 20000));
+                Ui.Click(w, "button1");
                 Ui.Get<RadioButton>(w, "radioButton2").Checked = true;
                 Ui.Get<NumericUpDown>(w, "numericUpDown65").Value = 42;
                 Ui.Get<NumericUpDown>(w, "numericUpDown64").Value = 750;
@@ -45,6 +48,31 @@ namespace WindowsFormsApplication1.Tests
                 Assert.True(Ui.Get<CheckBox>(w, "checkBox139").Checked);
                 Assert.Equal(1234, Ui.Get<NumericUpDown>(w, "numericUpDown66").Value);
                 Assert.Empty(ui.Messages);
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void A_loaded_file_is_written_to_a_CM_182_102_in_configuration_mode()
+        {
+            string path = Path.GetTempFileName();
+            using (var module = new StandIn("03-02-01-04-00-00", 7, mode: 8, firmware: "102.001"))
+            using (var ui = new Ui())
+            {
+                Form1 f1 = Ui.StartProgram(module.Port);
+                f1.ModBusMaster_OpenConfiguration(new DEVICE_ID_INFO { ProductCode = "03-02-01-04-00-00", FirmwareVersion = "102.001", SerialNumber = "12-03-1234", SlaveAddress = 7, DeviceMode_Name = "CONFIGURATION" });
+                CM_182_102 w = Ui.Open<CM_182_102>();
+                ui.Click(w, "button6", "Read parameters succeeded");
+                Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex = 5;
+                f1.ModBusMaster_SaveConfigurationFile(path);
+                Assert.Equal("Configuration saved", ui.Await(2));
+                Ui.Get<ComboBox>(w, "comboBox19").SelectedIndex = 0;
+
+                f1.ModBusMaster_OpenConfigurationFile(path);
+                Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_ReadFromFileFlag == 0));
+                Assert.Equal(5, Ui.Index(w, "comboBox19"));
+                ui.Click(w, "button7", "Write parameters succeeded");
+                Assert.Equal(5, module.Holding(12));
             }
             File.Delete(path);
         }

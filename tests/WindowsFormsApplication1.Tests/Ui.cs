@@ -107,8 +107,8 @@ namespace WindowsFormsApplication1.Tests
         public static Form1 StartProgram(string port, int language = 1)
         {
             var f1 = new Form1();
-            f1.Show();
             f1.ModBusMaster_LanguageSelection = language;
+            f1.Show();
             Click(f1, "button2");
             Get<ComboBox>(f1, "comboBox1").SelectedItem = port;
             Click(f1, "button1");
