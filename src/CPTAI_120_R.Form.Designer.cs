@@ -761,7 +761,7 @@ namespace WindowsFormsApplication1
             this.groupBox6.Controls.Add(this.groupBox7);
             this.groupBox6.Location = new System.Drawing.Point(6, 6);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(852, 150);
+            this.groupBox6.Size = new System.Drawing.Size(852, 183);
             this.groupBox6.TabIndex = 0;
             this.groupBox6.Text = "AII, AIU";
             // 
@@ -928,7 +928,7 @@ namespace WindowsFormsApplication1
             this.groupBox18.Controls.Add(this.label66);
             this.groupBox18.Location = new System.Drawing.Point(362, 20);
             this.groupBox18.Name = "groupBox18";
-            this.groupBox18.Size = new System.Drawing.Size(160, 120);
+            this.groupBox18.Size = new System.Drawing.Size(160, 153);
             this.groupBox18.TabIndex = 3;
             this.groupBox18.Text = "Error upper value";
             // 
@@ -946,15 +946,18 @@ namespace WindowsFormsApplication1
             this.tableLayoutPanel6.Controls.Add(this.numericUpDown39, 0, 1);
             this.tableLayoutPanel6.Controls.Add(this.checkBox47, 1, 0);
             this.tableLayoutPanel6.Controls.Add(this.checkBox48, 1, 1);
+            this.tableLayoutPanel6.Controls.Add(this.label2, 0, 2);
+            this.tableLayoutPanel6.Controls.Add(this.checkBox3, 1, 2);
             this.tableLayoutPanel6.ColumnCount = 2;
             this.tableLayoutPanel6.Location = new System.Drawing.Point(6, 42);
             this.tableLayoutPanel6.Name = "tableLayoutPanel6";
-            this.tableLayoutPanel6.RowCount = 2;
-            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel6.RowCount = 3;
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 70F));
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
-            this.tableLayoutPanel6.Size = new System.Drawing.Size(148, 66);
+            this.tableLayoutPanel6.Size = new System.Drawing.Size(148, 99);
             this.tableLayoutPanel6.TabIndex = 1;
             // 
             // numericUpDown38
@@ -1017,7 +1020,7 @@ namespace WindowsFormsApplication1
             this.groupBox19.Controls.Add(this.label67);
             this.groupBox19.Location = new System.Drawing.Point(530, 20);
             this.groupBox19.Name = "groupBox19";
-            this.groupBox19.Size = new System.Drawing.Size(160, 120);
+            this.groupBox19.Size = new System.Drawing.Size(160, 153);
             this.groupBox19.TabIndex = 4;
             this.groupBox19.Text = "Error lower value";
             // 
@@ -1035,15 +1038,18 @@ namespace WindowsFormsApplication1
             this.tableLayoutPanel7.Controls.Add(this.numericUpDown51, 0, 1);
             this.tableLayoutPanel7.Controls.Add(this.checkBox59, 1, 0);
             this.tableLayoutPanel7.Controls.Add(this.checkBox60, 1, 1);
+            this.tableLayoutPanel7.Controls.Add(this.label1, 0, 2);
+            this.tableLayoutPanel7.Controls.Add(this.checkBox1, 1, 2);
             this.tableLayoutPanel7.ColumnCount = 2;
             this.tableLayoutPanel7.Location = new System.Drawing.Point(6, 42);
             this.tableLayoutPanel7.Name = "tableLayoutPanel7";
-            this.tableLayoutPanel7.RowCount = 2;
-            this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel7.RowCount = 3;
+            this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 70F));
             this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
-            this.tableLayoutPanel7.Size = new System.Drawing.Size(148, 66);
+            this.tableLayoutPanel7.Size = new System.Drawing.Size(148, 99);
             this.tableLayoutPanel7.TabIndex = 1;
             // 
             // numericUpDown50
@@ -1150,7 +1156,7 @@ namespace WindowsFormsApplication1
             this.groupBox29.Controls.Add(this.groupBox17);
             this.groupBox29.Controls.Add(this.groupBox28);
             this.groupBox29.Controls.Add(this.groupBox21);
-            this.groupBox29.Location = new System.Drawing.Point(6, 162);
+            this.groupBox29.Location = new System.Drawing.Point(6, 195);
             this.groupBox29.Name = "groupBox29";
             this.groupBox29.Size = new System.Drawing.Size(852, 120);
             this.groupBox29.TabIndex = 1;
@@ -1227,7 +1233,6 @@ namespace WindowsFormsApplication1
             // groupBox17
             // 
             this.groupBox17.Controls.Add(this.tableLayoutPanel8);
-            this.groupBox17.Controls.Add(this.label2);
             this.groupBox17.Location = new System.Drawing.Point(362, 20);
             this.groupBox17.Name = "groupBox17";
             this.groupBox17.Size = new System.Drawing.Size(160, 90);
@@ -1237,15 +1242,14 @@ namespace WindowsFormsApplication1
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(100, 20);
+            this.label2.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label2.Name = "label2";
-            this.label2.TabIndex = 0;
-            this.label2.Text = "Enable";
+            this.label2.TabIndex = 3;
+            this.label2.Text = "RTD";
             // 
             // tableLayoutPanel8
             // 
             this.tableLayoutPanel8.Controls.Add(this.numericUpDown6, 0, 0);
-            this.tableLayoutPanel8.Controls.Add(this.checkBox3, 1, 0);
             this.tableLayoutPanel8.ColumnCount = 2;
             this.tableLayoutPanel8.Location = new System.Drawing.Point(6, 42);
             this.tableLayoutPanel8.Name = "tableLayoutPanel8";
@@ -1286,7 +1290,6 @@ namespace WindowsFormsApplication1
             // groupBox16
             // 
             this.groupBox16.Controls.Add(this.tableLayoutPanel3);
-            this.groupBox16.Controls.Add(this.label1);
             this.groupBox16.Location = new System.Drawing.Point(530, 20);
             this.groupBox16.Name = "groupBox16";
             this.groupBox16.Size = new System.Drawing.Size(160, 90);
@@ -1296,15 +1299,14 @@ namespace WindowsFormsApplication1
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(100, 20);
+            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label1.Name = "label1";
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Enable";
+            this.label1.TabIndex = 3;
+            this.label1.Text = "RTD";
             // 
             // tableLayoutPanel3
             // 
             this.tableLayoutPanel3.Controls.Add(this.numericUpDown4, 0, 0);
-            this.tableLayoutPanel3.Controls.Add(this.checkBox1, 1, 0);
             this.tableLayoutPanel3.ColumnCount = 2;
             this.tableLayoutPanel3.Location = new System.Drawing.Point(6, 42);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
@@ -1373,7 +1375,7 @@ namespace WindowsFormsApplication1
             // 
             // button3
             // 
-            this.button3.Location = new System.Drawing.Point(6, 292);
+            this.button3.Location = new System.Drawing.Point(6, 325);
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(200, 32);
             this.button3.TabIndex = 2;
@@ -1383,7 +1385,7 @@ namespace WindowsFormsApplication1
             // 
             // button4
             // 
-            this.button4.Location = new System.Drawing.Point(216, 292);
+            this.button4.Location = new System.Drawing.Point(216, 325);
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(200, 32);
             this.button4.TabIndex = 3;
