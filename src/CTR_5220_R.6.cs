@@ -7,7 +7,7 @@ namespace WindowsFormsApplication1
     public partial class CTR_5220_R : Form
     {
         /// <summary>
-        /// Fills the input controls from registers 130 to 143 and 156. Each checkbox panel maps to
+        /// Fills the input controls from registers 130 to 151 and 156. Each checkbox panel maps to
         /// one register, with each box's bit taken from its TabIndex.
         /// </summary>
         private void InputParametersReadRefresh()
@@ -196,6 +196,12 @@ namespace WindowsFormsApplication1
                     else chkbox.Checked = false;
                 }
             }
+            // Registers 144..151, one panel each, unpacked as InputParametersWriteRefresh packs them.
+            TableLayoutPanel[] panels = { tableLayoutPanel16, tableLayoutPanel17, tableLayoutPanel19, tableLayoutPanel20, tableLayoutPanel29, tableLayoutPanel28, tableLayoutPanel22, tableLayoutPanel21 };
+            for (int n = 0; n < panels.Length; n++)
+                foreach (Control ctrl in panels[n].Controls)
+                    if (ctrl is CheckBox)
+                        ((CheckBox)ctrl).Checked = (F1.ModBusMaster_ReadData[144 + n] & Convert.ToUInt16(Math.Pow(2, ctrl.TabIndex % 16))) != 0;
 
             // These copies run after the encoder block, so the labels show the final text of the
             // four combos.
@@ -1135,7 +1141,30 @@ namespace WindowsFormsApplication1
         {
             switch (comboBox12.SelectedIndex)
             {
-                case 0:
+                case 0:                 // inputs values: written to the slaves only
+                    {
+                        switch (comboBox22.SelectedIndex)
+                        {
+                            case 0:
+                                {
+                                    numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 1;
+                                    label58.Text = Message_NoOfRegs1;
+                                    label59.Text = Message_MappingAddress_0_17;
+                                }
+                                break;
+                            case 1:
+                                {
+                                    if (numericUpDown71.Value > 17) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 17;
+                                    label58.Text = Message_NoOfRegs_1_17;
+                                    label59.Text = Message_MappingAddress_0_17;
+                                }
+                                break;
+                        }
+                    }
+                    break;
+                case 1:                 // outputs values
                     {
                         switch (comboBox22.SelectedIndex)
                         {
@@ -1143,12 +1172,12 @@ namespace WindowsFormsApplication1
                             case 1:
                             case 6:
                                 {
-                                    if (numericUpDown71.Value > 5) numericUpDown71.Value = 1;
-                                    numericUpDown71.Maximum = 5;
-                                    if (numericUpDown72.Value > 4) numericUpDown72.Value = 0;
-                                    numericUpDown72.Maximum = 4;
-                                    label58.Text = Message_NoOfRegs_1_5;
-                                    label59.Text = Message_MappingAddress_0_4;
+                                    if (numericUpDown71.Value > 2) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 2;
+                                    if (numericUpDown72.Value > 1) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 1;
+                                    label58.Text = Message_NoOfRegs_1_2;
+                                    label59.Text = Message_MappingAddress_0_1;
                                 }
                                 break;
                             case 2:
@@ -1161,23 +1190,23 @@ namespace WindowsFormsApplication1
                                     numericUpDown72.Value = 0;
                                     numericUpDown72.Maximum = 0;
                                     label58.Text = Message_NoOfRegs1;
-                                    label59.Text = Message_MappingAddress_0_17;
+                                    label59.Text = Message_MappingAddress_0;
                                 }
                                 break;
                             case 4:
                                 {
                                     numericUpDown71.Value = 1;
                                     numericUpDown71.Maximum = 1;
-                                    if (numericUpDown72.Value > 4) numericUpDown72.Value = 0;
-                                    numericUpDown72.Maximum = 4;
+                                    if (numericUpDown72.Value > 1) numericUpDown72.Value = 0;
+                                    numericUpDown72.Maximum = 1;
                                     label58.Text = Message_NoOfRegs1;
-                                    label59.Text = Message_MappingAddress_0_4;
+                                    label59.Text = Message_MappingAddress_0_1;
                                 }
                                 break;
                         }
                     }
                     break;
-                case 1:
+                case 2:                 // data memory
                     {
                         switch (comboBox22.SelectedIndex)
                         {
@@ -1246,7 +1275,7 @@ namespace WindowsFormsApplication1
                         }
                     }
                     break;
-                case 2:
+                case 3:                 // master diagnostic
                     {
                         switch (comboBox22.SelectedIndex)
                         {
@@ -1260,33 +1289,10 @@ namespace WindowsFormsApplication1
                                 break;
                             case 1:
                                 {
-                                    if (numericUpDown71.Value > 19) numericUpDown71.Value = 0;
-                                    numericUpDown71.Maximum = 19;
+                                    if (numericUpDown71.Value > 20) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 20;
                                     label58.Text = Message_NoOfRegs_1_20;
                                     label59.Text = Message_MappingAddress_0_19;
-                                }
-                                break;
-                        }
-                    }
-                    break;
-                case 3:
-                    {
-                        switch (comboBox22.SelectedIndex)
-                        {
-                            case 0:
-                                {
-                                    numericUpDown71.Value = 1;
-                                    numericUpDown71.Maximum = 1;
-                                    label58.Text = Message_NoOfRegs1;
-                                    label59.Text = Message_MappingAddress_0_4;
-                                }
-                                break;
-                            case 1:
-                                {
-                                    if (numericUpDown71.Value > 5) numericUpDown71.Value = 0;
-                                    numericUpDown71.Maximum = 5;
-                                    label58.Text = Message_NoOfRegs_1_5;
-                                    label59.Text = Message_MappingAddress_0_4;
                                 }
                                 break;
                         }
