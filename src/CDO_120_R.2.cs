@@ -460,6 +460,7 @@ namespace WindowsFormsApplication1
                     if (RS485Parameters_ModBusMaster_Read_Stage == 0)
                     {
                         RS485_ModBusMaster_GeneralParametersPack();
+                        RS485Parameters_BackColorReset();
                         // label64 must hold an integer in Int16 range, or Convert.ToInt16 throws
                         // inside the timer tick. The count is read after the general block has
                         // been unpacked to the form.
@@ -894,10 +895,10 @@ namespace WindowsFormsApplication1
                 RS485_DipSwitchValuesRefresh();
                 RS485Parameters_SlaveReadPack();
                 RS485_FunctionalitySelection();
-                RS485Parameters_BackColorReset();
 
                 RS485_ModBusMaster_GeneralParametersPack();
                 RS485Parameters_MasterOrdersReadPack();
+                RS485Parameters_BackColorReset();
                 // The flag is cleared after one pass, so the form is refreshed once per load.
                 F1.ModBusMaster_ReadFromFileFlag = IDLE;
             }

@@ -228,7 +228,7 @@ namespace WindowsFormsApplication1
         }
 
         //--------------
-        void ActualDataRefresh()
+        void IdentificationDataRefresh()
         {
 
             // The first two fields are the high and low bytes of register 4. The third is register
@@ -256,6 +256,11 @@ namespace WindowsFormsApplication1
                     label18.Text = "--------";
                     break;
             }
+        }
+
+        void ActualDataRefresh()
+        {
+            IdentificationDataRefresh();
 
             //COM1 Slave Parameters
             //COM2 Slave Parameters

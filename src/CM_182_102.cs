@@ -259,6 +259,7 @@ namespace WindowsFormsApplication1
                         else
                         {
                             ActualValues_Read = IDLE;
+                            IdentificationDataRefresh();
 
                             MessageBox.Show(Message_DeviceNotInConfigurationMode,
                                     Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
