@@ -17,7 +17,7 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Queues the full parameter read: orders 0, 1 and 2 (the same ones the single live-value
-        /// read uses) plus 5, 6, 7, 19, 21 and 25. Nothing is queued when the port could not be
+        /// read uses) plus 5, 6, 7, 8, 19, 21 and 25. Nothing is queued when the port could not be
         /// opened.
         /// </summary>
         private void button6_Click(object sender, EventArgs e)
@@ -28,16 +28,17 @@ namespace WindowsFormsApplication1
                 // The count must match the number of entries filled below, because the loop and
                 // the progress counter both use it. Every entry must be a valid index into
                 // ModBusMaster_Orders.
-                AllParametersRead_NumberOfOreders = 9;
+                AllParametersRead_NumberOfOreders = 10;
                 AllParametersRead_Sequence[0] = 0;
                 AllParametersRead_Sequence[1] = 1;
                 AllParametersRead_Sequence[2] = 2;
                 AllParametersRead_Sequence[3] = 5;
                 AllParametersRead_Sequence[4] = 6;
                 AllParametersRead_Sequence[5] = 7;
-                AllParametersRead_Sequence[6] = 19;
-                AllParametersRead_Sequence[7] = 21;
-                AllParametersRead_Sequence[8] = 25;
+                AllParametersRead_Sequence[6] = 8;
+                AllParametersRead_Sequence[7] = 19;
+                AllParametersRead_Sequence[8] = 21;
+                AllParametersRead_Sequence[9] = 25;
 
                 for (int i = 0; i < AllParametersRead_NumberOfOreders; i++)
                     F1.ModBusMaster_Orders[AllParametersRead_Sequence[i]].OrderExecutionFlag = 1;
@@ -64,15 +65,16 @@ namespace WindowsFormsApplication1
                 RS485Parameters_SlaveWritePack();//Wpisanie parametrów RS485 do buforu zapisu
                 OUTParameters_TriggersCompilationWrite();
 
-                // Orders 11 to 13 are the same input-parameter writes that button4 sends. This
+                // Orders 11 to 14 are the same input-parameter writes that button4 sends. This
                 // list adds the program, bus and output writes to them.
-                AllParametersWrite_NumberOfOreders = 6;
+                AllParametersWrite_NumberOfOreders = 7;
                 AllParametersWrite_Sequence[0] = 11;
                 AllParametersWrite_Sequence[1] = 12;
                 AllParametersWrite_Sequence[2] = 13;
-                AllParametersWrite_Sequence[3] = 20;
-                AllParametersWrite_Sequence[4] = 22;
-                AllParametersWrite_Sequence[5] = 26;
+                AllParametersWrite_Sequence[3] = 14;
+                AllParametersWrite_Sequence[4] = 20;
+                AllParametersWrite_Sequence[5] = 22;
+                AllParametersWrite_Sequence[6] = 26;
 
                 for (int i = 0; i < AllParametersWrite_NumberOfOreders; i++)
                     F1.ModBusMaster_Orders[AllParametersWrite_Sequence[i]].OrderExecutionFlag = 1;
@@ -386,7 +388,7 @@ namespace WindowsFormsApplication1
                         dataGridView1.Rows[i].Cells[2].Style.BackColor = Color.White;
                     }
                 }
-                if ((F1.ModBusMaster_ReadData[17 + offset] >> i & 0x01) > 0)            //sprawdzenie czy kanał ma alarm SBR
+                if ((F1.ModBusMaster_ReadData[15 + offset] >> i & 0x01) > 0)            //sprawdzenie czy kanał ma alarm UNDER
                 {
                     dataGridView1.Rows[i].Cells[3].Style.BackColor = Color.Red;
                 }
@@ -401,7 +403,7 @@ namespace WindowsFormsApplication1
                         dataGridView1.Rows[i].Cells[3].Style.BackColor = Color.White;
                     }
                 }
-                if ((F1.ModBusMaster_ReadData[15 + offset] >> i & 0x01) > 0)            //sprawdzenie czy kanał ma alarm UNDER
+                if ((F1.ModBusMaster_ReadData[17 + offset] >> i & 0x01) > 0)            //sprawdzenie czy kanał ma alarm SBR
                 {
                     dataGridView1.Rows[i].Cells[4].Style.BackColor = Color.Red;
                 }
@@ -534,7 +536,7 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Orders 5, 6 and 7 are the same input-parameter reads included in the full read of
+        /// Orders 5 to 8 are the same input-parameter reads included in the full read of
         /// button6.
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
@@ -542,10 +544,11 @@ namespace WindowsFormsApplication1
             ModBusMaster_ComunicationOn();
             if (F1.serialPort1.IsOpen == true)
             {
-                InputeParameters_ReadNumberOfOreders = 3;
+                InputeParameters_ReadNumberOfOreders = 4;
                 InputeParameters_ReadSequence[0] = 5;
                 InputeParameters_ReadSequence[1] = 6;
                 InputeParameters_ReadSequence[2] = 7;
+                InputeParameters_ReadSequence[3] = 8;
 
                 for (int i = 0; i < InputeParameters_ReadNumberOfOreders; i++)
                     F1.ModBusMaster_Orders[InputeParameters_ReadSequence[i]].OrderExecutionFlag = 1;
@@ -555,7 +558,7 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// InputParametersWriteRefresh must run first so orders 11 to 13 send the current field
+        /// InputParametersWriteRefresh must run first so orders 11 to 14 send the current field
         /// values.
         /// </summary>
         private void button4_Click(object sender, EventArgs e)
@@ -564,10 +567,11 @@ namespace WindowsFormsApplication1
             if (F1.serialPort1.IsOpen == true)
             {
                 InputParametersWriteRefresh();
-                InputeParameters_WriteNumberOfOreders = 3;
+                InputeParameters_WriteNumberOfOreders = 4;
                 InputeParameters_WriteSequence[0] = 11;
                 InputeParameters_WriteSequence[1] = 12;
                 InputeParameters_WriteSequence[2] = 13;
+                InputeParameters_WriteSequence[3] = 14;
 
                 for (int i = 0; i < InputeParameters_WriteNumberOfOreders; i++)
                     F1.ModBusMaster_Orders[InputeParameters_WriteSequence[i]].OrderExecutionFlag = 1;
