@@ -47,11 +47,7 @@ namespace WindowsFormsApplication1.Tests
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
-                ((ToolStripMenuItem)Ui.Field(f1, "selectModuleToolStripMenuItem")).PerformClick();
-                Form4 list = Ui.Open<Form4>();
-                TreeView tree = Ui.Get<TreeView>(list, "treeView1");
-                tree.SelectedNode = tree.Nodes.Find(Code + "-003.001", true)[0];
-                Ui.Click(list, "button1");
+                Ui.PickFromList(f1, Code + "-003.001");
                 CDO_120_R w = Ui.Open<CDO_120_R>();
                 Assert.NotNull(w);
                 Assert.Equal("CDO-120-R", Ui.Get<Label>(w, "label10").Text);
@@ -348,6 +344,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(new object[] { "2", "5", "6: Write register", "10", "1", "2", "Master Diagnostic" }, grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
                 Assert.Equal(1000, Ui.Get<NumericUpDown>(w, "numericUpDown66").Value);
                 Assert.Equal(3, Ui.Get<NumericUpDown>(w, "numericUpDown68").Value);
+                Assert.All(new[] { "label64", "numericUpDown66", "numericUpDown67", "numericUpDown68" }, n => Assert.Equal(System.Drawing.Color.White, Ui.Get<Control>(w, n).BackColor));
 
                 // selecting a row loads it into the editor
                 grid.CurrentCell = grid.Rows[0].Cells[1];
@@ -486,6 +483,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(Ui.Field(f1, "Message_FileSaved"), ui.Await(2));
                 Ui.Get<CheckBox>(w, "checkBox141").Checked = false;
                 Ui.Get<NumericUpDown>(w, "numericUpDown73").Value = 1;
+                Ui.Get<NumericUpDown>(w, "numericUpDown66").Value = 1;
                 Ui.Get<ComboBox>(w, "comboBox20").SelectedIndex = 0;
                 Ui.Get<DataGridView>(w, "dataGridView2").Rows.Clear();
 
@@ -496,6 +494,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(77, Ui.Get<NumericUpDown>(w, "numericUpDown73").Value);
                 Assert.Equal(1, Ui.Get<ComboBox>(w, "comboBox20").SelectedIndex);
                 Assert.Equal(4321, Ui.Get<NumericUpDown>(w, "numericUpDown66").Value);
+                Assert.Equal(System.Drawing.Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown66").BackColor);
                 Assert.Equal(2, Ui.Get<DataGridView>(w, "dataGridView2").RowCount);
                 Assert.Equal("Master Diagnostic", Ui.Get<DataGridView>(w, "dataGridView2").Rows[1].Cells[6].Value);
                 Assert.Equal(2, ui.Messages.Count);

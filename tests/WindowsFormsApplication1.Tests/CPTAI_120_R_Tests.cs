@@ -54,10 +54,7 @@ namespace WindowsFormsApplication1.Tests
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
-                ((ToolStripMenuItem)Ui.Field(f1, "selectModuleToolStripMenuItem")).PerformClick();
-                TreeView tree = Ui.Get<TreeView>(Ui.Open<Form4>(), "treeView1");
-                tree.SelectedNode = tree.Nodes.Find(Code + "-003.001", true)[0];
-                Ui.Click(Ui.Open<Form4>(), "button1");
+                Ui.PickFromList(f1, Code + "-003.001");
                 CPTAI_120_R w = Ui.Open<CPTAI_120_R>();
                 Assert.NotNull(w);
                 Assert.Equal("CPTAI-120-R", Ui.Get<Label>(w, "label10").Text);
@@ -206,7 +203,8 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void Input_parameters_read_and_write_with_ranges_and_negative_limits()
         {
-            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers()))
+            // Error enables with the RTD bit (2): upper AII, RTD; lower AIU, RTD.
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers().Concat(new[] { "--hr", "581=5,6" }).ToArray()))
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
@@ -216,12 +214,14 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("2...10 V", Ui.Get<ComboBox>(w, "comboBox4").Text);
                 Assert.Equal(new decimal[] { -200, -100, -10 }, Values(w, "numericUpDown6", "numericUpDown4", "numericUpDown9"));
                 Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown6").BackColor);
+                Assert.True(Ui.Checked(w, "checkBox3") && Ui.Checked(w, "checkBox1"));
 
+                Ui.Get<CheckBox>(w, "checkBox3").Checked = false;
                 Ui.Get<ComboBox>(w, "comboBox3").SelectedIndex = 0;
                 Ui.Get<NumericUpDown>(w, "numericUpDown6").Value = -32767;
                 Ui.Get<NumericUpDown>(w, "numericUpDown14").Value = -3;
                 ui.Click(w, "button4", WriteOk);
-                Assert.Equal(new[] { 0, 3, 2 }, module.Holding(580, 3));
+                Assert.Equal(new[] { 0, 1, 6 }, module.Holding(580, 3));
                 Assert.Equal(32768, module.Holding(522));
                 Assert.Equal(65532, module.Holding(500));
                 Assert.Equal(65435, module.Holding(542));
@@ -401,7 +401,8 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void Master_orders_over_five_go_in_chunks()
         {
-            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers(1)))
+            // 656..664 lie between the master block and the orders: no write may reach them.
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers(1).Concat(new[] { "--hr", "656=9,9,9,9,9,9,9,9,9" }).ToArray()))
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
@@ -415,6 +416,8 @@ namespace WindowsFormsApplication1.Tests
                 ui.Click(w, "button13", WriteOk);
                 Assert.Equal(7, module.Holding(651));
                 Assert.Equal(new[] { 24 << 8 | 3, 4, 1, 4, 1 }, module.Holding(665 + 30, 5));
+                ui.Click(w, "button13", WriteOk);                      // again, after the chunks
+                Assert.Equal(Enumerable.Repeat(9, 9), module.Holding(656, 9));
                 Ui.Get<DataGridView>(w, "dataGridView2").Rows.Clear();
                 ui.Click(w, "button14", ReadOk);
                 Assert.Equal(7, Ui.Get<DataGridView>(w, "dataGridView2").RowCount);

@@ -41,6 +41,9 @@ namespace WindowsFormsApplication1.Tests
 
         static int Word(int v) => v & 0xFFFF;
 
+        // The enable boxes of one panel (nine from checkBoxN, RTD1 = bit 0) as the word they make.
+        static int Bits(Control w, int first) => Enumerable.Range(first, 9).Sum(i => Ui.Checked(w, "checkBox" + i) ? 1 << (i - first) : 0);
+
         [Fact]
         public void Opens_from_the_list_and_from_the_search()
         {
@@ -48,11 +51,7 @@ namespace WindowsFormsApplication1.Tests
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
-                ((ToolStripMenuItem)Ui.Field(f1, "selectModuleToolStripMenuItem")).PerformClick();
-                Form4 list = Ui.Open<Form4>();
-                TreeView tree = Ui.Get<TreeView>(list, "treeView1");
-                tree.SelectedNode = tree.Nodes.Find(Code + "-003.001", true)[0];
-                Ui.Click(list, "button1");
+                Ui.PickFromList(f1, Code + "-003.001");
                 CPT_360_R w = Ui.Open<CPT_360_R>();
                 Assert.NotNull(w);
                 Assert.Equal("CPT-360-R", Ui.Get<Label>(w, "label10").Text);
@@ -79,7 +78,7 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void Read_all_fills_every_tab_and_RUN_locks_the_editors()
         {
-            using (var module = new StandIn(Code, 7, registers: Registers(1)))
+            using (var module = new StandIn(Code, 7, registers: Registers(1).Concat(new[] { "--hr", "581=325,10" }).ToArray()))
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
@@ -88,7 +87,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Single(ui.Messages);
                 Assert.Equal("RUN", w.label18.Text);
                 Assert.Equal("CPT-360-R", f1.ModBusMaster_SlaveDeviceName);
-                // signed temperatures in 0.1 degC and the alarm colours
+                // signed temperatures in 0.1 degC and the alarm colours: OVER Upper, UNDER Lower, SBR Circuit
                 DataGridView grid = Ui.Get<DataGridView>(w, "dataGridView1");
                 Assert.Equal("---", grid.Rows[0].Cells[1].Value);
                 Assert.Equal(-1.5f, grid.Rows[1].Cells[1].Value);
@@ -96,9 +95,9 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(-0.1f, grid.Rows[6].Cells[1].Value);
                 Assert.Equal(Color.Red, grid.Rows[1].Cells[1].Style.BackColor);
                 Assert.Equal(Color.LightSkyBlue, grid.Rows[2].Cells[1].Style.BackColor);
-                Assert.Equal(Color.Red, grid.Rows[3].Cells[4].Style.BackColor);
+                Assert.Equal(Color.Red, grid.Rows[3].Cells[3].Style.BackColor);
                 Assert.Equal(Color.Red, grid.Rows[4].Cells[2].Style.BackColor);
-                Assert.Equal(Color.Red, grid.Rows[5].Cells[3].Style.BackColor);
+                Assert.Equal(Color.Red, grid.Rows[5].Cells[4].Style.BackColor);
                 Assert.Equal(new[] { "32", "16", "8" }, new[] { "label37", "label38", "label39" }.Select(l => Ui.Get<Label>(w, l).Text));
                 Assert.Equal("OFF", Ui.Get<Button>(w, "button8").Text);
                 Assert.Equal("5", Ui.Get<Label>(w, "label43").Text);
@@ -110,6 +109,8 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(-5, Ui.Value(w, "numericUpDown3"));
                 Assert.Equal(-32768, Ui.Value(w, "numericUpDown10"));
                 Assert.Equal(Color.White, Ui.Get<NumericUpDown>(w, "numericUpDown3").BackColor);
+                Assert.Equal(325, Bits(w, 47));                         // upper enables from 581
+                Assert.Equal(10, Bits(w, 59));                          // lower enables from 582
                 // PROG, RS485, OUT, master
                 Assert.Equal(17, Ui.Value(w, "numericUpDown62"));
                 Assert.Equal(4, Ui.Index(w, "comboBox16"));
@@ -150,7 +151,10 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Get<NumericUpDown>(w, "numericUpDown73").Value = 25;
                 Ui.Get<CheckBox>(w, "checkBox10").Checked = true;
                 Ui.Get<NumericUpDown>(w, "numericUpDown67").Value = 250;
+                Ui.Get<CheckBox>(w, "checkBox48").Checked = true;
+                Ui.Get<CheckBox>(w, "checkBox66").Checked = true;
                 ui.Click(w, "button7", WriteOk);
+                Assert.Equal(new[] { 2, 128 }, module.Holding(581, 2));
                 Assert.Equal(1500, module.Holding(521));
                 Assert.Equal(Word(-1999), module.Holding(541));
                 Assert.Equal(Word(-7), module.Holding(560));
@@ -236,7 +240,7 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void Input_PROG_RS485_and_OUT_parameters_read_and_write()
         {
-            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers()))
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers().Concat(new[] { "--hr", "581=325,10" }).ToArray()))
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
@@ -244,9 +248,13 @@ namespace WindowsFormsApplication1.Tests
                 ui.Click(w, "button3", ReadOk);
                 Assert.Equal(-101, Ui.Value(w, "numericUpDown51"));
                 Assert.Equal(5, Ui.Value(w, "numericUpDown2"));
+                Assert.Equal(new[] { 325, 10 }, new[] { Bits(w, 47), Bits(w, 59) });
                 Ui.Get<NumericUpDown>(w, "numericUpDown40").Value = -250;
                 Assert.Equal(Color.LightSkyBlue, Ui.Get<NumericUpDown>(w, "numericUpDown40").BackColor);
+                Ui.Get<CheckBox>(w, "checkBox55").Checked = false;
+                Ui.Get<CheckBox>(w, "checkBox61").Checked = true;
                 ui.Click(w, "button4", WriteOk);
+                Assert.Equal(new[] { 69, 14 }, module.Holding(581, 2));
                 Assert.Equal(Word(-250), module.Holding(522));
                 Assert.Equal(Word(-108), module.Holding(548));
                 Assert.Equal(Word(-5), module.Holding(561));

@@ -45,10 +45,7 @@ namespace WindowsFormsApplication1.Tests
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
-                ((ToolStripMenuItem)Ui.Field(f1, "selectModuleToolStripMenuItem")).PerformClick();
-                TreeView tree = Ui.Get<TreeView>(Ui.Open<Form4>(), "treeView1");
-                tree.SelectedNode = tree.Nodes.Find(Code + "-003.001", true)[0];
-                Ui.Click(Ui.Open<Form4>(), "button1");
+                Ui.PickFromList(f1, Code + "-003.001");
                 CRO_120_R w = Ui.Open<CRO_120_R>();
                 Assert.NotNull(w);
                 Assert.Equal("CRO-120-R", Ui.Get<Label>(w, "label10").Text);

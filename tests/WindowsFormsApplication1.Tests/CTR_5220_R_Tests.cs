@@ -286,7 +286,7 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void Input_parameters_read_with_the_encoder_view_and_write()
         {
-            using (var module = Module(1, 8, "--hr", "476=1"))
+            using (var module = Module(1, 8, "--hr", "476=1", "--hr", "464=1,2,3,0,2,1,0,3"))
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
@@ -299,6 +299,9 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("B-RPM", Ui.Get<ComboBox>(w, "comboBox24").Text);
                 Assert.True(Ui.Get<TextBox>(w, "textBox4").Visible);
                 Assert.Equal("Encoder 1: A", Ui.Get<Label>(w, "label103").Text);
+                // registers 464..471: IN1 and IN2 of one panel each
+                var boxes = new[] { "checkBox17", "checkBox18", "checkBox25", "checkBox27", "checkBox35", "checkBox36", "checkBox43", "checkBox44", "checkBox163", "checkBox164", "checkBox155", "checkBox156", "checkBox147", "checkBox148", "checkBox107", "checkBox108" };
+                Assert.Equal(new[] { true, false, false, true, true, true, false, false, false, true, true, false, false, false, true, true }, boxes.Select(b => Ui.Checked(w, b)));
 
                 // leaving the encoder: IN1 counter in Hz, IN2 counter in RPM
                 Ui.Get<ComboBox>(w, "comboBox3").SelectedIndex = 1;
@@ -316,6 +319,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(2, module.Holding(458));
                 Assert.Equal(3, module.Holding(460));
                 Assert.Equal(60, module.Holding(453));
+                Assert.Equal(new[] { 1, 2, 3, 0, 2, 1, 0, 3 }, module.Holding(464, 8));
 
                 Click(w, "button3", ui, ReadOk);
                 Assert.Equal("Hz", Ui.Get<ComboBox>(w, "comboBox23").Text);
@@ -434,16 +438,23 @@ namespace WindowsFormsApplication1.Tests
                 CTR_5220_R w = Open(f1, ui);
                 var grid = Ui.Get<DataGridView>(w, "dataGridView2");
 
-                // selecting a row loads it into the editor
+                // selecting a row loads it into the editor, within the limits of its memory area
                 grid.CurrentCell = grid.Rows[1].Cells[0];
                 Assert.Equal(7, Ui.Get<NumericUpDown>(w, "numericUpDown70").Value);
                 Assert.Equal("Master Diagnostic", Ui.Get<ComboBox>(w, "comboBox12").Text);
                 Assert.Equal("6: Write register", Ui.Get<ComboBox>(w, "comboBox22").Text);
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Assert.Equal(4, Ui.Value(w, "numericUpDown71"));
+                Assert.Equal(20, Ui.Get<NumericUpDown>(w, "numericUpDown71").Maximum);
 
+                // the two outputs: two coils at most
+                Ui.Get<ComboBox>(w, "comboBox12").SelectedIndex = 1;
+                Assert.Equal(new[] { 2m, 1m }, new[] { Ui.Get<NumericUpDown>(w, "numericUpDown71").Maximum, Ui.Get<NumericUpDown>(w, "numericUpDown72").Maximum });
                 // add: input values may only be written to the slaves
                 Ui.Get<ComboBox>(w, "comboBox12").SelectedIndex = 0;
                 Assert.Equal(new object[] { "6: Write register", "16: Write registers" }, Items(Ui.Get<ComboBox>(w, "comboBox22")));
                 Ui.Get<ComboBox>(w, "comboBox22").SelectedIndex = 1;
+                Assert.Equal(new[] { 17m, 17m }, new[] { Ui.Get<NumericUpDown>(w, "numericUpDown71").Maximum, Ui.Get<NumericUpDown>(w, "numericUpDown72").Maximum });
                 Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 20;
                 Ui.Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
                 Ui.Click(w, "button30");

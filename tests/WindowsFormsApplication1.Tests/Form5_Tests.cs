@@ -61,11 +61,7 @@ namespace WindowsFormsApplication1.Tests
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
-                ((ToolStripMenuItem)Ui.Field(f1, "selectModuleToolStripMenuItem")).PerformClick();
-                Form4 list = Ui.Open<Form4>();
-                TreeView tree = Ui.Get<TreeView>(list, "treeView1");
-                tree.SelectedNode = tree.Nodes.Find(Code + "-003.001", true)[0];
-                Ui.Click(list, "button1");
+                Ui.PickFromList(f1, Code + "-003.001");
                 Form5 w = Ui.Open<Form5>();
                 Assert.NotNull(w);
                 Assert.Equal("CAI-360-R", Ui.Get<Label>(w, "label10").Text);

@@ -115,6 +115,15 @@ namespace WindowsFormsApplication1.Tests
             return f1;
         }
 
+        /// <summary>Picks the entry of Form4's list (product code and firmware) and clicks its open button.</summary>
+        public static void PickFromList(Form1 f1, string node)
+        {
+            ((ToolStripMenuItem)Field(f1, "selectModuleToolStripMenuItem")).PerformClick();
+            TreeView tree = Get<TreeView>(Open<Form4>(), "treeView1");
+            tree.SelectedNode = tree.Nodes.Find(node, true)[0];
+            Click(Open<Form4>(), "button1");
+        }
+
         /// <summary>The form of that type that the program has opened.</summary>
         public static T Open<T>() where T : Form
         {
