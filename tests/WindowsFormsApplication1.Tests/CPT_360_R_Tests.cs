@@ -240,7 +240,7 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void Input_PROG_RS485_and_OUT_parameters_read_and_write()
         {
-            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers().Concat(new[] { "--hr", "581=325,10" }).ToArray()))
+            using (var module = new StandIn(Code, 7, mode: 8, registers: Registers().Concat(new[] { "--hr", "580=261,325,10" }).ToArray()))
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
@@ -249,12 +249,15 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(-101, Ui.Value(w, "numericUpDown51"));
                 Assert.Equal(5, Ui.Value(w, "numericUpDown2"));
                 Assert.Equal(new[] { 325, 10 }, new[] { Bits(w, 47), Bits(w, 59) });
+                Assert.Equal(new[] { 1, 0, 1, 0, 0, 0, 0, 0, 1 }, Enumerable.Range(3, 9).Select(i => Ui.Index(w, "comboBox" + i)));
+                Ui.Get<ComboBox>(w, "comboBox3").SelectedIndex = 0;
+                Ui.Get<ComboBox>(w, "comboBox4").SelectedIndex = 1;
                 Ui.Get<NumericUpDown>(w, "numericUpDown40").Value = -250;
                 Assert.Equal(Color.LightSkyBlue, Ui.Get<NumericUpDown>(w, "numericUpDown40").BackColor);
                 Ui.Get<CheckBox>(w, "checkBox55").Checked = false;
                 Ui.Get<CheckBox>(w, "checkBox61").Checked = true;
                 ui.Click(w, "button4", WriteOk);
-                Assert.Equal(new[] { 69, 14 }, module.Holding(581, 2));
+                Assert.Equal(new[] { 262, 69, 14 }, module.Holding(580, 3));
                 Assert.Equal(Word(-250), module.Holding(522));
                 Assert.Equal(Word(-108), module.Holding(548));
                 Assert.Equal(Word(-5), module.Holding(561));
