@@ -271,7 +271,7 @@ namespace WindowsFormsApplication1
                 }
             }
             else
-                MessageBox.Show("NIE MA DOSTĘPU DO PORTU COM!", "UWAGA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Message_No_COM_Access, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
         //*****************************************************************************
         private void ActualDataRefresh()

@@ -48,8 +48,7 @@ namespace WindowsFormsApplication1
                         // Operação limitada ao registos unitario, numero unico, endereço unico
                         numericUpDown71.Value = 1;
                         numericUpDown71.Maximum = 1;
-                        // A maximum of 0 pins the mapping address to 0, although label59 shows a 0
-                        // to 17 range.
+                        // A maximum of 0 pins the mapping address to 0, as label59 shows.
                         numericUpDown72.Value = 0;
                         numericUpDown72.Maximum = 0;
                         label58.Text = Message_NoOfRegs1;
@@ -163,10 +162,8 @@ namespace WindowsFormsApplication1
                         break;
 
                     case 1:
-                        // Unlike the other orders, an out-of-range count here falls back to 0, not
-                        // 1.
-                        if (numericUpDown71.Value > 19) numericUpDown71.Value = 0;
-                        numericUpDown71.Maximum = 19;
+                        if (numericUpDown71.Value > 20) numericUpDown71.Value = 1;
+                        numericUpDown71.Maximum = 20;
 
                         label58.Text = Message_NoOfRegs_1_20;
                         label59.Text = Message_MappingAddress_0_19;
@@ -186,7 +183,7 @@ namespace WindowsFormsApplication1
                         break;
 
                     case 1:                       // OPEN
-                        if (numericUpDown71.Value > 5) numericUpDown71.Value = 0;
+                        if (numericUpDown71.Value > 5) numericUpDown71.Value = 1;
                         numericUpDown71.Maximum = 5;
 
                         label58.Text = Message_NoOfRegs_1_5;

@@ -1012,10 +1012,10 @@ namespace WindowsFormsApplication1
                 }
                 else if (F1.ModBusMaster_Orders[29].OrderExecutionFlag == 4)
                 {
-                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     F1.ModBusMaster_Orders[29].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0; 
                     SwitchMode_SequencerFlag = IDLE;
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             #endregion
@@ -1069,10 +1069,10 @@ namespace WindowsFormsApplication1
                 }
                 else if (F1.ModBusMaster_Orders[30].OrderExecutionFlag == 4)
                 {
-                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     OUTState_RefreshSequencerFlag = IDLE;
                     F1.ModBusMaster_Orders[30].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0; 
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             if (OUTState_RefreshSequencerFlag == IN_PROGRESS_DONE)

@@ -288,6 +288,7 @@ namespace WindowsFormsApplication1
                 label55.Text = "Okres wysyłania poleceń [ms]   (0...65535)";
                 label56.Text = "Timeout polecenia [ms]           (0...65535)";
                 label57.Text = "Maksymalna liczba będów     (0...255)";
+                label51.Text = "Tryb ModBus:";
 
                 groupBox27.Text = "Polecenia ModBus Master";
                 dataGridView2.Columns[0].HeaderText = "Lp.";
@@ -506,8 +507,6 @@ namespace WindowsFormsApplication1
                 label55.Text = "Orders pooltime [ms]          (0...65535)";
                 label56.Text = "Orders timeout [ms]           (0...65535)";
                 label57.Text = "Max. number of order errors   (0...255)";
-                // label51 is set only in the English branch, so switching back to Polish leaves
-                // its English text in place.
                 label51.Text = "ModBus mode:";
 
                 groupBox27.Text = "ModBus Master orders";
@@ -716,6 +715,7 @@ namespace WindowsFormsApplication1
                         dataGridView2.Rows[i].Cells[0].Value = Convert.ToString(i + 1);
 
                     }
+                    label64.Text = Convert.ToString(dataGridView2.RowCount);
 
                     // Clearing the selection inside the loop means a single insert per click in
                     // practice, because the selection is empty on the next pass.

@@ -368,11 +368,9 @@ namespace WindowsFormsApplication1
                             this.label59.Text = this.Message_MappingAddress_0_19;
                             break;
                         case 1:
-                            // Unlike the other branches, this one resets an over-limit value to 0
-                            // rather than 1. It is skipped when the value already fits.
-                            if (this.numericUpDown71.Value > new Decimal(19))
-                                this.numericUpDown71.Value = new Decimal(0);
-                            this.numericUpDown71.Maximum = new Decimal(19);
+                            if (this.numericUpDown71.Value > new Decimal(20))
+                                this.numericUpDown71.Value = new Decimal(1);
+                            this.numericUpDown71.Maximum = new Decimal(20);
                             this.label58.Text = this.Message_NoOfRegs_1_20;
                             this.label59.Text = this.Message_MappingAddress_0_19;
                             break;
@@ -389,7 +387,7 @@ namespace WindowsFormsApplication1
                             break;
                         case 1:
                             if (this.numericUpDown71.Value > new Decimal(5))
-                                this.numericUpDown71.Value = new Decimal(0);
+                                this.numericUpDown71.Value = new Decimal(1);
                             this.numericUpDown71.Maximum = new Decimal(5);
                             this.label58.Text = this.Message_NoOfRegs_1_5;
                             this.label59.Text = this.Message_MappingAddress_0_4;

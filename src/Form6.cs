@@ -7,7 +7,7 @@ namespace WindowsFormsApplication1
 {
     public partial class Form6 : Form
     {
-        public DEVICE_ID_INFO[] FindDevice_Identification = new DEVICE_ID_INFO[50];    // Tablica informacji o wykrytych modułach
+        public DEVICE_ID_INFO[] FindDevice_Identification = new DEVICE_ID_INFO[255];    // Tablica informacji o wykrytych modułach
         public byte FindDevice_State;
         private byte FindDevices_ActualSlaveAddress;
         private int FindDevices_FindedDevicesNumber;

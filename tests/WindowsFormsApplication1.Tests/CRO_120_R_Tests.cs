@@ -339,6 +339,8 @@ namespace WindowsFormsApplication1.Tests
                 // limits per memory and function
                 memory.SelectedIndex = 2;
                 Assert.Equal(new object[] { "6: Write register", "16: Write registers" }, function.Items.Cast<object>().ToArray());
+                function.SelectedIndex = 1;
+                Assert.Equal(20, count.Maximum);                    // as its hint: 1...20
                 memory.SelectedIndex = 1;
                 Assert.Equal(8, function.Items.Count);
                 function.SelectedItem = "1: Read coil status";

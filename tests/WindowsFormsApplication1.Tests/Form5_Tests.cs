@@ -407,6 +407,9 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(4, Ui.Value(w, "numericUpDown71"));
                 Assert.Equal("4", grid.Rows[0].Cells[4].Value);
 
+                memory.SelectedIndex = 2;
+                function.SelectedIndex = 1;
+                Assert.Equal(20, Ui.Get<NumericUpDown>(w, "numericUpDown71").Maximum);   // as its hint: 1...20
                 memory.SelectedIndex = 1;
                 Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 3;
                 function.SelectedItem = "16: Write registers";
