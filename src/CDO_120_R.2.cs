@@ -162,14 +162,16 @@ namespace WindowsFormsApplication1
             if (ActualValues_WriteOutputsFlag == IN_PROGRESS)
             {
                 // Output write is two steps: order 2 writes, then order 0 reads the values back.
-                // The else-if chain means only one step is handled per tick.
+                // The else-if chain means only one step is handled per tick. The cyclic read above
+                // may already have turned order 0's 3 into 0, so 0 after order 2 also ends the job.
                 if (F1.ModBusMaster_Orders[2].OrderExecutionFlag == 3)
                 {
                     F1.ModBusMaster_Orders[2].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;
                     F1.ModBusMaster_Orders[0].OrderExecutionFlag = 1;
                 }
-                else if (F1.ModBusMaster_Orders[0].OrderExecutionFlag == 3)
+                else if (F1.ModBusMaster_Orders[0].OrderExecutionFlag == 3
+                    || (F1.ModBusMaster_Orders[0].OrderExecutionFlag == 0 && F1.ModBusMaster_Orders[2].OrderExecutionFlag == 0))
                 {
                     F1.ModBusMaster_Orders[0].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;
@@ -807,10 +809,10 @@ namespace WindowsFormsApplication1
                 //Bład zapisi
                 else if (F1.ModBusMaster_Orders[20].OrderExecutionFlag == 4)
                 {
-                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     F1.ModBusMaster_Orders[20].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;
                     SwitchMode_SequencerFlag = IDLE;
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
 

@@ -192,8 +192,8 @@ namespace WindowsFormsApplication1
                                 break;
                             case 1:
                                 {
-                                    if (numericUpDown71.Value > 19) numericUpDown71.Value = 0;
-                                    numericUpDown71.Maximum = 19;
+                                    if (numericUpDown71.Value > 20) numericUpDown71.Value = 1;
+                                    numericUpDown71.Maximum = 20;
                                     label58.Text = Message_NoOfRegs_1_20;
                                     label59.Text = Message_MappingAddress_0_19;
                                 }
@@ -215,7 +215,7 @@ namespace WindowsFormsApplication1
                                 break;
                             case 1:
                                 {
-                                    if (numericUpDown71.Value > 5) numericUpDown71.Value = 0;
+                                    if (numericUpDown71.Value > 5) numericUpDown71.Value = 1;
                                     numericUpDown71.Maximum = 5;
                                     label58.Text = Message_NoOfRegs_1_5;
                                     label59.Text = Message_MappingAddress_0_4;
