@@ -869,7 +869,7 @@ namespace WindowsFormsApplication1
                     // Packs the row back the same way it was unpacked: address in the high byte,
                     // function code in the low byte. Slave 10 with function 3 gives 0x0A03. Order
                     // j lands in registers 90+5j to 94+5j.
-                    F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(BitConverter.ToInt16(m, 0));
+                    F1.ModBusMaster_WriteData[k++] = BitConverter.ToUInt16(m, 0);
                     F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[3].Value);
                     F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[4].Value);
                     F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[5].Value);

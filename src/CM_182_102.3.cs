@@ -584,7 +584,7 @@ namespace WindowsFormsApplication1
                     // Packs the function code into the low byte and the column-1 value into the
                     // high byte, the reverse of the split in COM2_Master_MasterOrdersReadPack.
                     // Function 16 with column 1 = 2 gives 0x0210 = 528.
-                    F1.ModBusMaster_WriteData[j++] = Convert.ToUInt16(BitConverter.ToInt16(send_8, 0));// Function codes und TransmissionUnitID
+                    F1.ModBusMaster_WriteData[j++] = BitConverter.ToUInt16(send_8, 0);// Function codes und TransmissionUnitID
 
                     // Convert.ToUInt16 throws for cell text outside 0..65535.
                     F1.ModBusMaster_WriteData[j++] = Convert.ToUInt16(dataGridView1.Rows[i].Cells[3].Value); //StartAdresse

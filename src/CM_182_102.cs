@@ -455,8 +455,9 @@ namespace WindowsFormsApplication1
 
                         else if (ActualValuesRead_FirstPartDone == 3)
                         {
-                            // The first COM2 request has not been sent yet in this branch.
-                            if (COM2_MasterOrders_BlockHandleFlag == IN_PROGRESS)
+                            // The first COM2 request has not been sent yet in this branch. An
+                            // empty COM2 list is skipped, as in stage 1.
+                            if (COM2_MasterOrders_BlockHandleFlag == IN_PROGRESS && F1.ModBusMaster_ReadData[351] > 0)
                             {
                                 if (F1.ModBusMaster_ReadData[351] > 10)
                                 {
@@ -682,7 +683,7 @@ namespace WindowsFormsApplication1
 
                     else if (ActualValuesWrite_FirstPartDone == 3)
                     {
-                        if (COM2_MasterOrders_BlockHandleFlag == IN_PROGRESS)
+                        if (COM2_MasterOrders_BlockHandleFlag == IN_PROGRESS && F1.ModBusMaster_WriteData[351] > 0)
                         {
                             // Set before the count check so that, when more chunks remain, later
                             // ticks take the continuation branch while the stage stays at 3.
