@@ -205,7 +205,8 @@ namespace WindowsFormsApplication1
             if (ActualValues_WriteOutputsFlag == IN_PROGRESS)
             {
                 // The write (order 2) and its read-back (order 0) run one after the other. Order 0
-                // is requested only once the write has finished.
+                // is requested only once the write has finished. The cyclic read above may already
+                // have turned order 0's 3 into 0, so 0 after order 2 also ends the job.
                 if (F1.ModBusMaster_Orders[2].OrderExecutionFlag == 3)
                 {
                     F1.ModBusMaster_Orders[2].OrderExecutionFlag = 0;
@@ -213,7 +214,8 @@ namespace WindowsFormsApplication1
                     F1.ModBusMaster_Orders[0].OrderExecutionFlag = 1;
                 }
 
-                else if (F1.ModBusMaster_Orders[0].OrderExecutionFlag == 3)
+                else if (F1.ModBusMaster_Orders[0].OrderExecutionFlag == 3
+                    || (F1.ModBusMaster_Orders[0].OrderExecutionFlag == 0 && F1.ModBusMaster_Orders[2].OrderExecutionFlag == 0))
                 {
                     F1.ModBusMaster_Orders[0].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;

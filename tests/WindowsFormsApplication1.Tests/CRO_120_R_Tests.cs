@@ -178,6 +178,11 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(32, Ui.Flag(w, "ActualValues_CyclicRefreshTimeout"));
                 Assert.True(Ui.PumpUntil(() => Ui.Get<ProgressBar>(w, "progressBar2").Value >= 3, 20000));
                 Assert.True(Ui.Checked(w, "checkBox57"));
+                // a relay switched just as a cycle is queued ends although the cycle takes order 0's result
+                Assert.True(Ui.PumpUntil(() => f1.ModBusMaster_Orders[0].OrderExecutionFlag == 1 && f1.ModBusMaster_Orders[14].OrderExecutionFlag == 1));
+                Ui.Click(w, "button21");
+                Assert.True(Ui.PumpUntil(() => Ui.Flag(w, "ActualValues_WriteOutputsFlag") == 0 && !Ui.Checked(w, "checkBox55")));
+                Assert.Equal(4, module.Holding(0));
                 Ui.Click(w, "button1");
                 Assert.Equal("Start refreshing", start.Text);
                 Assert.False(f1.timer1.Enabled);
