@@ -73,9 +73,9 @@ namespace WindowsFormsApplication1
                     this.comboBox22.SelectedIndex = 0;
                 else if (str2 == "16: Write registers")
                     this.comboBox22.SelectedIndex = 1;
-                // Convert.ToInt16 throws on text that is not a number and returns 0 for a null
+                // Convert.ToInt32 throws on text that is not a number and returns 0 for a null
                 // cell.
-                this.numericUpDown69.Value = (Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[3].Value);
+                this.numericUpDown69.Value = (Decimal)Convert.ToInt32(this.dataGridView2.Rows[index].Cells[3].Value);
                 // A count above the Maximum the restriction set is rewritten to 1 in the cell
                 // before it is loaded, so numericUpDown71 never receives a value out of range.
                 if ((Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[4].Value) > this.numericUpDown71.Maximum)
