@@ -468,8 +468,7 @@ namespace WindowsFormsApplication1
 
         private void ModBusMaster_ComunicationOff()
         {
-            // With the port closed, only the warning appears and neither timer is stopped, so
-            // polling keeps whatever state it had.
+            // With the port closed, polling is stopped as well and the warning appears.
             if (F1.serialPort1.IsOpen)
             {
                 //Останавливаем ModBusMasterTimer
@@ -481,6 +480,7 @@ namespace WindowsFormsApplication1
             }
             else
             {
+                F1.timer1.Stop();
                 MessageBox.Show(Message_No_COM_Access, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

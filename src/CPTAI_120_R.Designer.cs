@@ -901,12 +901,12 @@ namespace WindowsFormsApplication1
                 else if (F1.ModBusMaster_Orders[25].OrderExecutionFlag == 4)
                 {
 
-                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-
                     F1.ModBusMaster_Orders[25].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;
 
                     SwitchMode_SequencerFlag = IDLE;
+
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
 
@@ -1033,6 +1033,7 @@ namespace WindowsFormsApplication1
                     F1.ModBusMaster_Orders[26].OrderExecutionFlag = 0;
                     ErasingCommand_RefreshSequencerFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
 

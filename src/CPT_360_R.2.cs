@@ -1041,10 +1041,10 @@ namespace WindowsFormsApplication1
                 }
                 else if (F1.ModBusMaster_Orders[29].OrderExecutionFlag == 4)
                 {
-                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     F1.ModBusMaster_Orders[29].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;
                     SwitchMode_SequencerFlag = IDLE;
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
             }
@@ -1104,10 +1104,10 @@ namespace WindowsFormsApplication1
                 }
                 else if (F1.ModBusMaster_Orders[30].OrderExecutionFlag == 4)
                 {
-                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     OUTState_RefreshSequencerFlag = IDLE;
                     F1.ModBusMaster_Orders[30].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             if (OUTState_RefreshSequencerFlag == IN_PROGRESS_DONE)
@@ -1144,6 +1144,7 @@ namespace WindowsFormsApplication1
                     F1.ModBusMaster_Orders[31].OrderExecutionFlag = 0;
                     ErasingCommand_RefreshSequencerFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
+                    MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             if (ErasingCommand_RefreshSequencerFlag == IN_PROGRESS_DONE)

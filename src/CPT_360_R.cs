@@ -571,8 +571,7 @@ namespace WindowsFormsApplication1
 
         private void ModBusMaster_ComunicationOff()
         {
-            // When the port is closed, the timers are left as they are and only the warning is
-            // shown. Polling that is already running is not stopped on this path.
+            // When the port is closed, polling is stopped as well and the warning is shown.
             if (F1.serialPort1.IsOpen) //If COM port is closed error in ModBus timer (time out)
             {
                 // Only F1.timer1 is stopped: this form's timer1 keeps answering the file flags.
@@ -584,6 +583,7 @@ namespace WindowsFormsApplication1
             }
             else
             {
+                F1.timer1.Stop();
                 MessageBox.Show(Message_No_COM_Access, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

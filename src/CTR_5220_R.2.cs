@@ -546,7 +546,7 @@ namespace WindowsFormsApplication1
             if (F1.serialPort1.IsOpen)
             {
                 // Both timers are stopped only while F1.timer1 runs. If the port is already
-                // closed, a warning is shown and the timers are left as they are.
+                // closed, they are stopped as well and a warning is shown.
                 if (F1.timer1.Enabled)
                 {
                     // Setting Enabled to false and calling Stop() have the same effect on a
@@ -559,6 +559,8 @@ namespace WindowsFormsApplication1
             }
             else
             {
+                F1.timer1.Stop();
+                timer1.Stop();
                 MessageBox.Show(Message_No_COM_Access, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

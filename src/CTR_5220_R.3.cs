@@ -1031,10 +1031,10 @@ namespace WindowsFormsApplication1
                 }
                 else if (F1.ModBusMaster_Orders[20].OrderExecutionFlag == 4)
                 {
-                    System.Windows.Forms.MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     F1.ModBusMaster_Orders[20].OrderExecutionFlag = 0;
                     F1.ModBusMaster_Status = 0;
                     SwitchMode_SequencerFlag = IDLE;
+                    System.Windows.Forms.MessageBox.Show(Message_WriteParametersFailed, Message_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             if (SwitchMode_RefreshSequencerFlag == IN_PROGRESS)
