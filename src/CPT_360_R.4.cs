@@ -642,8 +642,8 @@ namespace WindowsFormsApplication1
                         break;
 
                         case 1:                         //comboBox22 - Write registers
-                            if (numericUpDown71.Value > 19) numericUpDown71.Value = 0;
-                            numericUpDown71.Maximum = 19;
+                            if (numericUpDown71.Value > 20) numericUpDown71.Value = 0;
+                            numericUpDown71.Maximum = 20;
                             label58.Text = Message_NoOfRegs_1_20;       //"Liczba rejestrów:            (1...20)";
                             label59.Text = Message_MappingAddress_0_19; //"Adres mapowania:           (0...19)";
                         break;
@@ -746,7 +746,7 @@ namespace WindowsFormsApplication1
                 //-------------
 
                 //---Starting register/bit---
-                numericUpDown69.Value = Convert.ToInt16(dataGridView2.Rows[row].Cells[3].Value);
+                numericUpDown69.Value = Convert.ToInt32(dataGridView2.Rows[row].Cells[3].Value);
                 //-------------
                 
                 //---Number of registers---

@@ -96,7 +96,7 @@ namespace WindowsFormsApplication1
                     this.ActualDataRefresh();
                     this.IdentificationDataRefresh();
                     this.RS485_DipSwitchValuesRefresh();
-                    if (this.InputParameters_ReadFirstTimeFlag == IDLE)
+                    if (this.InputParameters_ReadFirstTimeFlag == IDLE && ActualValuesRead_SingleNumberOfOreders == 3)
                     {
                         this.InputParameters_ReadFirstTimeFlag = IN_PROGRESS;
                         this.InputParametersReadRefresh();

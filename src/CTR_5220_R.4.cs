@@ -238,7 +238,7 @@ namespace WindowsFormsApplication1
             //analog output
             if ((F1.ModBusMaster_ReadData[18] & 0x8000) > 0) textBox12.Text = Convert.ToString((65535-F1.ModBusMaster_ReadData[18])*-1);
             else textBox12.Text = Convert.ToString(F1.ModBusMaster_ReadData[18]);
-            float a = (float)(F1.ModBusMaster_ReadData[18])/100.0f;
+            float a = (float)(((F1.ModBusMaster_ReadData[18] & 0x8000) > 0) ? (65535 - F1.ModBusMaster_ReadData[18]) * -1 : F1.ModBusMaster_ReadData[18])/100.0f;
             textBox13.Text = a.ToString("0.00");
 
             // Keeps the outgoing copy of register 10 equal to the input word just read.

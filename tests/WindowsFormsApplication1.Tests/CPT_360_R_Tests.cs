@@ -360,7 +360,7 @@ namespace WindowsFormsApplication1.Tests
                 memory.SelectedIndex = 0;
                 Ui.Get<NumericUpDown>(w, "numericUpDown70").Value = 3;
                 function.SelectedItem = "16: Write registers";
-                Ui.Get<NumericUpDown>(w, "numericUpDown69").Value = 300;
+                Ui.Get<NumericUpDown>(w, "numericUpDown69").Value = 40000;
                 Ui.Get<NumericUpDown>(w, "numericUpDown71").Value = 9;
                 Ui.Get<NumericUpDown>(w, "numericUpDown72").Value = 0;
                 Ui.Click(w, "button18");                                    // add: row 3
@@ -381,12 +381,12 @@ namespace WindowsFormsApplication1.Tests
 
                 ui.Click(w, "button13", WriteOk);
                 Assert.Equal(new[] { 1, 3, 700, 200, 3 }, module.Holding(1200, 5));
-                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 300, 5, 0, 0 }, module.Holding(1210, 15));
+                Assert.Equal(new[] { 0x0403, 100, 4, 0, 1, 0x0A03, 100, 4, 0, 1, 0x0310, 40000, 5, 0, 0 }, module.Holding(1210, 15));
 
                 grid.Rows[2].Cells[4].Value = "x";
                 ui.Click(w, "button14", ReadOk);
                 Assert.Equal(3, grid.RowCount);
-                Assert.Equal(new object[] { "3", "3", "16: Write registers", "300", "5", "0", "RTD inputs values" }, Ui.Row(grid, 2));
+                Assert.Equal(new object[] { "3", "3", "16: Write registers", "40000", "5", "0", "RTD inputs values" }, Ui.Row(grid, 2));
             }
         }
 

@@ -231,6 +231,7 @@ namespace WindowsFormsApplication1.Tests
                 Ui.Get<NumericUpDown>(w, "numericUpDown3").Value = -5;
                 Ui.Click(w, "button19");
                 Assert.True(Ui.PumpUntil(() => Ui.Get<TextBox>(w, "textBox12").Text == "-5", 5000));
+                Assert.Equal((-0.05f).ToString("0.00"), Ui.Get<TextBox>(w, "textBox13").Text);
                 Assert.Equal(65530, module.Holding(8));
 
                 Ui.Get<ComboBox>(w, "comboBox7").SelectedIndex = 1;
@@ -259,7 +260,12 @@ namespace WindowsFormsApplication1.Tests
             using (var ui = new Ui())
             {
                 Form1 f1 = Ui.StartProgram(module.Port);
-                CTR_5220_R w = Open(f1, ui);
+                // Load's read goes unanswered, so the input parameters are still to be read
+                module.ToggleMute();
+                f1.ModBusMaster_OpenConfiguration(new DEVICE_ID_INFO { ProductCode = Code });
+                CTR_5220_R w = Ui.Open<CTR_5220_R>();
+                Expect(ui, ReadFailed);
+                module.ToggleMute();
                 var commands = new[] { ("button22", 40, 5), ("button79", 40, 10), ("button87", 41, 5), ("button88", 41, 10), ("button96", 42, 5), ("button97", 42, 10), ("button105", 43, 5), ("button106", 43, 10) };
                 foreach (var (button, register, value) in commands)
                 {
@@ -275,6 +281,9 @@ namespace WindowsFormsApplication1.Tests
                 Assert.True(Ui.PumpUntil(() => Idle(w) && module.Holding(40) == 5, 5000));
                 Assert.Equal(0, module.Holding(44));
                 Assert.Empty(ui.Messages);
+                // the commands' read-backs left them out: the next read fetches them
+                Ui.Click(w, "button5");
+                Assert.True(Ui.PumpUntil(() => Ui.Value(w, "numericUpDown8") == 100, 5000));
             }
         }
 
