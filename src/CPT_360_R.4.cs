@@ -642,7 +642,7 @@ namespace WindowsFormsApplication1
                         break;
 
                         case 1:                         //comboBox22 - Write registers
-                            if (numericUpDown71.Value > 20) numericUpDown71.Value = 0;
+                            if (numericUpDown71.Value > 20) numericUpDown71.Value = 1;
                             numericUpDown71.Maximum = 20;
                             label58.Text = Message_NoOfRegs_1_20;       //"Liczba rejestrów:            (1...20)";
                             label59.Text = Message_MappingAddress_0_19; //"Adres mapowania:           (0...19)";
@@ -661,7 +661,7 @@ namespace WindowsFormsApplication1
                         break;
 
                         case 1:                         //comboBox22 - Write registers
-                            if (numericUpDown71.Value > 5) numericUpDown71.Value = 0;
+                            if (numericUpDown71.Value > 5) numericUpDown71.Value = 1;
                             numericUpDown71.Maximum = 5;
                             label58.Text = Message_NoOfRegs_1_5;        //"Liczba rejestrów:            (1...5)";
                             label59.Text = Message_MappingAddress_0_4;  //"Adres mapowania:           (0...4)";
