@@ -236,9 +236,10 @@ namespace WindowsFormsApplication1
                 }
 
             //analog output
-            if ((F1.ModBusMaster_ReadData[18] & 0x8000) > 0) textBox12.Text = Convert.ToString((65535-F1.ModBusMaster_ReadData[18])*-1);
-            else textBox12.Text = Convert.ToString(F1.ModBusMaster_ReadData[18]);
-            float a = (float)(((F1.ModBusMaster_ReadData[18] & 0x8000) > 0) ? (65535 - F1.ModBusMaster_ReadData[18]) * -1 : F1.ModBusMaster_ReadData[18])/100.0f;
+            int analogOutput = F1.ModBusMaster_ReadData[18];
+            if ((analogOutput & 0x8000) > 0) analogOutput = (65535 - analogOutput) * -1;
+            textBox12.Text = Convert.ToString(analogOutput);
+            float a = analogOutput / 100.0f;
             textBox13.Text = a.ToString("0.00");
 
             // Keeps the outgoing copy of register 10 equal to the input word just read.
