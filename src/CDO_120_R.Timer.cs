@@ -675,7 +675,7 @@ namespace WindowsFormsApplication1
                 };
 
                 // Shows finished orders out of all orders, for example 3 of 4 gives 75.
-                progressBar1.Value = (int)((float)AllParametersRead_SequeceProgress / (float)AllParametersRead_NumberOfOreders * 100);
+                progressBar1.Value = (int)((float)AllParametersRead_SequeceProgress / AllParametersRead_NumberOfOreders * 100);
 
                 if (Counter == 0)
                 {
@@ -740,7 +740,7 @@ namespace WindowsFormsApplication1
 
                 // Same percentage, worked out from the orders still pending. With 8 orders and 2
                 // left it shows 75.
-                progressBar1.Value = (int)(((float)AllParametersWrite_NumberOfOreders - (float)Counter) / AllParametersWrite_NumberOfOreders * 100);
+                progressBar1.Value = (int)(((float)AllParametersWrite_NumberOfOreders - Counter) / AllParametersWrite_NumberOfOreders * 100);
 
                 if (Counter == 0)
                 {

@@ -76,7 +76,7 @@ namespace WindowsFormsApplication1
                 {
                     _string = label14.Text.Split('-');
                     F1.ModBusMaster_WriteData[4] = Convert.ToUInt16(Convert.ToUInt16(_string[0]) * 256 + Convert.ToUInt16(_string[1]));
-                    F1.ModBusMaster_WriteData[5] = (UInt16)(Convert.ToUInt16(_string[2]));
+                    F1.ModBusMaster_WriteData[5] = Convert.ToUInt16(_string[2]);
                 }
                 else { F1.ModBusMaster_WriteData[4] = 0x000; F1.ModBusMaster_WriteData[5] = 0x000; }
 
@@ -138,7 +138,7 @@ namespace WindowsFormsApplication1
                     if (i == 2) 
                     { 
                         IN_ActualValues_Float[i] = Convert.ToSingle(IN_ActualValues_Int[i]); 
-                        IN_ActualValues_Float[i] /= ((Single)(10)); 
+                        IN_ActualValues_Float[i] /= 10; 
                         dataGridView1.Rows[i].Cells[1].Value = IN_ActualValues_Float[i]; 
                     }
                     else { dataGridView1.Rows[i].Cells[1].Value = IN_ActualValues_Int[i]; }

@@ -743,7 +743,7 @@ namespace WindowsFormsApplication1
 
 
 
-                progressBar1.Value = (int)(((float)AllParametersRead_SequeceProgress / (float)AllParametersRead_NumberOfOreders)*100);
+                progressBar1.Value = (int)(((float)AllParametersRead_SequeceProgress / AllParametersRead_NumberOfOreders)*100);
 
                 if (j == 0)
                 {
@@ -822,7 +822,7 @@ namespace WindowsFormsApplication1
 
                 }
 
-                progressBar1.Value = (int)(((float)AllParametersWrite_NumberOfOreders - (float)j) / AllParametersWrite_NumberOfOreders * 100);
+                progressBar1.Value = (int)(((float)AllParametersWrite_NumberOfOreders - j) / AllParametersWrite_NumberOfOreders * 100);
 
                 if (j == 0)
                 {

@@ -1262,16 +1262,16 @@ namespace WindowsFormsApplication1
         {
             // comboBox15 holds one item only ("ModBus RTU Slave"), so any other value falls back to 0.
             if (F1.ModBusMaster_ReadData[150] > 0) F1.ModBusMaster_ReadData[150] = 0;
-            comboBox15.SelectedIndex = (int)F1.ModBusMaster_ReadData[150];
+            comboBox15.SelectedIndex = F1.ModBusMaster_ReadData[150];
 
             if (F1.ModBusMaster_ReadData[152] < 1) F1.ModBusMaster_ReadData[152] = 1;
             numericUpDown62.Value = F1.ModBusMaster_ReadData[152];
 
             if (F1.ModBusMaster_ReadData[153] > 7) F1.ModBusMaster_ReadData[153] = 3;
-            comboBox16.SelectedIndex = (int)F1.ModBusMaster_ReadData[153];
+            comboBox16.SelectedIndex = F1.ModBusMaster_ReadData[153];
 
             if (F1.ModBusMaster_ReadData[154] > 6) F1.ModBusMaster_ReadData[154] = 0;
-            comboBox17.SelectedIndex = (int)F1.ModBusMaster_ReadData[154];
+            comboBox17.SelectedIndex = F1.ModBusMaster_ReadData[154];
 
             numericUpDown63.Value = F1.ModBusMaster_ReadData[156];
             PROGParameters_BackColorReset();

@@ -790,7 +790,7 @@ namespace WindowsFormsApplication1
 
                 // Progress is the share of orders already back at flag 0. With 8 orders and 6
                 // done, the bar shows 75.
-                progressBar1.Value = (int)(((float)AllParametersRead_SequeceProgress / (float)AllParametersRead_NumberOfOreders) * 100);
+                progressBar1.Value = (int)(((float)AllParametersRead_SequeceProgress / AllParametersRead_NumberOfOreders) * 100);
 
 
                 if (counter_exec == 0)

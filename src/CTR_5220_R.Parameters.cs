@@ -26,7 +26,7 @@ namespace WindowsFormsApplication1
                     // A checkbox's TabIndex is its bit number in the register: TabIndex 3 tests
                     // 0x0008. There is no wrap here, so TabIndex must stay below 16, because 2^16
                     // makes Convert.ToUInt16 throw OverflowException.
-                    b = Convert.ToUInt16(Math.Pow((double)2, (double)chkbox.TabIndex));
+                    b = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex));
 
                     if ((F1.ModBusMaster_ReadData[130] & b) != 0) chkbox.Checked = true;
                     else chkbox.Checked = false;
@@ -54,7 +54,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is ComboBox)
                 {
                     ComboBox box = (ComboBox)ctrl;
-                    b = Convert.ToUInt16(Math.Pow((double)2, (double)box.TabIndex));
+                    b = Convert.ToUInt16(Math.Pow(2, box.TabIndex));
                     box.Items.Clear();
                     box.Items.Add(Description_Input);
                     box.Items.Add(Description_Counter);
@@ -80,7 +80,7 @@ namespace WindowsFormsApplication1
                                     box2.Items.Add("Hz");
                                     box2.Items.Add("100us");
                                     box2.Items.Add("RPM");
-                                    i = Convert.ToUInt16(Math.Pow((double)2, (double)box2.TabIndex));
+                                    i = Convert.ToUInt16(Math.Pow(2, box2.TabIndex));
                                     // The unit code is spread over three registers at the same
                                     // bit. 136 clear means Imp.; 136 and 137 set mean Hz; 136 with
                                     // 138 set means RPM; 136 alone means 100us. The selected
@@ -157,7 +157,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    b = Convert.ToUInt16(Math.Pow((double)2, (double)chkbox.TabIndex));
+                    b = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex));
 
                     if ((F1.ModBusMaster_ReadData[140] & b) != 0) chkbox.Checked = true;
                     else chkbox.Checked = false;
@@ -168,7 +168,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    b = Convert.ToUInt16(Math.Pow((double)2, (double)chkbox.TabIndex));
+                    b = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex));
 
                     if ((F1.ModBusMaster_ReadData[141] & b) != 0) chkbox.Checked = true;
                     else chkbox.Checked = false;
@@ -179,7 +179,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    b = Convert.ToUInt16(Math.Pow((double)2, (double)chkbox.TabIndex));
+                    b = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex));
 
                     if ((F1.ModBusMaster_ReadData[142] & b) != 0) chkbox.Checked = true;
                     else chkbox.Checked = false;
@@ -190,7 +190,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    b = Convert.ToUInt16(Math.Pow((double)2, (double)chkbox.TabIndex));
+                    b = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex));
 
                     if ((F1.ModBusMaster_ReadData[143] & b) != 0) chkbox.Checked = true;
                     else chkbox.Checked = false;
@@ -523,7 +523,7 @@ namespace WindowsFormsApplication1
                     CheckBox chkbox = (CheckBox)ctrl;
                     // TabIndex % 16 keeps the bit number in 0..15, so the mask always fits in 16
                     // bits. TabIndex 16 would share bit 0 with TabIndex 0.
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[130] |= Convert.ToUInt16(i);
@@ -551,7 +551,7 @@ namespace WindowsFormsApplication1
                     ComboBox box = (ComboBox)ctrl;
                     // There is no % 16 here, unlike the checkbox loops, so a mode combo with
                     // TabIndex above 15 throws OverflowException.
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)box.TabIndex));
+                    i = Convert.ToUInt16(Math.Pow(2, box.TabIndex));
                     // Input leaves the mode bit clear. Encoder A also leaves it clear and is
                     // written only as bit 0 of register 156 at the end.
                     if (box.Text == Description_Input)
@@ -570,7 +570,7 @@ namespace WindowsFormsApplication1
                                 // sets 136 and 137, 100us sets 136 only, RPM sets 136 and 138, and
                                 // Imp. sets none. Example: RPM on the unit combo with TabIndex 2
                                 // sets 0x0004 in both 136 and 138.
-                                j = Convert.ToUInt16(Math.Pow((double)2, (double)box2.TabIndex));
+                                j = Convert.ToUInt16(Math.Pow(2, box2.TabIndex));
                                 if (box2.Text == "Hz")
                                 {
                                     F1.ModBusMaster_WriteData[136] |= j;
@@ -598,7 +598,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[140] |= Convert.ToUInt16(i);
@@ -612,7 +612,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[141] |= Convert.ToUInt16(i);
@@ -626,7 +626,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[142] |= Convert.ToUInt16(i);
@@ -639,7 +639,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[143] |= Convert.ToUInt16(i);
@@ -660,7 +660,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[144] |= Convert.ToUInt16(i);
@@ -673,7 +673,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[145] |= Convert.ToUInt16(i);
@@ -686,7 +686,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[146] |= Convert.ToUInt16(i);
@@ -699,7 +699,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[147] |= Convert.ToUInt16(i);
@@ -712,7 +712,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[148] |= Convert.ToUInt16(i);
@@ -725,7 +725,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[149] |= Convert.ToUInt16(i);
@@ -738,7 +738,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[150] |= Convert.ToUInt16(i);
@@ -751,7 +751,7 @@ namespace WindowsFormsApplication1
                 if (ctrl is CheckBox)
                 {
                     CheckBox chkbox = (CheckBox)ctrl;
-                    i = Convert.ToUInt16(Math.Pow((double)2, (double)(chkbox.TabIndex % 16)));
+                    i = Convert.ToUInt16(Math.Pow(2, chkbox.TabIndex % 16));
                     if (chkbox.Checked)
                     {
                         F1.ModBusMaster_WriteData[151] |= Convert.ToUInt16(i);
@@ -816,14 +816,14 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void OutputParametersReadRefresh()
         {
-            numericUpDown5.Value = (decimal)F1.ModBusMaster_ReadData[50];
+            numericUpDown5.Value = F1.ModBusMaster_ReadData[50];
             // Register 51 holds a signed value. A set top bit means negative, decoded as -(65535 -
             // raw): 65530 (0xFFFA) shows as -5 and 0xFFFF shows as 0. OutputParametersWriteRefresh
             // encodes with the same mapping, so the two must change together. numericUpDown9 must
             // allow negative values.
-            if ((F1.ModBusMaster_ReadData[51] & 0x8000) > 0) numericUpDown9.Value = (decimal)((65535 - F1.ModBusMaster_ReadData[51]) * -1);
-            else numericUpDown9.Value = (decimal)F1.ModBusMaster_ReadData[51];
-            numericUpDown7.Value = (decimal)F1.ModBusMaster_ReadData[52];
+            if ((F1.ModBusMaster_ReadData[51] & 0x8000) > 0) numericUpDown9.Value = (65535 - F1.ModBusMaster_ReadData[51]) * -1;
+            else numericUpDown9.Value = F1.ModBusMaster_ReadData[51];
+            numericUpDown7.Value = F1.ModBusMaster_ReadData[52];
             // Any nonzero value checks the box. The write side stores 1 for checked and 0
             // otherwise.
             if (F1.ModBusMaster_ReadData[53] > 0) checkBox2.Checked = true;

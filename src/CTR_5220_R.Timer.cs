@@ -897,7 +897,7 @@ namespace WindowsFormsApplication1
                     }
                     else AllParametersRead_SequeceProgress++;
                 }
-                progressBar1.Value = (int)((float)AllParametersRead_SequeceProgress / (float)AllParametersRead_NumberOfOreders * 100);
+                progressBar1.Value = (int)((float)AllParametersRead_SequeceProgress / AllParametersRead_NumberOfOreders * 100);
 
                 if (j == 0)
                 {
@@ -965,7 +965,7 @@ namespace WindowsFormsApplication1
                 }
                 // Every order not yet at 0 counts as outstanding, failed ones included. With 10
                 // orders and 3 outstanding, progressBar1 shows 70.
-                progressBar1.Value = (int)((float)((float)AllParametersWrite_NumberOfOreders - (float)j) / (float)AllParametersWrite_NumberOfOreders * 100);
+                progressBar1.Value = (int)((float)(AllParametersWrite_NumberOfOreders - j) / AllParametersWrite_NumberOfOreders * 100);
 
                 if (j == 0)
                 {

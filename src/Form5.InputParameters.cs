@@ -677,7 +677,7 @@ namespace WindowsFormsApplication1
 		{
 			// Register 150 accepts only 0 or 1; anything higher falls back to 0.
 			if (F1.ModBusMaster_ReadData[150] > 1) F1.ModBusMaster_ReadData[150] = 0;
-			comboBox15.SelectedIndex = (int)F1.ModBusMaster_ReadData[150];
+			comboBox15.SelectedIndex = F1.ModBusMaster_ReadData[150];
 
 			// Register 152 is raised to a minimum of 1, for example 0 becomes 1.
 			if (F1.ModBusMaster_ReadData[152] < 1) F1.ModBusMaster_ReadData[152] = 1;
@@ -685,11 +685,11 @@ namespace WindowsFormsApplication1
 
 			// Register 153 accepts values up to 7; anything higher falls back to 3, not 0.
 			if (F1.ModBusMaster_ReadData[153] > 7) F1.ModBusMaster_ReadData[153] = 3;
-			comboBox16.SelectedIndex = (int)F1.ModBusMaster_ReadData[153];
+			comboBox16.SelectedIndex = F1.ModBusMaster_ReadData[153];
 
 			// Register 154 accepts values up to 6; anything higher falls back to 0.
 			if (F1.ModBusMaster_ReadData[154] > 6) F1.ModBusMaster_ReadData[154] = 0;
-			comboBox17.SelectedIndex = (int)F1.ModBusMaster_ReadData[154];
+			comboBox17.SelectedIndex = F1.ModBusMaster_ReadData[154];
 
 			// Register 156 is not clamped, so the field's range must cover every value the device
 			// returns.

@@ -20,10 +20,10 @@ namespace WindowsFormsApplication1
             OUT_EventSelection = F1.ModBusMaster_ReadData[180];
             // The raw register value is used directly as a list index. A value outside
             // comboBox21's item range throws ArgumentOutOfRangeException.
-            comboBox21.SelectedIndex = (int)F1.ModBusMaster_ReadData[181];
-            OUT_InputUpperErrorEnable = (uint)F1.ModBusMaster_ReadData[182];
-            OUT_InputLowerErrorEnable = (uint)F1.ModBusMaster_ReadData[183];
-            OUT_InputCircuitErrorEnable = (uint)F1.ModBusMaster_ReadData[184];
+            comboBox21.SelectedIndex = F1.ModBusMaster_ReadData[181];
+            OUT_InputUpperErrorEnable = F1.ModBusMaster_ReadData[182];
+            OUT_InputLowerErrorEnable = F1.ModBusMaster_ReadData[183];
+            OUT_InputCircuitErrorEnable = F1.ModBusMaster_ReadData[184];
 
             // checkBox1 sits outside the four panels and is tied to bit 0 of the event selection
             // alone.

@@ -22,7 +22,7 @@ namespace WindowsFormsApplication1
                 // The combo box is set before the mapping address and register count because its
                 // change handler rebuilds the function list and resets the limits on those
                 // editors. Loading the values first would let the old limits clip or zero them.
-                this.numericUpDown70.Value = (Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[1].Value);
+                this.numericUpDown70.Value = Convert.ToInt16(this.dataGridView2.Rows[index].Cells[1].Value);
                 string str1 = Convert.ToString(this.dataGridView2.Rows[index].Cells[6].Value);
                 if (str1 == this.Description_MemorySelection_AnalogInputes)
                     this.comboBox23.SelectedIndex = 0;
@@ -43,7 +43,7 @@ namespace WindowsFormsApplication1
                     this.numericUpDown72.Value = new Decimal(0);
                 // NumericUpDown throws ArgumentOutOfRangeException if the stored address is above
                 // the Maximum set by the restriction calls just above.
-                this.numericUpDown72.Value = (Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[5].Value);
+                this.numericUpDown72.Value = Convert.ToInt16(this.dataGridView2.Rows[index].Cells[5].Value);
                 string str2 = Convert.ToString(this.dataGridView2.Rows[index].Cells[2].Value);
                 // Only the data memory area (index 1) lists all eight functions. The other areas
                 // list just "6: Write register" and "16: Write registers", so the same text maps
@@ -75,12 +75,12 @@ namespace WindowsFormsApplication1
                     this.comboBox22.SelectedIndex = 1;
                 // Convert.ToInt32 throws on text that is not a number and returns 0 for a null
                 // cell.
-                this.numericUpDown69.Value = (Decimal)Convert.ToInt32(this.dataGridView2.Rows[index].Cells[3].Value);
+                this.numericUpDown69.Value = Convert.ToInt32(this.dataGridView2.Rows[index].Cells[3].Value);
                 // A count above the Maximum the restriction set is rewritten to 1 in the cell
                 // before it is loaded, so numericUpDown71 never receives a value out of range.
-                if ((Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[4].Value) > this.numericUpDown71.Maximum)
-                    this.dataGridView2.Rows[index].Cells[4].Value = (object)"1";
-                this.numericUpDown71.Value = (Decimal)Convert.ToInt16(this.dataGridView2.Rows[index].Cells[4].Value);
+                if (Convert.ToInt16(this.dataGridView2.Rows[index].Cells[4].Value) > this.numericUpDown71.Maximum)
+                    this.dataGridView2.Rows[index].Cells[4].Value = "1";
+                this.numericUpDown71.Value = Convert.ToInt16(this.dataGridView2.Rows[index].Cells[4].Value);
             }
         }
 
@@ -156,11 +156,11 @@ namespace WindowsFormsApplication1
             // count, the sequence entries and the execution flags must stay in step with each
             // other.
             this.ActualValues_SingleReadSequenceFlag = this.IN_PROGRESS;
-            this.ActualValuesRead_SingleNumberOfOreders = (byte)2;
+            this.ActualValuesRead_SingleNumberOfOreders = 2;
             this.ActualValueRead_SingleSequence[0] = 1;
             this.ActualValueRead_SingleSequence[1] = 2;
-            this.F1.ModBusMaster_Orders[1].OrderExecutionFlag = (byte)1;
-            this.F1.ModBusMaster_Orders[2].OrderExecutionFlag = (byte)1;
+            this.F1.ModBusMaster_Orders[1].OrderExecutionFlag = 1;
+            this.F1.ModBusMaster_Orders[2].OrderExecutionFlag = 1;
         }
 
         /// <summary>
@@ -172,11 +172,11 @@ namespace WindowsFormsApplication1
             if (!this.F1.serialPort1.IsOpen)
                 return;
             this.ActualValues_SingleReadSequenceFlag = this.IN_PROGRESS;
-            this.ActualValuesRead_SingleNumberOfOreders = (byte)2;
+            this.ActualValuesRead_SingleNumberOfOreders = 2;
             this.ActualValueRead_SingleSequence[0] = 1;
             this.ActualValueRead_SingleSequence[1] = 2;
-            this.F1.ModBusMaster_Orders[1].OrderExecutionFlag = (byte)1;
-            this.F1.ModBusMaster_Orders[2].OrderExecutionFlag = (byte)1;
+            this.F1.ModBusMaster_Orders[1].OrderExecutionFlag = 1;
+            this.F1.ModBusMaster_Orders[2].OrderExecutionFlag = 1;
         }
 
         /// <summary>
@@ -207,49 +207,49 @@ namespace WindowsFormsApplication1
             {
                 case 0:
                     this.comboBox22.Items.Clear();
-                    this.comboBox22.Items.Add((object)"6: Write register");
-                    this.comboBox22.Items.Add((object)"16: Write registers");
+                    this.comboBox22.Items.Add("6: Write register");
+                    this.comboBox22.Items.Add("16: Write registers");
                     // Selecting an index here raises comboBox22_SelectedIndexChanged, which
                     // applies the function limits while the old address Maximum may still be in
                     // place.
                     this.comboBox22.SelectedIndex = 0;
-                    this.comboBox22.SelectedItem = (object)0;
+                    this.comboBox22.SelectedItem = 0;
                     if (this.numericUpDown72.Value > new Decimal(17))
                         this.numericUpDown72.Value = new Decimal(0);
                     this.numericUpDown72.Maximum = new Decimal(17);
                     break;
                 case 1:
                     this.comboBox22.Items.Clear();
-                    this.comboBox22.Items.Add((object)"1: Read coil status");
-                    this.comboBox22.Items.Add((object)"2: Read input status");
-                    this.comboBox22.Items.Add((object)"3: Read holding register");
-                    this.comboBox22.Items.Add((object)"4: Read input register");
-                    this.comboBox22.Items.Add((object)"5: Write coil");
-                    this.comboBox22.Items.Add((object)"6: Write register");
-                    this.comboBox22.Items.Add((object)"15: Write coils");
-                    this.comboBox22.Items.Add((object)"16: Write registers");
+                    this.comboBox22.Items.Add("1: Read coil status");
+                    this.comboBox22.Items.Add("2: Read input status");
+                    this.comboBox22.Items.Add("3: Read holding register");
+                    this.comboBox22.Items.Add("4: Read input register");
+                    this.comboBox22.Items.Add("5: Write coil");
+                    this.comboBox22.Items.Add("6: Write register");
+                    this.comboBox22.Items.Add("15: Write coils");
+                    this.comboBox22.Items.Add("16: Write registers");
                     this.comboBox22.SelectedIndex = 0;
-                    this.comboBox22.SelectedItem = (object)0;
+                    this.comboBox22.SelectedItem = 0;
                     if (this.numericUpDown72.Value > new Decimal(199))
                         this.numericUpDown72.Value = new Decimal(0);
                     this.numericUpDown72.Maximum = new Decimal(199);
                     break;
                 case 2:
                     this.comboBox22.Items.Clear();
-                    this.comboBox22.Items.Add((object)"6: Write register");
-                    this.comboBox22.Items.Add((object)"16: Write registers");
+                    this.comboBox22.Items.Add("6: Write register");
+                    this.comboBox22.Items.Add("16: Write registers");
                     this.comboBox22.SelectedIndex = 0;
-                    this.comboBox22.SelectedItem = (object)0;
+                    this.comboBox22.SelectedItem = 0;
                     if (this.numericUpDown72.Value > new Decimal(39))
                         this.numericUpDown72.Value = new Decimal(0);
                     this.numericUpDown72.Maximum = new Decimal(39);
                     break;
                 case 3:
                     this.comboBox22.Items.Clear();
-                    this.comboBox22.Items.Add((object)"6: Write register");
-                    this.comboBox22.Items.Add((object)"16: Write registers");
+                    this.comboBox22.Items.Add("6: Write register");
+                    this.comboBox22.Items.Add("16: Write registers");
                     this.comboBox22.SelectedIndex = 0;
-                    this.comboBox22.SelectedItem = (object)0;
+                    this.comboBox22.SelectedItem = 0;
                     if (this.numericUpDown72.Value > new Decimal(5))
                         this.numericUpDown72.Value = new Decimal(0);
                     this.numericUpDown72.Maximum = new Decimal(5);

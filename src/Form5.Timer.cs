@@ -849,7 +849,7 @@ namespace WindowsFormsApplication1
                 }
                 // The cast to int truncates, so the bar reaches 100 only when every order has
                 // completed.
-                progressBar1.Value = (int)(((float)AllParametersRead_SequeceProgress / (float)AllParametersRead_NumberOfOreders) * 100);
+                progressBar1.Value = (int)(((float)AllParametersRead_SequeceProgress / AllParametersRead_NumberOfOreders) * 100);
                 if (iter2 == 0)
                 {
                     IdentificationDataRefresh();
@@ -915,7 +915,7 @@ namespace WindowsFormsApplication1
                 }
                 // Write progress is the share of orders no longer pending; e.g. 40 orders with 10
                 // pending shows 75 percent.
-                progressBar1.Value = (int)((((float)AllParametersWrite_NumberOfOreders - (float)iter2)/(float)AllParametersWrite_NumberOfOreders) * 100);
+                progressBar1.Value = (int)((((float)AllParametersWrite_NumberOfOreders - iter2)/AllParametersWrite_NumberOfOreders) * 100);
                 if (iter2 == 0)
                 {
                     InputParameters_BackColorReset();

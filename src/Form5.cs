@@ -52,7 +52,7 @@ namespace WindowsFormsApplication1
                 // The integer values are tenths and become one-decimal floats. For example, -567
                 // becomes -56.7 and 2 becomes 0.2.
                 IN_ActualValues_Float[i] = Convert.ToSingle(IN_ActualValues_Int[i]);
-                IN_ActualValues_Float[i] = (IN_ActualValues_Float[i]) / ((Single)10);
+                IN_ActualValues_Float[i] = (IN_ActualValues_Float[i]) / 10;
             }
             
             for (int j = 0; j < 12; j++)

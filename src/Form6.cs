@@ -63,7 +63,7 @@ namespace WindowsFormsApplication1
                     // below sends the scan on to addresses 1 to 254.
                     FindDevices_ActualSlaveAddress = 255;
                     F1.ModBusMaster_Orders[0].SlaveAddress = FindDevices_ActualSlaveAddress;
-                    F1.ModBusMaster_Orders[0].Function = (byte)0x23;    // 23 hex - odczyt identyczikacji;
+                    F1.ModBusMaster_Orders[0].Function = 0x23;    // 23 hex - odczyt identyczikacji;
                     F1.ModBusMaster_Orders[0].RegisterStartingAddres = 0;
                     // Seven registers are requested because the decoding reads words 0 to 6.
                     F1.ModBusMaster_Orders[0].NoOfRegisters = 7;
