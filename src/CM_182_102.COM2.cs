@@ -148,7 +148,6 @@ namespace WindowsFormsApplication1
                 // value of 1.
                 Byte[] send_8 = BitConverter.GetBytes(F1.ModBusMaster_ReadData[k++]);
                 ArrayList row = new ArrayList();
-                row = new ArrayList();
                 row.Add(Convert.ToString(j + 1)); // Command ID
                 row.Add(Convert.ToString(send_8[1]));
 
@@ -204,7 +203,6 @@ namespace WindowsFormsApplication1
                 int DGVRowCount = dataGridView1.RowCount;
                 dataGridView1.AllowUserToAddRows = true;
                 ArrayList row = new ArrayList();
-                row = new ArrayList();
                 row.Add(Convert.ToString(DGVRowCount + 1));  // Command ID
                 row.Add(System.Convert.ToString(numericUpDown9.Value));
                 row.Add(comboBox12.SelectedItem.ToString());
@@ -263,7 +261,6 @@ namespace WindowsFormsApplication1
                     }
 
                     ArrayList row = new ArrayList();
-                    row = new ArrayList();
                     row.Add(Convert.ToString(thecell.Index + 1));  // Command ID
                     row.Add(System.Convert.ToString(numericUpDown9.Value));
                     row.Add(comboBox12.SelectedItem.ToString());
@@ -311,7 +308,6 @@ namespace WindowsFormsApplication1
                 {
 
                     ArrayList row = new ArrayList();
-                    row = new ArrayList();
                     row.Add(Convert.ToString(thecell.Index + 1));  // Command ID
                     row.Add(System.Convert.ToString(numericUpDown9.Value));
                     row.Add(comboBox12.SelectedItem.ToString());

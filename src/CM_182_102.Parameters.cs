@@ -607,7 +607,6 @@ namespace WindowsFormsApplication1
                 byte[] l = BitConverter.GetBytes(F1.ModBusMaster_ReadData[k++]);
 
                 ArrayList m = new ArrayList();
-                m = new ArrayList();
                 m.Add(Convert.ToString(j + 1));
                 m.Add(Convert.ToString(l[1]));
                 if (l[0] == 1) m.Add("1: Read coil status");
@@ -660,7 +659,6 @@ namespace WindowsFormsApplication1
                 text = dataGridView2.RowCount;
                 dataGridView2.AllowUserToAddRows = true;
                 ArrayList m = new ArrayList();
-                m = new ArrayList();
                 m.Add(Convert.ToString(text + 1));
                 m.Add(Convert.ToString(numericUpDown70.Value));
                 m.Add(comboBox22.SelectedItem.ToString());
@@ -706,7 +704,6 @@ namespace WindowsFormsApplication1
 
                     }
                     ArrayList m = new ArrayList();
-                    m = new ArrayList();
                     m.Add(Convert.ToString(j.Index + 1));
                     m.Add(Convert.ToString(numericUpDown70.Value));
                     m.Add(comboBox22.SelectedItem.ToString());
@@ -739,7 +736,6 @@ namespace WindowsFormsApplication1
                 foreach (DataGridViewRow i in dataGridView2.SelectedRows)
                 {
                     ArrayList j = new ArrayList();
-                    j = new ArrayList();
                     j.Add(Convert.ToString(i.Index + 1));
                     j.Add(Convert.ToString(numericUpDown70.Value));
                     j.Add(comboBox22.SelectedItem.ToString());

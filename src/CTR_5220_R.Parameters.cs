@@ -514,7 +514,6 @@ namespace WindowsFormsApplication1
             F1.ModBusMaster_WriteData[130] = 0;
             ushort i;
             ushort j;
-            uint ui;
 
             foreach (Control ctrl in tableLayoutPanel1.Controls)
             {

@@ -632,8 +632,6 @@ namespace WindowsFormsApplication1
                 dataGridView2.AllowUserToAddRows = true;
 
                 ArrayList datagrid = new ArrayList();
-
-                datagrid = new ArrayList();
                 // The column order here (No, slave, function, start, count, mapping, memory) must
                 // match dataGridView2's columns.
                 datagrid.Add(Convert.ToString(rowsCount + 1));
@@ -694,8 +692,6 @@ namespace WindowsFormsApplication1
                     }
 
                     ArrayList datagrid = new ArrayList();
-
-                    datagrid = new ArrayList();
                     datagrid.Add(Convert.ToString(row.Index + 1));
                     datagrid.Add(Convert.ToString(numericUpDown70.Value));
                     datagrid.Add(comboBox22.SelectedItem.ToString());
@@ -739,8 +735,6 @@ namespace WindowsFormsApplication1
                 foreach (DataGridViewRow row in dataGridView2.SelectedRows)
                 {
                     ArrayList datagrid = new ArrayList();
-
-                    datagrid = new ArrayList();
                     datagrid.Add(Convert.ToString(row.Index + 1));
                     datagrid.Add(Convert.ToString(numericUpDown70.Value));
                     datagrid.Add(comboBox22.SelectedItem.ToString());

@@ -266,7 +266,6 @@ namespace WindowsFormsApplication1
         }
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            int a1 = Convert.ToInt16(treeView1.SelectedNode.Name);
             if (treeView1.SelectedNode.Name != "0")
             {
                 button2.Enabled = true;
