@@ -563,17 +563,17 @@ namespace WindowsFormsApplication1
             for (int j = 0, k = 200; j < dataGridView2.RowCount; j++)
             {
                 int function = 0;
-                string A = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
-                for (int f = 1; f <= 16; f++) if (A == RS485_Master_FunctionText(f)) function = f;
+                string cellText = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
+                for (int f = 1; f <= 16; f++) if (cellText == RS485_Master_FunctionText(f)) function = f;
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16((Convert.ToByte(dataGridView2.Rows[j].Cells[1].Value) << 8) | function);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[3].Value);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[4].Value);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[5].Value);
-                A = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
-                if (A == Description_MemorySelection_AnalogInputes) F1.ModBusMaster_WriteData[k++] = 0;
-                else if (A == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k++] = 1;
-                else if (A == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k++] = 2;
-                else if (A == Description_MemorySelection_DiagnosticModBusSlave) F1.ModBusMaster_WriteData[k++] = 3;
+                cellText = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
+                if (cellText == Description_MemorySelection_AnalogInputes) F1.ModBusMaster_WriteData[k++] = 0;
+                else if (cellText == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k++] = 1;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k++] = 2;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusSlave) F1.ModBusMaster_WriteData[k++] = 3;
                 else F1.ModBusMaster_WriteData[k++] = 0;
             }
         }
@@ -615,9 +615,9 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                foreach (DataGridViewRow j in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
-                    dataGridView2.Rows.Insert(j.Index, RS485_Master_OrderRow(j.Index + 1).ToArray());
+                    dataGridView2.Rows.Insert(selectedRow.Index, RS485_Master_OrderRow(selectedRow.Index + 1).ToArray());
                     for (int i = 0; i < dataGridView2.RowCount; i++)
                     {
                         dataGridView2.Rows[i].Cells[0].Value = Convert.ToString(i + 1);
@@ -638,9 +638,9 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                foreach (DataGridViewRow i in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
-                    dataGridView2.Rows[i.Index].SetValues(RS485_Master_OrderRow(i.Index + 1).ToArray());
+                    dataGridView2.Rows[selectedRow.Index].SetValues(RS485_Master_OrderRow(selectedRow.Index + 1).ToArray());
                 }
                 dataGridView2.ClearSelection();
             }
@@ -653,9 +653,9 @@ namespace WindowsFormsApplication1
 
             if (dataGridView2.RowCount > 0)
             {
-                foreach (DataGridViewRow i in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
-                    dataGridView2.Rows.RemoveAt(i.Index);
+                    dataGridView2.Rows.RemoveAt(selectedRow.Index);
                 }
                 for (int j = 0; j < dataGridView2.RowCount; j++)
                 {
@@ -681,17 +681,17 @@ namespace WindowsFormsApplication1
 
                 numericUpDown70.Value = Convert.ToByte(dataGridView2.Rows[row].Cells[1].Value);
 
-                string A = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
-                if (A == Description_MemorySelection_AnalogInputes) comboBox12.SelectedIndex = 0;
-                else if (A == Description_MemorySelection_DataMemory) comboBox12.SelectedIndex = 1;
-                else if (A == Description_MemorySelection_DiagnosticModBusMaster) comboBox12.SelectedIndex = 2;
+                string cellText = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
+                if (cellText == Description_MemorySelection_AnalogInputes) comboBox12.SelectedIndex = 0;
+                else if (cellText == Description_MemorySelection_DataMemory) comboBox12.SelectedIndex = 1;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster) comboBox12.SelectedIndex = 2;
                 // The same index raises no SelectedIndexChanged, so the lists are rebuilt here.
                 RS485_Master_OrderMemorySelectionFunctionRestriction();
 
-                A = Convert.ToString(dataGridView2.Rows[row].Cells[2].Value);
+                cellText = Convert.ToString(dataGridView2.Rows[row].Cells[2].Value);
                 for (int i = 0; i < comboBox22.Items.Count; i++)
                 {
-                    if (Convert.ToString(comboBox22.Items[i]) == A) comboBox22.SelectedIndex = i;
+                    if (Convert.ToString(comboBox22.Items[i]) == cellText) comboBox22.SelectedIndex = i;
                 }
                 RS485_Master_FunctionChnged_RefreshRestriction();
 

@@ -38,36 +38,36 @@ namespace WindowsFormsApplication1
                 numericUpDown72.Maximum = 1999;
                 numericUpDown72.Value = Convert.ToInt16(dataGridView2.Rows[j].Cells[5].Value);
              
-                String tmpval = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
-                if      (tmpval == Description_MemorySelection_DataMemory)                  comboBox9.SelectedIndex = 0;
-                else if (tmpval == Description_MemorySelection_DiagnosticModBusMaster)      comboBox9.SelectedIndex = 1;
-                else if (tmpval == Description_MemorySelection_DiagnosticModBusSlave)       comboBox9.SelectedIndex = 2;
+                String cellText = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
+                if      (cellText == Description_MemorySelection_DataMemory)                  comboBox9.SelectedIndex = 0;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster)      comboBox9.SelectedIndex = 1;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusSlave)       comboBox9.SelectedIndex = 2;
                 // Refills comboBox22 for the memory area just selected, before the function text
                 // is looked up; the direct call also covers an unchanged comboBox9 index, which
                 // raises no SelectedIndexChanged.
                 COM1_Master_OrderMemorySelectionFunctionRestriction();
  
-                tmpval = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
+                cellText = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
                     if (comboBox9.SelectedIndex == 0)
                     {
-                        if      (tmpval == "1: Read coil status")                comboBox22.SelectedIndex = 0;
-                        else if (tmpval == "2: Read input status")               comboBox22.SelectedIndex = 1;
-                        else if (tmpval == "3: Read holding register")           comboBox22.SelectedIndex = 2;
-                        else if (tmpval == "4: Read input register")             comboBox22.SelectedIndex = 3;
-                        else if (tmpval == "5: Write coil")                      comboBox22.SelectedIndex = 4;
-                        else if (tmpval == "6: Write register")                  comboBox22.SelectedIndex = 5;
-                        else if (tmpval == "15: Write coils")                    comboBox22.SelectedIndex = 6;
-                        else if (tmpval == "16: Write registers")                comboBox22.SelectedIndex = 7;
+                        if      (cellText == "1: Read coil status")                comboBox22.SelectedIndex = 0;
+                        else if (cellText == "2: Read input status")               comboBox22.SelectedIndex = 1;
+                        else if (cellText == "3: Read holding register")           comboBox22.SelectedIndex = 2;
+                        else if (cellText == "4: Read input register")             comboBox22.SelectedIndex = 3;
+                        else if (cellText == "5: Write coil")                      comboBox22.SelectedIndex = 4;
+                        else if (cellText == "6: Write register")                  comboBox22.SelectedIndex = 5;
+                        else if (cellText == "15: Write coils")                    comboBox22.SelectedIndex = 6;
+                        else if (cellText == "16: Write registers")                comboBox22.SelectedIndex = 7;
                     }
                     else if (comboBox9.SelectedIndex == 1)
                     {
-                        if      (tmpval == "6: Write register")                comboBox22.SelectedIndex = 0;
-                        else if (tmpval == "16: Write registers")              comboBox22.SelectedIndex = 1;
+                        if      (cellText == "6: Write register")                comboBox22.SelectedIndex = 0;
+                        else if (cellText == "16: Write registers")              comboBox22.SelectedIndex = 1;
                     }
                     else if (comboBox9.SelectedIndex == 2)
                     {
-                        if      (tmpval == "6: Write register")                comboBox22.SelectedIndex = 0;
-                        else if (tmpval == "16: Write registers")              comboBox22.SelectedIndex = 1;
+                        if      (cellText == "6: Write register")                comboBox22.SelectedIndex = 0;
+                        else if (cellText == "16: Write registers")              comboBox22.SelectedIndex = 1;
                     }
 
             }
@@ -143,22 +143,22 @@ namespace WindowsFormsApplication1
                 // Each order is five words from 360 on: the packed function word, start address,
                 // mapping address, count and memory area. Order j (0-based) starts at 360 + 5*j,
                 // so the third order begins at word 370. BitConverter uses machine byte order, so
-                // on little-endian Windows send_8[0] is the low byte (function code) and send_8[1]
+                // on little-endian Windows wordBytes[0] is the low byte (function code) and wordBytes[1]
                 // the high byte shown in column 1. Word 0x0103 gives function 3 and a column 1
                 // value of 1.
-                Byte[] send_8 = BitConverter.GetBytes(F1.ModBusMaster_ReadData[k++]);
+                Byte[] wordBytes = BitConverter.GetBytes(F1.ModBusMaster_ReadData[k++]);
                 ArrayList row = new ArrayList();
                 row.Add(Convert.ToString(j + 1)); // Command ID
-                row.Add(Convert.ToString(send_8[1]));
+                row.Add(Convert.ToString(wordBytes[1]));
 
-                if (send_8[0] == 1) row.Add("1: Read coil status");
-                else if (send_8[0] == 2) row.Add("2: Read input status");
-                else if (send_8[0] == 3) row.Add("3: Read holding register");
-                else if (send_8[0] == 4) row.Add("4: Read input register");
-                else if (send_8[0] == 5) row.Add("5: Write coil");
-                else if (send_8[0] == 6) row.Add("6: Write register");
-                else if (send_8[0] == 15) row.Add("15: Write coils");
-                else if (send_8[0] == 16) row.Add("16: Write registers");
+                if (wordBytes[0] == 1) row.Add("1: Read coil status");
+                else if (wordBytes[0] == 2) row.Add("2: Read input status");
+                else if (wordBytes[0] == 3) row.Add("3: Read holding register");
+                else if (wordBytes[0] == 4) row.Add("4: Read input register");
+                else if (wordBytes[0] == 5) row.Add("5: Write coil");
+                else if (wordBytes[0] == 6) row.Add("6: Write register");
+                else if (wordBytes[0] == 15) row.Add("15: Write coils");
+                else if (wordBytes[0] == 16) row.Add("16: Write registers");
 
                 row.Add(Convert.ToString(F1.ModBusMaster_ReadData[k++])); // StartAdresse
                 row.Add(Convert.ToString(F1.ModBusMaster_ReadData[k++])); // MappingAdresse
@@ -236,7 +236,7 @@ namespace WindowsFormsApplication1
             else
             {
                 int i;
-                foreach(DataGridViewRow thecell in dataGridView1.SelectedRows)
+                foreach(DataGridViewRow selectedRow in dataGridView1.SelectedRows)
                 {
                     // Rows.Add(1) appends one empty row. AllowUserToAddRows is set back to false
                     // so RowCount counts only orders and RowCount - 1 is that new last row.
@@ -248,7 +248,7 @@ namespace WindowsFormsApplication1
                     // Shifts every row from the selected one down by one into the blank row just
                     // added at the end. With three orders and row 1 selected, rows 1 and 2 move to
                     // 2 and 3, and row 1 then takes the new order.
-                    while(i>thecell.Index)
+                    while(i>selectedRow.Index)
                     {
                         dataGridView1.Rows[i].Cells[0].Value = ((dataGridView1.Rows[i-1].Cells[0].Value).ToString());
                         dataGridView1.Rows[i].Cells[1].Value = ((dataGridView1.Rows[i - 1].Cells[1].Value).ToString());
@@ -261,7 +261,7 @@ namespace WindowsFormsApplication1
                     }
 
                     ArrayList row = new ArrayList();
-                    row.Add(Convert.ToString(thecell.Index + 1));  // Command ID
+                    row.Add(Convert.ToString(selectedRow.Index + 1));  // Command ID
                     row.Add(System.Convert.ToString(numericUpDown9.Value));
                     row.Add(comboBox12.SelectedItem.ToString());
                     row.Add(Convert.ToString(numericUpDown10.Value));
@@ -269,7 +269,7 @@ namespace WindowsFormsApplication1
                     row.Add(Convert.ToString(numericUpDown7.Value));
                     row.Add(comboBox11.SelectedItem.ToString());
                    
-                    dataGridView1.Rows[thecell.Index].SetValues(row.ToArray());
+                    dataGridView1.Rows[selectedRow.Index].SetValues(row.ToArray());
 
                     // Renumbers column 0 as 1..n after the shift, which also overwrites the ID set
                     // in the new row.
@@ -304,11 +304,11 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                foreach(DataGridViewRow thecell in dataGridView1.SelectedRows)
+                foreach(DataGridViewRow selectedRow in dataGridView1.SelectedRows)
                 {
 
                     ArrayList row = new ArrayList();
-                    row.Add(Convert.ToString(thecell.Index + 1));  // Command ID
+                    row.Add(Convert.ToString(selectedRow.Index + 1));  // Command ID
                     row.Add(System.Convert.ToString(numericUpDown9.Value));
                     row.Add(comboBox12.SelectedItem.ToString());
                     row.Add(Convert.ToString(numericUpDown10.Value));
@@ -318,7 +318,7 @@ namespace WindowsFormsApplication1
                    
                     // Overwrites the selected order in place with the editor values; its ID stays
                     // its 1-based position.
-                    dataGridView1.Rows[thecell.Index].SetValues(row.ToArray());
+                    dataGridView1.Rows[selectedRow.Index].SetValues(row.ToArray());
                     dataGridView1.ClearSelection();
 
                 }
@@ -338,9 +338,9 @@ namespace WindowsFormsApplication1
 
             if (dataGridView1.RowCount > 0)
             {
-                foreach(DataGridViewRow thecell in dataGridView1.SelectedRows)
+                foreach(DataGridViewRow selectedRow in dataGridView1.SelectedRows)
                 {
-                    dataGridView1.Rows.RemoveAt(thecell.Index);
+                    dataGridView1.Rows.RemoveAt(selectedRow.Index);
                 }
 
                 if (dataGridView1.RowCount > 0)
@@ -405,10 +405,10 @@ namespace WindowsFormsApplication1
                 numericUpDown7.Maximum = 1999;
                 numericUpDown7.Value = Convert.ToInt16(dataGridView1.Rows[j].Cells[5].Value);
              
-                String tmpval=Convert.ToString(dataGridView1.Rows[j].Cells[6].Value);
-                if      (tmpval == Description_MemorySelection_DataMemory)                      comboBox11.SelectedIndex = 0;
-                else if (tmpval == Description_MemorySelection_DiagnosticModBusMaster)      comboBox11.SelectedIndex = 1;
-                else if (tmpval == Description_MemorySelection_DiagnosticModBusSlave)       comboBox11.SelectedIndex = 2;
+                String cellText=Convert.ToString(dataGridView1.Rows[j].Cells[6].Value);
+                if      (cellText == Description_MemorySelection_DataMemory)                      comboBox11.SelectedIndex = 0;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster)      comboBox11.SelectedIndex = 1;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusSlave)       comboBox11.SelectedIndex = 2;
                 // Must run after comboBox11 is set and before comboBox12 is looked up. It refills
                 // comboBox12 with the functions allowed for that memory area and selects index 0.
                 // Calling it directly also covers a comboBox11 index that did not change and so
@@ -416,7 +416,7 @@ namespace WindowsFormsApplication1
                 // count exceeds that area's limit.
                 COM2_Master_OrderMemorySelectionFunctionRestriction();
                 
-                tmpval = Convert.ToString(dataGridView1.Rows[j].Cells[2].Value);
+                cellText = Convert.ToString(dataGridView1.Rows[j].Cells[2].Value);
 
                 // A function index only has meaning in the list built for the current memory area.
                 // A function not offered there, such as "3: ..." under area 1, leaves the index 0
@@ -427,24 +427,24 @@ namespace WindowsFormsApplication1
                     // COM2_Master_MasterOrdersReadPack,
                     // COM2_Master_OrderMemorySelectionFunctionRestriction and
                     // COM2_Master_WriteParametersRefresh, or the function is not recognised.
-                    if      (tmpval == "1: Read coil status")            comboBox12.SelectedIndex = 0;
-                    else if (tmpval == "2: Read input status")           comboBox12.SelectedIndex = 1; 
-                    else if (tmpval == "3: Read holding register")       comboBox12.SelectedIndex = 2; 
-                    else if (tmpval == "4: Read input register")         comboBox12.SelectedIndex = 3; 
-                    else if (tmpval == "5: Write coil")                  comboBox12.SelectedIndex = 4;
-                    else if (tmpval == "6: Write register")              comboBox12.SelectedIndex = 5;
-                    else if (tmpval == "15: Write coils")                comboBox12.SelectedIndex = 6; 
-                    else if (tmpval == "16: Write registers")            comboBox12.SelectedIndex = 7;
+                    if      (cellText == "1: Read coil status")            comboBox12.SelectedIndex = 0;
+                    else if (cellText == "2: Read input status")           comboBox12.SelectedIndex = 1; 
+                    else if (cellText == "3: Read holding register")       comboBox12.SelectedIndex = 2; 
+                    else if (cellText == "4: Read input register")         comboBox12.SelectedIndex = 3; 
+                    else if (cellText == "5: Write coil")                  comboBox12.SelectedIndex = 4;
+                    else if (cellText == "6: Write register")              comboBox12.SelectedIndex = 5;
+                    else if (cellText == "15: Write coils")                comboBox12.SelectedIndex = 6; 
+                    else if (cellText == "16: Write registers")            comboBox12.SelectedIndex = 7;
                 }
                 else if (comboBox11.SelectedIndex == 1)
                 {
-                    if (tmpval == "6: Write register")                 comboBox12.SelectedIndex = 0;
-                    else if (tmpval == "16: Write registers")          comboBox12.SelectedIndex = 1;
+                    if (cellText == "6: Write register")                 comboBox12.SelectedIndex = 0;
+                    else if (cellText == "16: Write registers")          comboBox12.SelectedIndex = 1;
                 }
                 else if (comboBox11.SelectedIndex == 2)
                 {
-                    if (tmpval == "6: Write register")                 comboBox12.SelectedIndex = 0;
-                    else if (tmpval == "16: Write registers")          comboBox12.SelectedIndex = 1;
+                    if (cellText == "6: Write register")                 comboBox12.SelectedIndex = 0;
+                    else if (cellText == "16: Write registers")          comboBox12.SelectedIndex = 1;
                 }
 
             }
@@ -544,7 +544,7 @@ namespace WindowsFormsApplication1
         private void COM2_Master_WriteParametersRefresh()
         {
             int i;
-            Byte[] send_8 = new Byte[2];
+            Byte[] wordBytes = new Byte[2];
 
             F1.ModBusMaster_WriteData[352] = Convert.ToUInt16(numericUpDown13.Value);
             F1.ModBusMaster_WriteData[353] = Convert.ToUInt16(numericUpDown12.Value);
@@ -566,35 +566,35 @@ namespace WindowsFormsApplication1
                 while (i < dataGridView1.RowCount)
                 {
                     // Convert.ToByte throws OverflowException for column-1 values above 255.
-                    send_8[1] = Convert.ToByte(dataGridView1.Rows[i].Cells[1].Value);
+                    wordBytes[1] = Convert.ToByte(dataGridView1.Rows[i].Cells[1].Value);
 
-                    if (dataGridView1.Rows[i].Cells[2].Value == "1: Read coil status") send_8[0] = 1;
-                    else if(dataGridView1.Rows[i].Cells[2].Value == "2: Read input status") send_8[0] = 2;
-                    else if(dataGridView1.Rows[i].Cells[2].Value == "3: Read holding register") send_8[0] = 3;
-                    else if(dataGridView1.Rows[i].Cells[2].Value == "4: Read input register") send_8[0] = 4;
-                    else if(dataGridView1.Rows[i].Cells[2].Value == "5: Write coil") send_8[0] = 5;
-                    else if(dataGridView1.Rows[i].Cells[2].Value == "6: Write register") send_8[0] = 6;
-                    else if(dataGridView1.Rows[i].Cells[2].Value == "15: Write coils") send_8[0] = 15;
-                    else if(dataGridView1.Rows[i].Cells[2].Value == "16: Write registers") send_8[0] = 16;
+                    if (dataGridView1.Rows[i].Cells[2].Value == "1: Read coil status") wordBytes[0] = 1;
+                    else if(dataGridView1.Rows[i].Cells[2].Value == "2: Read input status") wordBytes[0] = 2;
+                    else if(dataGridView1.Rows[i].Cells[2].Value == "3: Read holding register") wordBytes[0] = 3;
+                    else if(dataGridView1.Rows[i].Cells[2].Value == "4: Read input register") wordBytes[0] = 4;
+                    else if(dataGridView1.Rows[i].Cells[2].Value == "5: Write coil") wordBytes[0] = 5;
+                    else if(dataGridView1.Rows[i].Cells[2].Value == "6: Write register") wordBytes[0] = 6;
+                    else if(dataGridView1.Rows[i].Cells[2].Value == "15: Write coils") wordBytes[0] = 15;
+                    else if(dataGridView1.Rows[i].Cells[2].Value == "16: Write registers") wordBytes[0] = 16;
 
                     // Packs the function code into the low byte and the column-1 value into the
                     // high byte, the reverse of the split in COM2_Master_MasterOrdersReadPack.
                     // Function 16 with column 1 = 2 gives 0x0210 = 528.
-                    F1.ModBusMaster_WriteData[j++] = BitConverter.ToUInt16(send_8, 0);// Function codes und TransmissionUnitID
+                    F1.ModBusMaster_WriteData[j++] = BitConverter.ToUInt16(wordBytes, 0);// Function codes und TransmissionUnitID
 
                     // Convert.ToUInt16 throws for cell text outside 0..65535.
                     F1.ModBusMaster_WriteData[j++] = Convert.ToUInt16(dataGridView1.Rows[i].Cells[3].Value); //StartAdresse
                     F1.ModBusMaster_WriteData[j++] = Convert.ToUInt16(dataGridView1.Rows[i].Cells[4].Value); // MappingAdresse
                     F1.ModBusMaster_WriteData[j++] = Convert.ToUInt16(dataGridView1.Rows[i].Cells[5].Value); // Anzahl
 
-                    // send_8 still holds the column-1 byte from the packed function word; clearing
+                    // wordBytes still holds the column-1 byte from the packed function word; clearing
                     // it makes the memory-area word just 0, 1 or 2.
-                    send_8[1] = 0;
-                    if (dataGridView1.Rows[i].Cells[6].Value == Description_MemorySelection_DataMemory)  send_8[0] = 0;
-                    else if (dataGridView1.Rows[i].Cells[6].Value == Description_MemorySelection_DiagnosticModBusMaster) send_8[0] = 1;
-                    else if (dataGridView1.Rows[i].Cells[6].Value == Description_MemorySelection_DiagnosticModBusSlave)  send_8[0] = 2;
+                    wordBytes[1] = 0;
+                    if (dataGridView1.Rows[i].Cells[6].Value == Description_MemorySelection_DataMemory)  wordBytes[0] = 0;
+                    else if (dataGridView1.Rows[i].Cells[6].Value == Description_MemorySelection_DiagnosticModBusMaster) wordBytes[0] = 1;
+                    else if (dataGridView1.Rows[i].Cells[6].Value == Description_MemorySelection_DiagnosticModBusSlave)  wordBytes[0] = 2;
 
-                    F1.ModBusMaster_WriteData[j++] = Convert.ToUInt16(BitConverter.ToInt16(send_8, 0));
+                    F1.ModBusMaster_WriteData[j++] = Convert.ToUInt16(BitConverter.ToInt16(wordBytes, 0));
                     i++;
                 }
             }

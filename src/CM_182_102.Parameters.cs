@@ -446,8 +446,7 @@ namespace WindowsFormsApplication1
             // filled before the form opens with its port number.
             for (var i = 0; i < 16; i++) F1.ModBusMaster_AddressesFilter[i] = F1.ModBusMaster_ReadData[26 + i];
             F1.ModBusMaster_AddressesFilterRefreshFlag = 0;
-            AddressesFilter MyForm = new AddressesFilter(F1, 1);
-            MyForm.Show(this);
+            new AddressesFilter(F1, 1).Show(this);
         }
 
         private void button25_Click(object sender, EventArgs e)
@@ -547,8 +546,7 @@ namespace WindowsFormsApplication1
         {
             for (var i = 0; i < 16; i++) F1.ModBusMaster_AddressesFilter[i] = F1.ModBusMaster_ReadData[56 + i];
             F1.ModBusMaster_AddressesFilterRefreshFlag = 0;
-            AddressesFilter MyForm = new AddressesFilter(F1, 2);
-            MyForm.Show(this);
+            new AddressesFilter(F1, 2).Show(this);
         }
 
         private void button24_Click(object sender, EventArgs e)
@@ -653,13 +651,13 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                int text;
+                int rowsCount;
                 // The count is taken before AllowUserToAddRows is turned on, since the placeholder
                 // row would add one to RowCount.
-                text = dataGridView2.RowCount;
+                rowsCount = dataGridView2.RowCount;
                 dataGridView2.AllowUserToAddRows = true;
                 ArrayList m = new ArrayList();
-                m.Add(Convert.ToString(text + 1));
+                m.Add(Convert.ToString(rowsCount + 1));
                 m.Add(Convert.ToString(numericUpDown70.Value));
                 m.Add(comboBox22.SelectedItem.ToString());
                 m.Add(Convert.ToString(numericUpDown69.Value));
@@ -682,7 +680,7 @@ namespace WindowsFormsApplication1
             else
             {
                 int i;
-                foreach (DataGridViewRow j in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
                     // Adds an empty row at the end, then shifts every row from the selection down
                     // by one. The selected slot is then overwritten with the new order and all
@@ -692,7 +690,7 @@ namespace WindowsFormsApplication1
                     dataGridView2.Rows.Add(1);
                     dataGridView2.AllowUserToAddRows = false;
                     i = dataGridView2.RowCount - 1;
-                    for (; i > j.Index; i--)
+                    for (; i > selectedRow.Index; i--)
                     {
                         dataGridView2.Rows[i].Cells[0].Value = dataGridView2.Rows[i - 1].Cells[0].Value.ToString();
                         dataGridView2.Rows[i].Cells[1].Value = dataGridView2.Rows[i - 1].Cells[1].Value.ToString();
@@ -704,7 +702,7 @@ namespace WindowsFormsApplication1
 
                     }
                     ArrayList m = new ArrayList();
-                    m.Add(Convert.ToString(j.Index + 1));
+                    m.Add(Convert.ToString(selectedRow.Index + 1));
                     m.Add(Convert.ToString(numericUpDown70.Value));
                     m.Add(comboBox22.SelectedItem.ToString());
                     m.Add(Convert.ToString(numericUpDown69.Value));
@@ -713,7 +711,7 @@ namespace WindowsFormsApplication1
                     m.Add(comboBox9.SelectedItem.ToString());
                     // The new order takes the selected row's position. Numbering is redone for all
                     // rows below.
-                    dataGridView2.Rows[j.Index].SetValues(m.ToArray());
+                    dataGridView2.Rows[selectedRow.Index].SetValues(m.ToArray());
                     for (i = 0; i < dataGridView2.RowCount; i++)
                     {
                         dataGridView2.Rows[i].Cells[0].Value = Convert.ToString(i + 1);
@@ -733,18 +731,18 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                foreach (DataGridViewRow i in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
-                    ArrayList j = new ArrayList();
-                    j.Add(Convert.ToString(i.Index + 1));
-                    j.Add(Convert.ToString(numericUpDown70.Value));
-                    j.Add(comboBox22.SelectedItem.ToString());
-                    j.Add(Convert.ToString(numericUpDown69.Value));
-                    j.Add(Convert.ToString(numericUpDown71.Value));
-                    j.Add(Convert.ToString(numericUpDown72.Value));
-                    j.Add(comboBox9.SelectedItem.ToString());
+                    ArrayList row = new ArrayList();
+                    row.Add(Convert.ToString(selectedRow.Index + 1));
+                    row.Add(Convert.ToString(numericUpDown70.Value));
+                    row.Add(comboBox22.SelectedItem.ToString());
+                    row.Add(Convert.ToString(numericUpDown69.Value));
+                    row.Add(Convert.ToString(numericUpDown71.Value));
+                    row.Add(Convert.ToString(numericUpDown72.Value));
+                    row.Add(comboBox9.SelectedItem.ToString());
                     // Overwrites the selected row in place and keeps its position number.
-                    dataGridView2.Rows[i.Index].SetValues(j.ToArray());
+                    dataGridView2.Rows[selectedRow.Index].SetValues(row.ToArray());
                     dataGridView2.ClearSelection();
                 }
             }
@@ -757,9 +755,9 @@ namespace WindowsFormsApplication1
 
             if (dataGridView2.RowCount > 0)
             {
-                foreach (DataGridViewRow i in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
-                    dataGridView2.Rows.RemoveAt(i.Index);
+                    dataGridView2.Rows.RemoveAt(selectedRow.Index);
                 }
                 if (dataGridView2.RowCount > 0)
                 {

@@ -262,22 +262,22 @@ namespace WindowsFormsApplication1
             for (int j = 0, k = 200; j < dataGridView2.RowCount; j++)
             {
                 UInt16 function = 0;
-                string A = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
-                if (A == "1: Read coil status") function = 1;
-                else if (A == "2: Read input status") function = 2;
-                else if (A == "3: Read holding register") function = 3;
-                else if (A == "4: Read input register") function = 4;
-                else if (A == "5: Write coil") function = 5;
-                else if (A == "6: Write register") function = 6;
-                else if (A == "15: Write coils") function = 15;
-                else if (A == "16: Write registers") function = 16;
+                string cellText = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
+                if (cellText == "1: Read coil status") function = 1;
+                else if (cellText == "2: Read input status") function = 2;
+                else if (cellText == "3: Read holding register") function = 3;
+                else if (cellText == "4: Read input register") function = 4;
+                else if (cellText == "5: Write coil") function = 5;
+                else if (cellText == "6: Write register") function = 6;
+                else if (cellText == "15: Write coils") function = 15;
+                else if (cellText == "16: Write registers") function = 16;
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16((Convert.ToByte(dataGridView2.Rows[j].Cells[1].Value) << 8) | function);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[3].Value);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[4].Value);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[5].Value);
-                A = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
-                if (A == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k++] = 1;
-                else if (A == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k++] = 2;
+                cellText = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
+                if (cellText == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k++] = 1;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k++] = 2;
                 else F1.ModBusMaster_WriteData[k++] = 0;
             }
         }
@@ -576,16 +576,16 @@ namespace WindowsFormsApplication1
                 numericUpDown70.Value = Convert.ToInt32(dataGridView2.Rows[row].Cells[1].Value);
 
                 //---Memory selection---
-                string A = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
-                if (A == Description_MemorySelection_AnalogInputes) comboBox23.SelectedIndex = 0;
-                else if (A == Description_MemorySelection_DataMemory) comboBox23.SelectedIndex = 1;
-                else if (A == Description_MemorySelection_DiagnosticModBusMaster) comboBox23.SelectedIndex = 2;
+                string cellText = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
+                if (cellText == Description_MemorySelection_AnalogInputes) comboBox23.SelectedIndex = 0;
+                else if (cellText == Description_MemorySelection_DataMemory) comboBox23.SelectedIndex = 1;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster) comboBox23.SelectedIndex = 2;
                 RS485_Master_OrderMemorySelectionFunctionRestriction();
                 RS485_Master_FunctionChnged_RefreshRestriction();
 
                 //---Function---
-                A = Convert.ToString(dataGridView2.Rows[row].Cells[2].Value);
-                if (comboBox22.Items.Contains(A)) comboBox22.SelectedItem = A;
+                cellText = Convert.ToString(dataGridView2.Rows[row].Cells[2].Value);
+                if (comboBox22.Items.Contains(cellText)) comboBox22.SelectedItem = cellText;
 
                 //---Mapping address---
                 numericUpDown72.Value = Math.Min(Convert.ToInt32(dataGridView2.Rows[row].Cells[5].Value), numericUpDown72.Maximum);

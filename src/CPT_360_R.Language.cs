@@ -693,14 +693,14 @@ namespace WindowsFormsApplication1
                 //--------------------
 
                 //---Memory selection---
-                string A = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
+                string cellText = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
 
                 // The memory area is resolved from its displayed text. This works only for rows
                 // written with the language strings that are currently active.
-                if (A == Description_MemorySelection_AnalogInputes)                 comboBox23.SelectedIndex = 0;       //"Wartości wejść RTD";
-                else if (A == Description_MemorySelection_DataMemory)               comboBox23.SelectedIndex = 1;       //"Pamięć danych";
-                else if (A == Description_MemorySelection_DiagnosticModBusMaster) comboBox23.SelectedIndex = 2;       //"Rejestry diagnostyczne Master";
-                else if (A == Description_MemorySelection_DiagnosticModBusSlave)   comboBox23.SelectedIndex = 3;       //"Rejestry diagnostyczne Slave";
+                if (cellText == Description_MemorySelection_AnalogInputes)                 comboBox23.SelectedIndex = 0;       //"Wartości wejść RTD";
+                else if (cellText == Description_MemorySelection_DataMemory)               comboBox23.SelectedIndex = 1;       //"Pamięć danych";
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster) comboBox23.SelectedIndex = 2;       //"Rejestry diagnostyczne Master";
+                else if (cellText == Description_MemorySelection_DiagnosticModBusSlave)   comboBox23.SelectedIndex = 3;       //"Rejestry diagnostyczne Slave";
                 // The limits must be applied before the mapping address and count are loaded.
                 // Setting NumericUpDown.Value above Maximum throws ArgumentOutOfRangeException,
                 // and the restriction calls also reset the function selection.
@@ -716,7 +716,7 @@ namespace WindowsFormsApplication1
                 //---------------------
 
                 //---Function---
-                A = Convert.ToString(dataGridView2.Rows[row].Cells[2].Value);
+                cellText = Convert.ToString(dataGridView2.Rows[row].Cells[2].Value);
 
                 // The function text is matched against the data memory list only when that area is
                 // selected. For the other areas, only functions 6 and 16 exist, at indices 0 and
@@ -727,21 +727,21 @@ namespace WindowsFormsApplication1
                     // function list reset it to index 0. Changing the index here raises
                     // comboBox22_SelectedIndexChanged again, which re-applies the count limit for
                     // this function.
-                    if (A == "1: Read coil status")             comboBox22.SelectedIndex = 0;
-                    else if (A == "2: Read input status")       comboBox22.SelectedIndex = 1;
-                    else if (A == "3: Read holding register")   comboBox22.SelectedIndex = 2;
-                    else if (A == "4: Read input register")     comboBox22.SelectedIndex = 3;
-                    else if (A == "5: Write coil")              comboBox22.SelectedIndex = 4;
-                    else if (A == "6: Write register")          comboBox22.SelectedIndex = 5;
-                    else if (A == "15: Write coils")            comboBox22.SelectedIndex = 6;
-                    else if (A == "16: Write registers")        comboBox22.SelectedIndex = 7;
+                    if (cellText == "1: Read coil status")             comboBox22.SelectedIndex = 0;
+                    else if (cellText == "2: Read input status")       comboBox22.SelectedIndex = 1;
+                    else if (cellText == "3: Read holding register")   comboBox22.SelectedIndex = 2;
+                    else if (cellText == "4: Read input register")     comboBox22.SelectedIndex = 3;
+                    else if (cellText == "5: Write coil")              comboBox22.SelectedIndex = 4;
+                    else if (cellText == "6: Write register")          comboBox22.SelectedIndex = 5;
+                    else if (cellText == "15: Write coils")            comboBox22.SelectedIndex = 6;
+                    else if (cellText == "16: Write registers")        comboBox22.SelectedIndex = 7;
                 }
                 else
                 {
                     // A function text that matches no entry leaves the index at 0, as set by the
                     // restriction step.
-                    if (A == "6: Write register")               comboBox22.SelectedIndex = 0;
-                    else if (A == "16: Write registers")        comboBox22.SelectedIndex = 1;
+                    if (cellText == "6: Write register")               comboBox22.SelectedIndex = 0;
+                    else if (cellText == "16: Write registers")        comboBox22.SelectedIndex = 1;
                 }
                 //-------------
 

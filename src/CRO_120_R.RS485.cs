@@ -703,10 +703,10 @@ namespace WindowsFormsApplication1
             {
                 int j = dataGridView2.CurrentCell.RowIndex;
 
-                string tmpval = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
-                if (tmpval == Description_MemorySelection_AnalogInputes) comboBox12.SelectedIndex = 0;
-                else if (tmpval == Description_MemorySelection_DataMemory) comboBox12.SelectedIndex = 1;
-                else if (tmpval == Description_MemorySelection_DiagnosticModBusMaster) comboBox12.SelectedIndex = 2;
+                string cellText = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
+                if (cellText == Description_MemorySelection_AnalogInputes) comboBox12.SelectedIndex = 0;
+                else if (cellText == Description_MemorySelection_DataMemory) comboBox12.SelectedIndex = 1;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster) comboBox12.SelectedIndex = 2;
                 // An unchanged comboBox12 index raises no event, so the function list is refilled
                 // here before the function text is looked up.
                 RS485_Master_OrderMemorySelectionFunctionRestriction();

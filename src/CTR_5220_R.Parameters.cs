@@ -1010,29 +1010,29 @@ namespace WindowsFormsApplication1
             {
                 // Slave address in the high byte, function code in the low byte: slave 10 with
                 // function 3 gives 0x0A03.
-                string f = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
+                string function = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
                 m[1] = Convert.ToByte(dataGridView2.Rows[j].Cells[1].Value);
                 m[0] = 0;
-                if (f == "1: Read coil status") m[0] = 1;
-                else if (f == "2: Read input status") m[0] = 2;
-                else if (f == "3: Read holding register") m[0] = 3;
-                else if (f == "4: Read input register") m[0] = 4;
-                else if (f == "5: Write coil") m[0] = 5;
-                else if (f == "6: Write register") m[0] = 6;
-                else if (f == "15: Write coils") m[0] = 15;
-                else if (f == "16: Write registers") m[0] = 16;
+                if (function == "1: Read coil status") m[0] = 1;
+                else if (function == "2: Read input status") m[0] = 2;
+                else if (function == "3: Read holding register") m[0] = 3;
+                else if (function == "4: Read input register") m[0] = 4;
+                else if (function == "5: Write coil") m[0] = 5;
+                else if (function == "6: Write register") m[0] = 6;
+                else if (function == "15: Write coils") m[0] = 15;
+                else if (function == "16: Write registers") m[0] = 16;
                 F1.ModBusMaster_WriteData[k++] = BitConverter.ToUInt16(m, 0);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[3].Value);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[4].Value);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[5].Value);
                 // Memory selection as the index of its text in comboBox12.
-                string a = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
+                string memory = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
                 F1.ModBusMaster_WriteData[k] = 0;
-                if (a == Description_MemorySelection_DigitalInputs) F1.ModBusMaster_WriteData[k] = 0;
-                else if (a == Description_MemorySelection_AnalogInputes) F1.ModBusMaster_WriteData[k] = 1;
-                else if (a == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k] = 2;
-                else if (a == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k] = 3;
-                else if (a == Description_MemorySelection_DiagnosticModBusSlave) F1.ModBusMaster_WriteData[k] = 4;
+                if (memory == Description_MemorySelection_DigitalInputs) F1.ModBusMaster_WriteData[k] = 0;
+                else if (memory == Description_MemorySelection_AnalogInputes) F1.ModBusMaster_WriteData[k] = 1;
+                else if (memory == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k] = 2;
+                else if (memory == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k] = 3;
+                else if (memory == Description_MemorySelection_DiagnosticModBusSlave) F1.ModBusMaster_WriteData[k] = 4;
                 k++;
             }
         }
@@ -1433,10 +1433,10 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                int text = dataGridView2.RowCount;
+                int rowsCount = dataGridView2.RowCount;
                 dataGridView2.AllowUserToAddRows = true;
                 System.Collections.ArrayList m = new System.Collections.ArrayList();
-                m.Add(Convert.ToString(text + 1));
+                m.Add(Convert.ToString(rowsCount + 1));
                 m.Add(Convert.ToString(numericUpDown70.Value));
                 m.Add(comboBox22.SelectedItem.ToString());
                 m.Add(Convert.ToString(numericUpDown69.Value));
@@ -1462,26 +1462,26 @@ namespace WindowsFormsApplication1
             else
             {
                 int i;
-                foreach (DataGridViewRow j in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
                     dataGridView2.AllowUserToAddRows = true;
                     dataGridView2.Rows.Add(1);
                     dataGridView2.AllowUserToAddRows = false;
                     i = dataGridView2.RowCount - 1;
-                    for (; i > j.Index; i--)
+                    for (; i > selectedRow.Index; i--)
                     {
                         for (int c = 0; c < 7; c++)
                             dataGridView2.Rows[i].Cells[c].Value = dataGridView2.Rows[i - 1].Cells[c].Value.ToString();
                     }
                     System.Collections.ArrayList m = new System.Collections.ArrayList();
-                    m.Add(Convert.ToString(j.Index + 1));
+                    m.Add(Convert.ToString(selectedRow.Index + 1));
                     m.Add(Convert.ToString(numericUpDown70.Value));
                     m.Add(comboBox22.SelectedItem.ToString());
                     m.Add(Convert.ToString(numericUpDown69.Value));
                     m.Add(Convert.ToString(numericUpDown71.Value));
                     m.Add(Convert.ToString(numericUpDown72.Value));
                     m.Add(comboBox12.SelectedItem.ToString());
-                    dataGridView2.Rows[j.Index].SetValues(m.ToArray());
+                    dataGridView2.Rows[selectedRow.Index].SetValues(m.ToArray());
                     for (i = 0; i < dataGridView2.RowCount; i++)
                     {
                         dataGridView2.Rows[i].Cells[0].Value = Convert.ToString(i + 1);
@@ -1503,17 +1503,17 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                foreach (DataGridViewRow i in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
-                    System.Collections.ArrayList j = new System.Collections.ArrayList();
-                    j.Add(Convert.ToString(i.Index + 1));
-                    j.Add(Convert.ToString(numericUpDown70.Value));
-                    j.Add(comboBox22.SelectedItem.ToString());
-                    j.Add(Convert.ToString(numericUpDown69.Value));
-                    j.Add(Convert.ToString(numericUpDown71.Value));
-                    j.Add(Convert.ToString(numericUpDown72.Value));
-                    j.Add(comboBox12.SelectedItem.ToString());
-                    dataGridView2.Rows[i.Index].SetValues(j.ToArray());
+                    System.Collections.ArrayList row = new System.Collections.ArrayList();
+                    row.Add(Convert.ToString(selectedRow.Index + 1));
+                    row.Add(Convert.ToString(numericUpDown70.Value));
+                    row.Add(comboBox22.SelectedItem.ToString());
+                    row.Add(Convert.ToString(numericUpDown69.Value));
+                    row.Add(Convert.ToString(numericUpDown71.Value));
+                    row.Add(Convert.ToString(numericUpDown72.Value));
+                    row.Add(comboBox12.SelectedItem.ToString());
+                    dataGridView2.Rows[selectedRow.Index].SetValues(row.ToArray());
                     dataGridView2.ClearSelection();
                 }
             }
@@ -1528,9 +1528,9 @@ namespace WindowsFormsApplication1
 
             if (dataGridView2.RowCount > 0)
             {
-                foreach (DataGridViewRow i in dataGridView2.SelectedRows)
+                foreach (DataGridViewRow selectedRow in dataGridView2.SelectedRows)
                 {
-                    dataGridView2.Rows.RemoveAt(i.Index);
+                    dataGridView2.Rows.RemoveAt(selectedRow.Index);
                 }
                 for (int j = 0; j < dataGridView2.RowCount; j++)
                 {
@@ -1557,11 +1557,11 @@ namespace WindowsFormsApplication1
                 int row = dataGridView2.CurrentCell.RowIndex;
 
                 // Memory area first: it rebuilds the function list and the limits.
-                string A = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
-                if (A == Description_MemorySelection_DigitalInputs) comboBox12.SelectedIndex = 0;
-                else if (A == Description_MemorySelection_AnalogInputes) comboBox12.SelectedIndex = 1;
-                else if (A == Description_MemorySelection_DataMemory) comboBox12.SelectedIndex = 2;
-                else if (A == Description_MemorySelection_DiagnosticModBusMaster) comboBox12.SelectedIndex = 3;
+                string cellText = Convert.ToString(dataGridView2.Rows[row].Cells[6].Value);
+                if (cellText == Description_MemorySelection_DigitalInputs) comboBox12.SelectedIndex = 0;
+                else if (cellText == Description_MemorySelection_AnalogInputes) comboBox12.SelectedIndex = 1;
+                else if (cellText == Description_MemorySelection_DataMemory) comboBox12.SelectedIndex = 2;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster) comboBox12.SelectedIndex = 3;
                 RS485_Master_OrderMemorySelectionFunctionRestriction();
 
                 int function = comboBox22.Items.IndexOf(Convert.ToString(dataGridView2.Rows[row].Cells[2].Value));

@@ -120,17 +120,17 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                string TEMP_DeviceName = Convert.ToString(treeView1.SelectedNode.Name);
+                string productCode = Convert.ToString(treeView1.SelectedNode.Name);
 
                 // Leaf keys have the form product code, dash, firmware, with a fixed width. For
                 // example, "03-02-01-03-00-00-100.001" gives product code "03-02-01-03-00-00"
                 // (chars 0 to 16) and firmware "100.001" (chars 18 to 24). A key shorter than 25
                 // characters makes Substring throw.
-                string TEMP_FirmwareVersion = TEMP_DeviceName.Substring(18, 7);
-                TEMP_DeviceName = TEMP_DeviceName.Substring(0, 17);
+                string firmwareVersion = productCode.Substring(18, 7);
+                productCode = productCode.Substring(0, 17);
 
-                F1.ModBusMaster_DeviceIdentity.ProductCode = TEMP_DeviceName;
-                F1.ModBusMaster_DeviceIdentity.FirmwareVersion = TEMP_FirmwareVersion;
+                F1.ModBusMaster_DeviceIdentity.ProductCode = productCode;
+                F1.ModBusMaster_DeviceIdentity.FirmwareVersion = firmwareVersion;
                 // No device is connected when picking from the list, so the serial number is
                 // filled with dashes.
                 F1.ModBusMaster_DeviceIdentity.SerialNumber = "--------";

@@ -361,18 +361,18 @@ namespace WindowsFormsApplication1
 			{
 				if (c is ComboBox)
 				{
-					ComboBox objold = (ComboBox)c;
-					deviceaddress = Convert.ToUInt16(objold.TabIndex / 16);
-					bit = Convert.ToUInt16(Math.Pow(2, (objold.TabIndex % 16)));
+					ComboBox comboBox = (ComboBox)c;
+					deviceaddress = Convert.ToUInt16(comboBox.TabIndex / 16);
+					bit = Convert.ToUInt16(Math.Pow(2, (comboBox.TabIndex % 16)));
 					// Any set bit selects item 1 and a clear bit selects item 0, so each combo box
 					// in this panel needs at least two items.
 					if ((F1.ModBusMaster_ReadData[140] & bit) != 0)
 					{
-						objold.SelectedIndex = 1;
+						comboBox.SelectedIndex = 1;
 					}
 					else
 					{
-						objold.SelectedIndex = 0;
+						comboBox.SelectedIndex = 0;
 					}
 					i++;
 				}
@@ -385,10 +385,10 @@ namespace WindowsFormsApplication1
 			{
 				if (c is CheckBox)
 				{
-					CheckBox objold = (CheckBox)c;
-					deviceaddress = Convert.ToUInt16(objold.TabIndex / 16);
-					bit = Convert.ToUInt16(Math.Pow(2, (objold.TabIndex % 16)));
-					if ((F1.ModBusMaster_ReadData[141] & bit) != 0) objold.Checked = true; else objold.Checked = false;
+					CheckBox checkBox = (CheckBox)c;
+					deviceaddress = Convert.ToUInt16(checkBox.TabIndex / 16);
+					bit = Convert.ToUInt16(Math.Pow(2, (checkBox.TabIndex % 16)));
+					if ((F1.ModBusMaster_ReadData[141] & bit) != 0) checkBox.Checked = true; else checkBox.Checked = false;
 					i++;
 				}
 			}
@@ -400,10 +400,10 @@ namespace WindowsFormsApplication1
 			{
 				if (c is CheckBox)
 				{
-					CheckBox objold = (CheckBox)c;
-					deviceaddress = Convert.ToUInt16(objold.TabIndex / 16);
-					bit = Convert.ToUInt16(Math.Pow(2, (objold.TabIndex % 16)));
-					if ((F1.ModBusMaster_ReadData[142] & bit) != 0) objold.Checked = true; else objold.Checked = false;
+					CheckBox checkBox = (CheckBox)c;
+					deviceaddress = Convert.ToUInt16(checkBox.TabIndex / 16);
+					bit = Convert.ToUInt16(Math.Pow(2, (checkBox.TabIndex % 16)));
+					if ((F1.ModBusMaster_ReadData[142] & bit) != 0) checkBox.Checked = true; else checkBox.Checked = false;
 					i++;
 				}
 			}
@@ -489,12 +489,12 @@ namespace WindowsFormsApplication1
 			{
 				if (c is ComboBox)
 				{
-					ComboBox objold = (ComboBox)c;
-					deviceaddress = Convert.ToUInt16(objold.TabIndex / 16);
-					bit = Convert.ToUInt16(Math.Pow(2, (objold.TabIndex % 16)));
+					ComboBox comboBox = (ComboBox)c;
+					deviceaddress = Convert.ToUInt16(comboBox.TabIndex / 16);
+					bit = Convert.ToUInt16(Math.Pow(2, (comboBox.TabIndex % 16)));
 					// Any item past the first counts as "on", so a third item would still set the
 					// same single bit.
-					if (objold.SelectedIndex > 0)
+					if (comboBox.SelectedIndex > 0)
 					{
 						F1.ModBusMaster_WriteData[140] |= Convert.ToUInt16(bit);
 					}
@@ -508,10 +508,10 @@ namespace WindowsFormsApplication1
 			{
 				if (c is CheckBox)
 				{
-					CheckBox objold = (CheckBox)c;
-					deviceaddress = Convert.ToUInt16(objold.TabIndex / 16);
-					bit = Convert.ToUInt16(Math.Pow(2, (objold.TabIndex % 16)));
-					if (objold.Checked)
+					CheckBox checkBox = (CheckBox)c;
+					deviceaddress = Convert.ToUInt16(checkBox.TabIndex / 16);
+					bit = Convert.ToUInt16(Math.Pow(2, (checkBox.TabIndex % 16)));
+					if (checkBox.Checked)
 					{
 						F1.ModBusMaster_WriteData[141] |= Convert.ToUInt16(bit);
 					}
@@ -524,10 +524,10 @@ namespace WindowsFormsApplication1
 			{
 				if (c is CheckBox)
 				{
-					CheckBox objold = (CheckBox)c;
-					deviceaddress = Convert.ToUInt16(objold.TabIndex / 16);
-					bit = Convert.ToUInt16(Math.Pow(2, (objold.TabIndex % 16)));
-					if (objold.Checked)
+					CheckBox checkBox = (CheckBox)c;
+					deviceaddress = Convert.ToUInt16(checkBox.TabIndex / 16);
+					bit = Convert.ToUInt16(Math.Pow(2, (checkBox.TabIndex % 16)));
+					if (checkBox.Checked)
 					{
 						F1.ModBusMaster_WriteData[142] |= Convert.ToUInt16(bit);
 					}

@@ -34,77 +34,77 @@ namespace WindowsFormsApplication1
 
             // Only CheckBox children are touched, so labels and other controls in the panel are
             // skipped.
-            foreach (Control re in tableLayoutPanel13.Controls)
+            foreach (Control c in tableLayoutPanel13.Controls)
             {
-               if (re is CheckBox)
+               if (c is CheckBox)
                {
-                  CheckBox checkB = (CheckBox)re;
+                  CheckBox checkBox = (CheckBox)c;
                   // Each checkbox's TabIndex modulo 16 selects its bit, so TabIndex 3 and TabIndex
                   // 19 both map to bit 8. Reordering tab stops in the designer therefore changes
                   // which register bit a checkbox reflects.
-                  bit = Convert.ToUInt16(Math.Pow(2, checkB.TabIndex % 16));
+                  bit = Convert.ToUInt16(Math.Pow(2, checkBox.TabIndex % 16));
                   if ((OUT_EventSelection & bit) != 0)
                   {
-                     checkB.Checked = true;
+                     checkBox.Checked = true;
                   }
                   else
                   {
-                     checkB.Checked = false;
+                     checkBox.Checked = false;
                   }                  
                }
             }
 
-            foreach (Control re in tableLayoutPanel15.Controls)
+            foreach (Control c in tableLayoutPanel15.Controls)
             {
-               if (re is CheckBox)
+               if (c is CheckBox)
                {
-                  CheckBox checkB = (CheckBox)re;
+                  CheckBox checkBox = (CheckBox)c;
                   // Same TabIndex-to-bit rule as the event panel, so the panel's checkboxes must
                   // keep TabIndex values whose low four bits match the input bit order.
-                  bit = Convert.ToUInt16(Math.Pow(2, checkB.TabIndex % 16));
+                  bit = Convert.ToUInt16(Math.Pow(2, checkBox.TabIndex % 16));
                   if ((OUT_InputUpperErrorEnable & bit) != 0)
                   {
-                     checkB.Checked = true;
+                     checkBox.Checked = true;
                   }
                   else
                   {
-                     checkB.Checked = false;
+                     checkBox.Checked = false;
                   }
                }
             }
             
             // tableLayoutPanel14 holds the lower-limit masks and tableLayoutPanel15 the
             // upper-limit masks. The panel numbers do not follow the register order.
-            foreach (Control re in tableLayoutPanel14.Controls)
+            foreach (Control c in tableLayoutPanel14.Controls)
             {
-               if (re is CheckBox)
+               if (c is CheckBox)
                {
-                  CheckBox checkB = (CheckBox)re;
-                  bit = Convert.ToUInt16(Math.Pow(2, checkB.TabIndex % 16));
+                  CheckBox checkBox = (CheckBox)c;
+                  bit = Convert.ToUInt16(Math.Pow(2, checkBox.TabIndex % 16));
                   if ((OUT_InputLowerErrorEnable & bit) != 0)
                   {
-                     checkB.Checked = true;
+                     checkBox.Checked = true;
                   }
                   else
                   {
-                     checkB.Checked = false;
+                     checkBox.Checked = false;
                   }
                }
             }
 
-            foreach (Control re in tableLayoutPanel12.Controls)
+            foreach (Control c in tableLayoutPanel12.Controls)
             {
-               if (re is CheckBox)
+               if (c is CheckBox)
                {
-                  CheckBox checkB = (CheckBox)re;
-                  bit = Convert.ToUInt16(Math.Pow(2, checkB.TabIndex % 16));
+                  CheckBox checkBox = (CheckBox)c;
+                  bit = Convert.ToUInt16(Math.Pow(2, checkBox.TabIndex % 16));
                   if ((OUT_InputCircuitErrorEnable & bit) != 0)
                   {
-                     checkB.Checked = true;
+                     checkBox.Checked = true;
                   }
                   else
                   {
-                     checkB.Checked = false;
+                     checkBox.Checked = false;
                   }
                }
             }

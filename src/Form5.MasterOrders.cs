@@ -23,14 +23,14 @@ namespace WindowsFormsApplication1
                 // change handler rebuilds the function list and resets the limits on those
                 // editors. Loading the values first would let the old limits clip or zero them.
                 this.numericUpDown70.Value = Convert.ToInt16(this.dataGridView2.Rows[index].Cells[1].Value);
-                string str1 = Convert.ToString(this.dataGridView2.Rows[index].Cells[6].Value);
-                if (str1 == this.Description_MemorySelection_AnalogInputes)
+                string memory = Convert.ToString(this.dataGridView2.Rows[index].Cells[6].Value);
+                if (memory == this.Description_MemorySelection_AnalogInputes)
                     this.comboBox23.SelectedIndex = 0;
-                else if (str1 == this.Description_MemorySelection_DataMemory)
+                else if (memory == this.Description_MemorySelection_DataMemory)
                     this.comboBox23.SelectedIndex = 1;
-                else if (str1 == this.Description_MemorySelection_DiagnosticModBusMaster)
+                else if (memory == this.Description_MemorySelection_DiagnosticModBusMaster)
                     this.comboBox23.SelectedIndex = 2;
-                else if (str1 == this.Description_MemorySelection_DiagnosticModBusSlave)
+                else if (memory == this.Description_MemorySelection_DiagnosticModBusSlave)
                     this.comboBox23.SelectedIndex = 3;
                 // Setting SelectedIndex to its current value raises no change event, so both
                 // restriction passes are called directly to make sure the limits match this row's
@@ -44,7 +44,7 @@ namespace WindowsFormsApplication1
                 // NumericUpDown throws ArgumentOutOfRangeException if the stored address is above
                 // the Maximum set by the restriction calls just above.
                 this.numericUpDown72.Value = Convert.ToInt16(this.dataGridView2.Rows[index].Cells[5].Value);
-                string str2 = Convert.ToString(this.dataGridView2.Rows[index].Cells[2].Value);
+                string function = Convert.ToString(this.dataGridView2.Rows[index].Cells[2].Value);
                 // Only the data memory area (index 1) lists all eight functions. The other areas
                 // list just "6: Write register" and "16: Write registers", so the same text maps
                 // to index 0 or 1 there.
@@ -52,26 +52,26 @@ namespace WindowsFormsApplication1
                 {
                     // Texts are compared exactly, so any text not matched here leaves the function
                     // that the restriction pass selected.
-                    if (str2 == "1: Read coil status")
+                    if (function == "1: Read coil status")
                         this.comboBox22.SelectedIndex = 0;
-                    else if (str2 == "2: Read input status")
+                    else if (function == "2: Read input status")
                         this.comboBox22.SelectedIndex = 1;
-                    else if (str2 == "3: Read holding register")
+                    else if (function == "3: Read holding register")
                         this.comboBox22.SelectedIndex = 2;
-                    else if (str2 == "4: Read input register")
+                    else if (function == "4: Read input register")
                         this.comboBox22.SelectedIndex = 3;
-                    else if (str2 == "5: Write coil")
+                    else if (function == "5: Write coil")
                         this.comboBox22.SelectedIndex = 4;
-                    else if (str2 == "6: Write register")
+                    else if (function == "6: Write register")
                         this.comboBox22.SelectedIndex = 5;
-                    else if (str2 == "15: Write coils")
+                    else if (function == "15: Write coils")
                         this.comboBox22.SelectedIndex = 6;
-                    else if (str2 == "16: Write registers")
+                    else if (function == "16: Write registers")
                         this.comboBox22.SelectedIndex = 7;
                 }
-                else if (str2 == "6: Write register")
+                else if (function == "6: Write register")
                     this.comboBox22.SelectedIndex = 0;
-                else if (str2 == "16: Write registers")
+                else if (function == "16: Write registers")
                     this.comboBox22.SelectedIndex = 1;
                 // Convert.ToInt32 throws on text that is not a number and returns 0 for a null
                 // cell.

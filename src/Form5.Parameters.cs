@@ -179,21 +179,21 @@ namespace WindowsFormsApplication1
                     // nacitaj aktualne identifikacne udaje a vloz spat do array aby ich odoslalo koli 
                     // nezmeneniu aktualne stavu stat mode, bez tohto sa nemody preplú 
                     // (nesedeli by udaje s realitou)"
-                    string[] splitSN = label12.Text.Split(new string[] { "-" }, StringSplitOptions.None);
+                    string[] parts = label12.Text.Split(new string[] { "-" }, StringSplitOptions.None);
                     // Two parts are packed into one word as high*256+low. For example, "1" and "2"
                     // give 258. A high part above 255 makes the sum exceed 65535, and the outer
                     // conversion throws.
-                    F1.ModBusMaster_WriteData[0] = Convert.ToUInt16(Convert.ToUInt16(splitSN[0]) * 256 + Convert.ToUInt16(splitSN[1]));
-                    F1.ModBusMaster_WriteData[1] = Convert.ToUInt16(Convert.ToUInt16(splitSN[2]) * 256 + Convert.ToUInt16(splitSN[3]));
-                    F1.ModBusMaster_WriteData[2] = Convert.ToUInt16(Convert.ToUInt16(splitSN[4]) * 256 + Convert.ToUInt16(splitSN[5]));
+                    F1.ModBusMaster_WriteData[0] = Convert.ToUInt16(Convert.ToUInt16(parts[0]) * 256 + Convert.ToUInt16(parts[1]));
+                    F1.ModBusMaster_WriteData[1] = Convert.ToUInt16(Convert.ToUInt16(parts[2]) * 256 + Convert.ToUInt16(parts[3]));
+                    F1.ModBusMaster_WriteData[2] = Convert.ToUInt16(Convert.ToUInt16(parts[4]) * 256 + Convert.ToUInt16(parts[5]));
 
                     // A dashed placeholder means the version is unknown, so 0 is sent instead.
                     if (label16.Text != "--------")
                     {
-                        splitSN = label16.Text.Split(new string[] { "." }, StringSplitOptions.None);
+                        parts = label16.Text.Split(new string[] { "." }, StringSplitOptions.None);
                         // This is the inverse of the version display. For example, "2.003" gives
                         // 2*256+3 = 515.
-                        F1.ModBusMaster_WriteData[3] = Convert.ToUInt16(Convert.ToUInt16(splitSN[0]) * 256 + Convert.ToUInt16(splitSN[1]));
+                        F1.ModBusMaster_WriteData[3] = Convert.ToUInt16(Convert.ToUInt16(parts[0]) * 256 + Convert.ToUInt16(parts[1]));
                     }
                     else
                     {
@@ -202,11 +202,11 @@ namespace WindowsFormsApplication1
                     // A dashed placeholder sends 0 for both date words.
                     if (label14.Text != "--------")
                     {
-                        splitSN = label14.Text.Split(new string[] { "-" }, StringSplitOptions.None);
+                        parts = label14.Text.Split(new string[] { "-" }, StringSplitOptions.None);
                         // This is the inverse of the date display. "12-05-2020" gives 12*256+5 =
                         // 3077 and 2020.
-                        F1.ModBusMaster_WriteData[4] = Convert.ToUInt16(Convert.ToUInt16(splitSN[0]) * 256 + Convert.ToUInt16(splitSN[1]));
-                        F1.ModBusMaster_WriteData[5] = Convert.ToUInt16(splitSN[2]);
+                        F1.ModBusMaster_WriteData[4] = Convert.ToUInt16(Convert.ToUInt16(parts[0]) * 256 + Convert.ToUInt16(parts[1]));
+                        F1.ModBusMaster_WriteData[5] = Convert.ToUInt16(parts[2]);
                     }
                     else
                     {

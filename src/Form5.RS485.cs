@@ -157,17 +157,17 @@ namespace WindowsFormsApplication1
             for (int j = 0, k = 200; j < dataGridView2.RowCount; j++)
             {
                 int function = 0;
-                string A = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
-                for (int f = 1; f <= 16; f++) if (A == RS485_Master_FunctionText(f)) function = f;
+                string cellText = Convert.ToString(dataGridView2.Rows[j].Cells[2].Value);
+                for (int f = 1; f <= 16; f++) if (cellText == RS485_Master_FunctionText(f)) function = f;
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16((Convert.ToByte(dataGridView2.Rows[j].Cells[1].Value) << 8) | function);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[3].Value);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[4].Value);
                 F1.ModBusMaster_WriteData[k++] = Convert.ToUInt16(dataGridView2.Rows[j].Cells[5].Value);
-                A = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
-                if (A == Description_MemorySelection_AnalogInputes) F1.ModBusMaster_WriteData[k++] = 0;
-                else if (A == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k++] = 1;
-                else if (A == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k++] = 2;
-                else if (A == Description_MemorySelection_DiagnosticModBusSlave) F1.ModBusMaster_WriteData[k++] = 3;
+                cellText = Convert.ToString(dataGridView2.Rows[j].Cells[6].Value);
+                if (cellText == Description_MemorySelection_AnalogInputes) F1.ModBusMaster_WriteData[k++] = 0;
+                else if (cellText == Description_MemorySelection_DataMemory) F1.ModBusMaster_WriteData[k++] = 1;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusMaster) F1.ModBusMaster_WriteData[k++] = 2;
+                else if (cellText == Description_MemorySelection_DiagnosticModBusSlave) F1.ModBusMaster_WriteData[k++] = 3;
                 else F1.ModBusMaster_WriteData[k++] = 0;
             }
         }
@@ -241,35 +241,35 @@ namespace WindowsFormsApplication1
 
             UInt32 bit;
 
-            foreach (Control re in tableLayoutPanel13.Controls)
+            foreach (Control c in tableLayoutPanel13.Controls)
             {
-                if (re is CheckBox && ((CheckBox)re).Checked)
+                if (c is CheckBox && ((CheckBox)c).Checked)
                 {
-                    bit = Convert.ToUInt16(Math.Pow(2, re.TabIndex % 16));
+                    bit = Convert.ToUInt16(Math.Pow(2, c.TabIndex % 16));
                     OUT_EventSelection |= bit;
                 }
             }
-            foreach (Control re in tableLayoutPanel15.Controls)
+            foreach (Control c in tableLayoutPanel15.Controls)
             {
-                if (re is CheckBox && ((CheckBox)re).Checked)
+                if (c is CheckBox && ((CheckBox)c).Checked)
                 {
-                    bit = Convert.ToUInt16(Math.Pow(2, re.TabIndex % 16));
+                    bit = Convert.ToUInt16(Math.Pow(2, c.TabIndex % 16));
                     OUT_InputUpperErrorEnable |= bit;
                 }
             }
-            foreach (Control re in tableLayoutPanel14.Controls)
+            foreach (Control c in tableLayoutPanel14.Controls)
             {
-                if (re is CheckBox && ((CheckBox)re).Checked)
+                if (c is CheckBox && ((CheckBox)c).Checked)
                 {
-                    bit = Convert.ToUInt16(Math.Pow(2, re.TabIndex % 16));
+                    bit = Convert.ToUInt16(Math.Pow(2, c.TabIndex % 16));
                     OUT_InputLowerErrorEnable |= bit;
                 }
             }
-            foreach (Control re in tableLayoutPanel12.Controls)
+            foreach (Control c in tableLayoutPanel12.Controls)
             {
-                if (re is CheckBox && ((CheckBox)re).Checked)
+                if (c is CheckBox && ((CheckBox)c).Checked)
                 {
-                    bit = Convert.ToUInt16(Math.Pow(2, re.TabIndex % 16));
+                    bit = Convert.ToUInt16(Math.Pow(2, c.TabIndex % 16));
                     OUT_InputCircuitErrorEnable |= bit;
                 }
             }
