@@ -195,16 +195,16 @@ namespace WindowsFormsApplication1
             }
 
             //read values
-            int TempCalc2;
-            int TempCalc3;
+            int orders_in_progress;
+            int orders_with_error;
 
             // A read runs as stages: the work-mode check, stage 0 for base settings, stages 1 to 3
             // for the request lists of master ports, then stage 4 to fill the controls and report.
             if (ActualValues_Read == IN_PROGRESS)
             {
                 TempCalc1 = 0;
-                TempCalc2 = 0;
-                TempCalc3 = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
                 // Only the orders of the current step are checked, through the sequence table.
                 // Flag 3 means finished: it is cleared so it no longer counts, and the master
                 // status is released. Any other nonzero flag counts as pending, and 4 also counts
@@ -218,11 +218,11 @@ namespace WindowsFormsApplication1
                     }
                     else if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[TempCalc1]].OrderExecutionFlag > 0)
                     {
-                        TempCalc2 = TempCalc2 + 1;
+                        orders_in_progress = orders_in_progress + 1;
 
                         if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[TempCalc1]].OrderExecutionFlag == 4)
                         {
-                            TempCalc3 = TempCalc3 + 1;
+                            orders_with_error = orders_with_error + 1;
                         }
                     }
                 }
@@ -230,7 +230,7 @@ namespace WindowsFormsApplication1
                 // The next stage starts only once no order of this step is pending, so each tick
                 // advances at most one stage. A stage that only changes the stage number leaves
                 // nothing pending, so the next tick moves on at once.
-                if (TempCalc2 == 0)
+                if (orders_in_progress == 0)
                 {
                     // The first completed step leads to the work-mode check on word 6. The flag is
                     // set here so that later completed steps go to the stage handling below.
@@ -559,14 +559,12 @@ namespace WindowsFormsApplication1
                     }
                 }
 
-                else if (TempCalc3 > 0)
+                else if (orders_with_error > 0)
                 {
                     // A timeout is always also counted as pending, so this runs as soon as any
                     // order times out, even if others are still waiting. Every order of the step
                     // is dropped and the read ends with a failure message.
                     TempCalc1 = 0;
-                    TempCalc2 = 0;
-                    TempCalc3 = 0;
                     for (; TempCalc1 < ActualValuesRead_NumberOfOrders; TempCalc1++)
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_Sequence[TempCalc1]].OrderExecutionFlag = 0;
@@ -583,8 +581,8 @@ namespace WindowsFormsApplication1
             if (ActualValues_Write == IN_PROGRESS)
             {
                 TempCalc1 = 0;
-                TempCalc2 = 0;
-                TempCalc3 = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
                 for (; TempCalc1 < ActualValuesWrite_NumberOfOrders; TempCalc1++)
                 {
                     if (F1.ModBusMaster_Orders[ActualValueWrite_Sequence[TempCalc1]].OrderExecutionFlag == 3)
@@ -594,16 +592,16 @@ namespace WindowsFormsApplication1
                     }
                     else if (F1.ModBusMaster_Orders[ActualValueWrite_Sequence[TempCalc1]].OrderExecutionFlag > 0)
                     {
-                        TempCalc2 = TempCalc2 + 1;
+                        orders_in_progress = orders_in_progress + 1;
 
                         if (F1.ModBusMaster_Orders[ActualValueWrite_Sequence[TempCalc1]].OrderExecutionFlag == 4)
                         {
-                            TempCalc3 = TempCalc3 + 1;
+                            orders_with_error = orders_with_error + 1;
                         }
                     }
                 }
 
-                if (TempCalc2 == 0)
+                if (orders_in_progress == 0)
                 {
                     // Writing uses the same list chunking as reading. The counts come from the
                     // write buffer, COM1 goes out through order 13 and COM2 through order 15.
@@ -763,13 +761,11 @@ namespace WindowsFormsApplication1
                     }
                 }
 
-                else if (TempCalc3 > 0)
+                else if (orders_with_error > 0)
                 {
                     // A timeout on any write order drops every order of the step and ends the
                     // write with a failure message.
                     TempCalc1 = 0;
-                    TempCalc2 = 0;
-                    TempCalc3 = 0;
                     for (; TempCalc1 < ActualValuesWrite_NumberOfOrders; TempCalc1++)
                     {
                         F1.ModBusMaster_Orders[ActualValueWrite_Sequence[TempCalc1]].OrderExecutionFlag = 0;
@@ -786,8 +782,8 @@ namespace WindowsFormsApplication1
             if (SwitchesRefresh == IN_PROGRESS)
             {
                 TempCalc1 = 0;
-                TempCalc2 = 0;
-                TempCalc3 = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
                 for (; TempCalc1 < SwitchesRefresh_NumberOfOrders; TempCalc1++)
                 {
                     if (F1.ModBusMaster_Orders[SwitchesRefresh_Sequence[TempCalc1]].OrderExecutionFlag == 3)
@@ -797,17 +793,17 @@ namespace WindowsFormsApplication1
                     }
                     else if (F1.ModBusMaster_Orders[SwitchesRefresh_Sequence[TempCalc1]].OrderExecutionFlag > 0)
                     {
-                        TempCalc2 = TempCalc2 + 1;
+                        orders_in_progress = orders_in_progress + 1;
 
                         if (F1.ModBusMaster_Orders[SwitchesRefresh_Sequence[TempCalc1]].OrderExecutionFlag == 4)      //timeout
                         {
-                            TempCalc3 = TempCalc3 + 1;
+                            orders_with_error = orders_with_error + 1;
                         }
                     }
                 }
 
                 // Success is reported only when no switch order is still pending.
-                if (TempCalc2 == 0)
+                if (orders_in_progress == 0)
                 {
                     SwitchesRefresh = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -816,11 +812,9 @@ namespace WindowsFormsApplication1
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
-                else if (TempCalc3 > 0)              //TIMEOUT ERROR
+                else if (orders_with_error > 0)              //TIMEOUT ERROR
                 {
                     TempCalc1 = 0;
-                    TempCalc2 = 0;
-                    TempCalc3 = 0;
                     for (; TempCalc1 < SwitchesRefresh_NumberOfOrders; TempCalc1++)
                     {
                         F1.ModBusMaster_Orders[SwitchesRefresh_Sequence[TempCalc1]].OrderExecutionFlag = 0;

@@ -35,11 +35,11 @@ namespace WindowsFormsApplication1
 
             if (ActualValues_SingleReadSequenceFlag == IN_PROGRESS)
             {
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < ActualValuesRead_SingleNumberOfOreders)
@@ -51,16 +51,16 @@ namespace WindowsFormsApplication1
                     }
                     else if (F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                     i++;
                 }
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     ActualValues_SingleReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -69,11 +69,9 @@ namespace WindowsFormsApplication1
                     IdentificationDataRefresh();
                     RS485_DipSwitchValuesRefresh();
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < ActualValuesRead_SingleNumberOfOreders)
@@ -94,11 +92,11 @@ namespace WindowsFormsApplication1
             {
                 AllParametersRead_SequeceProgress = 0;
 
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < ActualValuesRead_NumberOfOreders)
@@ -112,17 +110,17 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                     i++;
                 }
 
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     ActualValues_ReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -136,11 +134,9 @@ namespace WindowsFormsApplication1
                     else
                         progressBar2.Value++;
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < ActualValuesRead_NumberOfOreders)
@@ -169,11 +165,11 @@ namespace WindowsFormsApplication1
 
             if (InputParameters_ReadSequenceFlag == IN_PROGRESS)
             {
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < InputeParameters_ReadNumberOfOreders)
@@ -187,10 +183,10 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[InputeParameters_ReadSequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[InputeParameters_ReadSequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
 
@@ -198,7 +194,7 @@ namespace WindowsFormsApplication1
 
                 }
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
 
 
@@ -212,11 +208,9 @@ namespace WindowsFormsApplication1
                     InputParameters_ReadSequenceFlag = IDLE;
                     MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < InputeParameters_ReadNumberOfOreders)
@@ -234,11 +228,11 @@ namespace WindowsFormsApplication1
 
             if (InputParameters_WriteSequenceFlag == IN_PROGRESS)
             {
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < InputeParameters_WriteNumberOfOreders)
@@ -252,10 +246,10 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[InputeParameters_WriteSequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[InputeParameters_WriteSequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
 
@@ -265,7 +259,7 @@ namespace WindowsFormsApplication1
 
 
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     
                     InputParameters_BackColorReset();
@@ -277,11 +271,9 @@ namespace WindowsFormsApplication1
                     InputParameters_WriteSequenceFlag = IDLE;
                     MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < InputeParameters_WriteNumberOfOreders)
@@ -299,11 +291,11 @@ namespace WindowsFormsApplication1
 
             if (RS485Parameters_Read_SequenceFlag == IN_PROGRESS)
             {
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < RS485Parameters_Read_NumberOfOreders)
@@ -317,10 +309,10 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
 
@@ -328,7 +320,7 @@ namespace WindowsFormsApplication1
 
                 }
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     RS485Parameters_SlaveReadPack();
                     RS485_FunctionalitySelection();
@@ -359,11 +351,9 @@ namespace WindowsFormsApplication1
                         MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < RS485Parameters_Read_NumberOfOreders)
@@ -381,11 +371,11 @@ namespace WindowsFormsApplication1
 
             if (RS485Parameters_Write_SequenceFlag == IN_PROGRESS)
             {
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < RS485Parameters_Write_NumberOfOreders)
@@ -399,10 +389,10 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
 
@@ -410,7 +400,7 @@ namespace WindowsFormsApplication1
 
                 }
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     RS485Parameters_BackColorReset();
                     RS485Parameters_Write_SequenceFlag = IDLE;
@@ -441,11 +431,9 @@ namespace WindowsFormsApplication1
                     }
 
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < RS485Parameters_Write_NumberOfOreders)
@@ -463,11 +451,11 @@ namespace WindowsFormsApplication1
 
             if (RS485Parameters_ModBusMaster_Read_SequenceFlag == IN_PROGRESS)
             {
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < RS485Parameters_ModBusMaster_Read_NumberOfOreders)
@@ -481,10 +469,10 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
 
@@ -492,7 +480,7 @@ namespace WindowsFormsApplication1
 
                 }
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     if(RS485Parameters_ModBusMaster_Read_Stage == 0)
                     {
@@ -568,11 +556,9 @@ namespace WindowsFormsApplication1
                     }
 
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < RS485Parameters_ModBusMaster_Read_NumberOfOreders)
@@ -589,11 +575,11 @@ namespace WindowsFormsApplication1
 
             if (RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag == IN_PROGRESS)
             {
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders)
@@ -607,10 +593,10 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
 
@@ -618,7 +604,7 @@ namespace WindowsFormsApplication1
 
                 }
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     if (RS485Parameters_ModBusMaster_Write_Stage == 0)
                     {
@@ -688,11 +674,9 @@ namespace WindowsFormsApplication1
                     }
 
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders)
@@ -712,11 +696,11 @@ namespace WindowsFormsApplication1
             {
                 AllParametersRead_SequeceProgress = 0;
 
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < AllParametersRead_NumberOfOreders)
@@ -730,10 +714,10 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[AllParametersRead_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[AllParametersRead_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                     else AllParametersRead_SequeceProgress++;
@@ -745,7 +729,7 @@ namespace WindowsFormsApplication1
 
                 progressBar1.Value = (int)(((float)AllParametersRead_SequeceProgress / AllParametersRead_NumberOfOreders)*100);
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
 
                     IdentificationDataRefresh();
@@ -771,11 +755,9 @@ namespace WindowsFormsApplication1
 
                     RS485Parameters_Read_SequenceFlag = IN_PROGRESS;
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < AllParametersRead_NumberOfOreders)
@@ -793,11 +775,11 @@ namespace WindowsFormsApplication1
 
             if (AllParameters_WriteSequencerFlag == IN_PROGRESS)
             {
-                Int16 i, j, k;
+                Int16 i, orders_in_progress, orders_with_error;
 
                 i = 0;
-                j = 0;
-                k = 0;
+                orders_in_progress = 0;
+                orders_with_error = 0;
 
 
                 while (i < AllParametersWrite_NumberOfOreders)
@@ -811,10 +793,10 @@ namespace WindowsFormsApplication1
 
                     if (F1.ModBusMaster_Orders[AllParametersWrite_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[AllParametersWrite_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
 
@@ -822,9 +804,9 @@ namespace WindowsFormsApplication1
 
                 }
 
-                progressBar1.Value = (int)(((float)AllParametersWrite_NumberOfOreders - j) / AllParametersWrite_NumberOfOreders * 100);
+                progressBar1.Value = (int)(((float)AllParametersWrite_NumberOfOreders - orders_in_progress) / AllParametersWrite_NumberOfOreders * 100);
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     RS485Parameters_BackColorReset();
                     AllParameters_WriteSequencerFlag = IDLE;
@@ -856,11 +838,9 @@ namespace WindowsFormsApplication1
                     }
 
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     i = 0;
-                    j = 0;
-                    k = 0;
 
 
                     while (i < AllParametersWrite_NumberOfOreders)

@@ -135,8 +135,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < ActualValuesRead_SingleNumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[i]].OrderExecutionFlag = 0;
@@ -220,8 +218,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < ActualValuesRead_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_Sequence[i]].OrderExecutionFlag = 0;
@@ -280,8 +276,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < InputeParameters_ReadNumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[InputeParameters_ReadSequence[i]].OrderExecutionFlag = 0;
@@ -325,8 +319,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < InputeParameters_WriteNumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[InputeParameters_WriteSequence[i]].OrderExecutionFlag = 0;
@@ -371,8 +363,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < PROGParameters_Read_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[PROGParameters_Read_Sequence[i]].OrderExecutionFlag = 0;
@@ -414,8 +404,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < PROGParameters_Write_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[PROGParameters_Write_Sequence[i]].OrderExecutionFlag = 0;
@@ -477,8 +465,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < RS485Parameters_Read_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[i]].OrderExecutionFlag = 0;
@@ -535,8 +521,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < RS485Parameters_Write_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[i]].OrderExecutionFlag = 0;
@@ -645,8 +629,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < RS485Parameters_ModBusMaster_Read_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[i]].OrderExecutionFlag = 0;
@@ -743,8 +725,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[i]].OrderExecutionFlag = 0;
@@ -788,8 +768,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < OUTParameters_Read_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[OUTParameters_Read_Sequence[i]].OrderExecutionFlag = 0;
@@ -831,8 +809,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < OUTParameters_Write_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[OUTParameters_Write_Sequence[i]].OrderExecutionFlag = 0;
@@ -906,8 +882,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < AllParametersRead_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[AllParametersRead_Sequence[i]].OrderExecutionFlag = 0;
@@ -978,8 +952,6 @@ namespace WindowsFormsApplication1
                 {
                     // Clear orders queue
                     i = 0;
-                    orders_in_progress = 0;
-                    orders_with_error = 0;
                     for (; i < AllParametersWrite_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[AllParametersWrite_Sequence[i]].OrderExecutionFlag = 0;

@@ -107,9 +107,6 @@ namespace WindowsFormsApplication1
                     // waiting. The sequence is abandoned as a whole rather than left half-running.
                     counter = 0;
 
-                    counter_exec = 0;
-                    counter_error = 0;
-
                     for (; counter < ActualValuesRead_SingleNumberOfOreders; counter++)
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[counter]].OrderExecutionFlag = 0;
@@ -170,9 +167,6 @@ namespace WindowsFormsApplication1
                 else if (counter_error > 0)
                 {
                     counter = 0;
-
-                    counter_exec = 0;
-                    counter_error = 0;
 
                     for (; counter < ActualValuesRead_NumberOfOreders; counter++)
                     {
@@ -403,9 +397,6 @@ namespace WindowsFormsApplication1
                 {
                     counter = 0;
 
-                    counter_exec = 0;
-                    counter_error = 0;
-
                     for (; counter < RS485Parameters_Read_NumberOfOreders; counter++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[counter]].OrderExecutionFlag = 0;
@@ -482,9 +473,6 @@ namespace WindowsFormsApplication1
                 else if (counter_error > 0)
                 {
                     counter = 0;
-
-                    counter_exec = 0;
-                    counter_error = 0;
 
                     for (; counter < RS485Parameters_Write_NumberOfOreders; counter++)
                     {
@@ -617,9 +605,6 @@ namespace WindowsFormsApplication1
                 {
                     counter = 0;
 
-                    counter_exec = 0;
-                    counter_error = 0;
-
                     for (; counter < RS485Parameters_ModBusMaster_Read_NumberOfOreders; counter++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[counter]].OrderExecutionFlag = 0;
@@ -741,9 +726,6 @@ namespace WindowsFormsApplication1
                 {
                     counter = 0;
 
-                    counter_exec = 0;
-                    counter_error = 0;
-
                     for (; counter < RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders; counter++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[counter]].OrderExecutionFlag = 0;
@@ -828,9 +810,6 @@ namespace WindowsFormsApplication1
                 {
                     counter = 0;
 
-                    counter_exec = 0;
-                    counter_error = 0;
-
                     for (; counter < AllParametersRead_NumberOfOreders; counter++)
                     {
                         F1.ModBusMaster_Orders[AllParametersRead_Sequence[counter]].OrderExecutionFlag = 0;
@@ -913,9 +892,6 @@ namespace WindowsFormsApplication1
                 else if (counter_error > 0)
                 {
                     counter = 0;
-
-                    counter_exec = 0;
-                    counter_error = 0;
 
                     for (; counter < AllParametersWrite_NumberOfOreders; counter++)
                     {

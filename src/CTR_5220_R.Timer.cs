@@ -61,14 +61,14 @@ namespace WindowsFormsApplication1
                 }
             }
 
-            Int32 i, j, k;
+            Int32 i, orders_in_progress, orders_with_error;
 
             // One-shot read of orders 0 and 1, queued after the writes below so the screen shows
             // what the device now holds. Unlike the cyclic read, it also refreshes the RS-485 DIP
             // switch values. A failure warns at once and is not retried.
             if (ActualValues_SingleReadSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < ActualValuesRead_SingleNumberOfOreders; i++)
                 {
                     // An order at 3 is reset to 0 here and then counts as done. The later jobs use
@@ -81,15 +81,15 @@ namespace WindowsFormsApplication1
                     }
                     else if (F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     this.ActualValues_SingleReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -102,11 +102,11 @@ namespace WindowsFormsApplication1
                         this.InputParametersReadRefresh();
                     }
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
                     // Any failure abandons the whole job. Every order in it, including ones still
                     // pending, is set back to 0, so no later check counts them as outstanding.
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < ActualValuesRead_SingleNumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[i]].OrderExecutionFlag = 0;
@@ -121,7 +121,7 @@ namespace WindowsFormsApplication1
             if (ActualValues_ReadSequenceFlag == IN_PROGRESS)
             {
                 AllParametersRead_SequeceProgress = 0;
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < ActualValuesRead_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[i]].OrderExecutionFlag == 3)
@@ -131,14 +131,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     this.ActualValues_ReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -154,9 +154,9 @@ namespace WindowsFormsApplication1
                     if (progressBar2.Value >= 10) progressBar2.Value = 0;
                     else progressBar2.Value++;
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < ActualValuesRead_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_Sequence[i]].OrderExecutionFlag = 0;
@@ -218,7 +218,7 @@ namespace WindowsFormsApplication1
             // message.
             if (this.DigitalOutputParameters_ActualWriteSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < DigitalOutputParametersWrite_ActualNumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[this.DigitalOutputParametersActualWrite_Sequence[i]].OrderExecutionFlag == 3)
@@ -228,14 +228,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[this.DigitalOutputParametersActualWrite_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[this.DigitalOutputParametersActualWrite_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     // Success chains into the single read of orders 0 and 1, which is checked from
                     // the next tick.
@@ -248,9 +248,9 @@ namespace WindowsFormsApplication1
                     ActualValueRead_SingleSequence[0] = 0;
                     ActualValueRead_SingleSequence[1] = 1;
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < this.DigitalOutputParametersWrite_ActualNumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[this.DigitalOutputParametersActualWrite_Sequence[i]].OrderExecutionFlag = 0;
@@ -262,7 +262,7 @@ namespace WindowsFormsApplication1
 
             if (this.OutputParameters_ActualWriteSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < OutputParametersWrite_ActualNumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[this.OutputParametersActualWrite_Sequence[i]].OrderExecutionFlag == 3)
@@ -272,14 +272,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[this.OutputParametersActualWrite_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[this.OutputParametersActualWrite_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     OutputParameters_ActualWriteSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -290,9 +290,9 @@ namespace WindowsFormsApplication1
                     ActualValueRead_SingleSequence[0] = 0;
                     ActualValueRead_SingleSequence[1] = 1;
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < OutputParametersWrite_ActualNumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[OutputParametersActualWrite_Sequence[i]].OrderExecutionFlag = 0;
@@ -304,7 +304,7 @@ namespace WindowsFormsApplication1
 
             if (InputParameters_ReadSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < InputParametersRead_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[InputParametersRead_Sequence[i]].OrderExecutionFlag == 3)
@@ -314,14 +314,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[InputParametersRead_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[InputParametersRead_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     // The data is unpacked before the message box opens, so the screen is already
                     // current while it is shown.
@@ -330,9 +330,9 @@ namespace WindowsFormsApplication1
                     F1.ModBusMaster_Status = 0;
                     System.Windows.Forms.MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < InputParametersRead_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[InputParametersRead_Sequence[i]].OrderExecutionFlag = 0;
@@ -346,7 +346,7 @@ namespace WindowsFormsApplication1
 
             if (InputParameters_WriteSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < InputParametersWrite_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[InputParametersWrite_Sequence[i]].OrderExecutionFlag == 3)
@@ -356,14 +356,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[InputParametersWrite_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[InputParametersWrite_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     InputParameters_WriteSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -371,9 +371,9 @@ namespace WindowsFormsApplication1
                     button3.BackColor = Color.White;
                     System.Windows.Forms.MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < InputParametersWrite_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[InputParametersWrite_Sequence[i]].OrderExecutionFlag = 0;
@@ -386,7 +386,7 @@ namespace WindowsFormsApplication1
 
             if (OutputParameters_ReadSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < OutputParametersRead_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[OutputParametersRead_Sequence[i]].OrderExecutionFlag == 3)
@@ -396,14 +396,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[OutputParametersRead_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[OutputParametersRead_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     RelayOutputParameters_ReadPack();
                     OutputParameters_ReadSequenceFlag = IDLE;
@@ -411,9 +411,9 @@ namespace WindowsFormsApplication1
                     button114.BackColor = Color.Transparent;
                     System.Windows.Forms.MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < OutputParametersRead_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[OutputParametersRead_Sequence[i]].OrderExecutionFlag = 0;
@@ -426,7 +426,7 @@ namespace WindowsFormsApplication1
 
             if (OutputParameters_WriteSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < OutputParametersWrite_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[OutputParametersWrite_Sequence[i]].OrderExecutionFlag == 3)
@@ -436,23 +436,23 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[OutputParametersWrite_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[OutputParametersWrite_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     OutputParameters_WriteSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
                     OutputParameters_BackColorReset();
                     System.Windows.Forms.MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < OutputParametersWrite_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[OutputParametersWrite_Sequence[i]].OrderExecutionFlag = 0;
@@ -465,7 +465,7 @@ namespace WindowsFormsApplication1
 
             if (AnalogOutputParameters_ReadSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < AnalogOutputParametersRead_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[AnalogOutputParametersRead_Sequence[i]].OrderExecutionFlag == 3)
@@ -475,14 +475,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[AnalogOutputParametersRead_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[AnalogOutputParametersRead_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     this.AnalogOutputParameters_ReadPack();
                     this.AnalogOutputParameters_ReadSequenceFlag = IDLE;
@@ -490,9 +490,9 @@ namespace WindowsFormsApplication1
                     button11.BackColor = Color.Transparent;
                     System.Windows.Forms.MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < AnalogOutputParametersRead_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[AnalogOutputParametersRead_Sequence[i]].OrderExecutionFlag = 0;
@@ -505,7 +505,7 @@ namespace WindowsFormsApplication1
 
             if (AnalogOutputParameters_WriteSequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < AnalogOutputParametersWrite_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[AnalogOutputParametersWrite_Sequence[i]].OrderExecutionFlag == 3)
@@ -515,23 +515,23 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[AnalogOutputParametersWrite_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[AnalogOutputParametersWrite_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     this.AnalogOutputParameters_WriteSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
                     button11.BackColor = Color.Transparent;
                     System.Windows.Forms.MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < AnalogOutputParametersWrite_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[AnalogOutputParametersWrite_Sequence[i]].OrderExecutionFlag = 0;
@@ -547,7 +547,7 @@ namespace WindowsFormsApplication1
             // chain and the success message is deferred to the end of that chain.
             if (RS485Parameters_Read_SequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < RS485Parameters_Read_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[i]].OrderExecutionFlag == 3)
@@ -557,14 +557,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     RS485Parameters_SlaveReadPack();
                     RS485_FunctionalitySelection();
@@ -592,9 +592,9 @@ namespace WindowsFormsApplication1
                         System.Windows.Forms.MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < RS485Parameters_Read_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[i]].OrderExecutionFlag = 0;
@@ -607,7 +607,7 @@ namespace WindowsFormsApplication1
 
             if (RS485Parameters_Write_SequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < RS485Parameters_Write_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[i]].OrderExecutionFlag == 3)
@@ -617,14 +617,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     RS485Parameters_BackColorReset();
                     RS485Parameters_Write_SequenceFlag = IDLE;
@@ -649,9 +649,9 @@ namespace WindowsFormsApplication1
                         System.Windows.Forms.MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < RS485Parameters_Write_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[i]].OrderExecutionFlag = 0;
@@ -668,7 +668,7 @@ namespace WindowsFormsApplication1
             // takes 5 registers, and at most 5 orders (25 registers) are read per request.
             if (RS485Parameters_ModBusMaster_Read_SequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < RS485Parameters_ModBusMaster_Read_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[i]].OrderExecutionFlag == 3)
@@ -678,14 +678,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     if (RS485Parameters_ModBusMaster_Read_Stage == 0)
                     {
@@ -764,9 +764,9 @@ namespace WindowsFormsApplication1
                         System.Windows.Forms.MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < RS485Parameters_ModBusMaster_Read_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[i]].OrderExecutionFlag = 0;
@@ -782,7 +782,7 @@ namespace WindowsFormsApplication1
             // count from label64 is used up.
             if (RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[i]].OrderExecutionFlag == 3)
@@ -792,14 +792,14 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     if (RS485Parameters_ModBusMaster_Write_Stage == 0)
                     {
@@ -859,9 +859,9 @@ namespace WindowsFormsApplication1
                         System.Windows.Forms.MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[i]].OrderExecutionFlag = 0;
@@ -879,7 +879,7 @@ namespace WindowsFormsApplication1
             if (this.AllParameters_ReadSequencerFlag == IN_PROGRESS)
             {
                 AllParametersRead_SequeceProgress = 0;
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < AllParametersRead_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[AllParametersRead_Sequence[i]].OrderExecutionFlag == 3)
@@ -889,17 +889,17 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[AllParametersRead_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[AllParametersRead_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                     else AllParametersRead_SequeceProgress++;
                 }
                 progressBar1.Value = (int)((float)AllParametersRead_SequeceProgress / AllParametersRead_NumberOfOreders * 100);
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     this.IdentificationDataRefresh();
                     this.ActualDataRefresh();
@@ -931,9 +931,9 @@ namespace WindowsFormsApplication1
                             F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[i]].OrderExecutionFlag = 1;
                     RS485Parameters_Read_SequenceFlag = IN_PROGRESS;
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < AllParametersRead_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[AllParametersRead_Sequence[i]].OrderExecutionFlag = 0;
@@ -946,7 +946,7 @@ namespace WindowsFormsApplication1
 
             if (AllParameters_WriteSequencerFlag == IN_PROGRESS)
             {
-                i = 0; j = 0; k = 0;
+                i = 0; orders_in_progress = 0; orders_with_error = 0;
                 for (; i < AllParametersWrite_NumberOfOreders; i++)
                 {
                     if (F1.ModBusMaster_Orders[AllParametersWrite_Sequence[i]].OrderExecutionFlag == 3)
@@ -956,18 +956,18 @@ namespace WindowsFormsApplication1
                     }
                     if (F1.ModBusMaster_Orders[AllParametersWrite_Sequence[i]].OrderExecutionFlag > 0)
                     {
-                        j++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[AllParametersWrite_Sequence[i]].OrderExecutionFlag == 4)
                         {
-                            k++;
+                            orders_with_error++;
                         }
                     }
                 }
                 // Every order not yet at 0 counts as outstanding, failed ones included. With 10
                 // orders and 3 outstanding, progressBar1 shows 70.
-                progressBar1.Value = (int)((float)(AllParametersWrite_NumberOfOreders - j) / AllParametersWrite_NumberOfOreders * 100);
+                progressBar1.Value = (int)((float)(AllParametersWrite_NumberOfOreders - orders_in_progress) / AllParametersWrite_NumberOfOreders * 100);
 
-                if (j == 0)
+                if (orders_in_progress == 0)
                 {
                     OutputParameters_BackColorReset();
                     RS485Parameters_BackColorReset();
@@ -995,9 +995,9 @@ namespace WindowsFormsApplication1
                         System.Windows.Forms.MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                else if (k > 0)
+                else if (orders_with_error > 0)
                 {
-                    i = 0; j = 0; k = 0;
+                    i = 0;
                     for (; i < AllParametersWrite_NumberOfOreders; i++)
                     {
                         F1.ModBusMaster_Orders[AllParametersWrite_Sequence[i]].OrderExecutionFlag = 0;

@@ -89,9 +89,9 @@ namespace WindowsFormsApplication1
             //--------------------------------------------------
             if (ActualValues_SingleReadSequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < ActualValuesRead_SingleNumberOfOreders; iter++)
                 {
                     // Shared completion check used by every sequence below: a flag above 0 means
@@ -99,16 +99,16 @@ namespace WindowsFormsApplication1
                     // means the whole sequence succeeded.
                     if (F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
                 // Success is declared only when no order of the sequence is still pending, so one
                 // slow order holds back the refresh of the whole set.
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     ActualValues_SingleReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -118,11 +118,8 @@ namespace WindowsFormsApplication1
                     RS485_DipSwitchValuesRefrash();
                 }
                 else 
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < ActualValuesRead_SingleNumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_SingleSequence[iter]].OrderExecutionFlag = 0;
@@ -138,21 +135,21 @@ namespace WindowsFormsApplication1
                 // The progress counter is reset for the all-parameters display even in cyclic
                 // mode; this sequence itself does not advance it.
                 AllParametersRead_SequeceProgress = 0;
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < ActualValuesRead_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[ActualValueRead_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     ActualValues_ReadSequenceFlag = IDLE;
                     F1.ModBusMaster_Status = 0;
@@ -187,11 +184,8 @@ namespace WindowsFormsApplication1
                     }
                 }
                 else
-                if(iter3 > 0 )
+                if(orders_with_error > 0 )
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < ActualValuesRead_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[ActualValueRead_Sequence[iter]].OrderExecutionFlag = 0;
@@ -219,21 +213,21 @@ namespace WindowsFormsApplication1
             #region InputParameters Read (From raw data to form)
             if (InputParameters_ReadSequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < InputeParameters_ReadNumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[InputeParameters_ReadSequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[InputeParameters_ReadSequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     // The received raw data is copied to the form before the colours are reset, so
                     // fields lose their "changed" highlight only once they show device values.
@@ -245,11 +239,8 @@ namespace WindowsFormsApplication1
                     MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
-                if(iter3 > 0 )
+                if(orders_with_error > 0 )
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < InputeParameters_ReadNumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[InputeParameters_ReadSequence[iter]].OrderExecutionFlag = 0;
@@ -265,21 +256,21 @@ namespace WindowsFormsApplication1
             #region InputParameters Write (From form to raw data)
             if (InputParameters_WriteSequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < InputeParameters_WriteNumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[InputeParameters_WriteSequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[InputeParameters_WriteSequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     InputParameters_BackColorReset();
                     button3.BackColor = Color.Transparent;
@@ -288,11 +279,8 @@ namespace WindowsFormsApplication1
                     MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < InputeParameters_WriteNumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[InputeParameters_WriteSequence[iter]].OrderExecutionFlag = 0;
@@ -308,21 +296,21 @@ namespace WindowsFormsApplication1
             #region Program Parameters Read (From raw data to form)
             if (PROGParameters_Read_SequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < PROGParameters_Read_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[PROGParameters_Read_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[PROGParameters_Read_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     PROGParameters_ReadPack();
                     PROGParameters_BackColorReset();
@@ -332,11 +320,8 @@ namespace WindowsFormsApplication1
                     MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < PROGParameters_Read_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[PROGParameters_Read_Sequence[iter]].OrderExecutionFlag = 0;
@@ -352,21 +337,21 @@ namespace WindowsFormsApplication1
             #region Program Parameters Write (From form to raw data)
             if (PROGParameters_Write_SequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < PROGParameters_Write_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[PROGParameters_Write_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[PROGParameters_Write_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     PROGParameters_BackColorReset();
                     button12.BackColor = Color.Transparent;
@@ -375,11 +360,8 @@ namespace WindowsFormsApplication1
                     MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < PROGParameters_Write_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[PROGParameters_Write_Sequence[iter]].OrderExecutionFlag = 0;
@@ -395,21 +377,21 @@ namespace WindowsFormsApplication1
             #region RS485 Slave, Read...
             if (RS485Parameters_Read_SequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < RS485Parameters_Read_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     RS485Parameters_SlaveReadPack();
                     RS485_FunctionalitySelection();
@@ -434,11 +416,8 @@ namespace WindowsFormsApplication1
                     }
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < RS485Parameters_Read_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_Read_Sequence[iter]].OrderExecutionFlag = 0;
@@ -454,21 +433,21 @@ namespace WindowsFormsApplication1
             #region RS485 Slave, Write...
             if (RS485Parameters_Write_SequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < RS485Parameters_Write_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     RS485Parameters_BackColorReset();
                     RS485Parameters_Write_SequenceFlag = IDLE;
@@ -492,11 +471,8 @@ namespace WindowsFormsApplication1
                     }
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < RS485Parameters_Write_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_Write_Sequence[iter]].OrderExecutionFlag = 0;
@@ -514,21 +490,21 @@ namespace WindowsFormsApplication1
             #region RS485 ModBus configuration, READ
             if (RS485Parameters_ModBusMaster_Read_SequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < RS485Parameters_ModBusMaster_Read_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     if (RS485Parameters_ModBusMaster_Read_Stage == 0)
                     {
@@ -618,11 +594,8 @@ namespace WindowsFormsApplication1
                     }
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < RS485Parameters_ModBusMaster_Read_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_Read_Sequence[iter]].OrderExecutionFlag = 0;
@@ -639,21 +612,21 @@ namespace WindowsFormsApplication1
             #region RS485 ModBus configuration, Write
             if (RS485Parameters_ModBusMaster_WriteOrders_SequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     if (RS485Parameters_ModBusMaster_Write_Stage == 0)
                     {
@@ -724,11 +697,8 @@ namespace WindowsFormsApplication1
 
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < RS485Parameters_ModBusMaster_WriteOrders_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[RS485Parameters_ModBusMaster_WriteOrders_Sequence[iter]].OrderExecutionFlag = 0;
@@ -744,21 +714,21 @@ namespace WindowsFormsApplication1
             #region OUTParameters Read (From raw data to form)
             if (OUTParameters_Read_SequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < OUTParameters_Read_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[OUTParameters_Read_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[OUTParameters_Read_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     OUTParameters_TriggersCompilationRead();
                     OUTParameters_BackColorReset();
@@ -768,11 +738,8 @@ namespace WindowsFormsApplication1
                     MessageBox.Show(Message_ReadParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < OUTParameters_Read_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[OUTParameters_Read_Sequence[iter]].OrderExecutionFlag = 0;
@@ -788,21 +755,21 @@ namespace WindowsFormsApplication1
             #region OUTParameters Write (From form to raw data)
             if (OUTParameters_Write_SequenceFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < OUTParameters_Write_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[OUTParameters_Write_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[OUTParameters_Write_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     OUTParameters_BackColorReset();
                     button20.BackColor = Color.Transparent;
@@ -811,11 +778,8 @@ namespace WindowsFormsApplication1
                     MessageBox.Show(Message_WriteParametersSuccseeded, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < OUTParameters_Write_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[OUTParameters_Write_Sequence[iter]].OrderExecutionFlag = 0;
@@ -832,17 +796,17 @@ namespace WindowsFormsApplication1
             if (AllParameters_ReadSequencerFlag == IN_PROGRESS)
             {
                 AllParametersRead_SequeceProgress = 0;
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < AllParametersRead_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[AllParametersRead_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[AllParametersRead_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                     else AllParametersRead_SequeceProgress++;
@@ -850,7 +814,7 @@ namespace WindowsFormsApplication1
                 // The cast to int truncates, so the bar reaches 100 only when every order has
                 // completed.
                 progressBar1.Value = (int)(((float)AllParametersRead_SequeceProgress / AllParametersRead_NumberOfOreders) * 100);
-                if (iter2 == 0)
+                if (orders_in_progress == 0)
                 {
                     IdentificationDataRefresh();
                     ActualDataRefresh();
@@ -879,11 +843,8 @@ namespace WindowsFormsApplication1
                     RS485Parameters_ModBusMaster_Read_SequenceFlag = IN_PROGRESS;  
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < AllParametersRead_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[AllParametersRead_Sequence[iter]].OrderExecutionFlag = 0;
@@ -899,24 +860,24 @@ namespace WindowsFormsApplication1
             #region ALL Parameters Write To Slave
             if (AllParameters_WriteSequencerFlag == IN_PROGRESS)
             {
-                int iter = 0;
-                int iter2 = 0;
-                int iter3 = 0;
+                int iter;
+                int orders_in_progress = 0;
+                int orders_with_error = 0;
                 for (iter = 0; iter < AllParametersWrite_NumberOfOreders; iter++)
                 {
                     if (F1.ModBusMaster_Orders[AllParametersWrite_Sequence[iter]].OrderExecutionFlag > 0)
                     {
-                        iter2++;
+                        orders_in_progress++;
                         if (F1.ModBusMaster_Orders[AllParametersWrite_Sequence[iter]].OrderExecutionFlag == 4)
                         {
-                            iter3++;
+                            orders_with_error++;
                         }
                     }
                 }
                 // Write progress is the share of orders no longer pending; e.g. 40 orders with 10
                 // pending shows 75 percent.
-                progressBar1.Value = (int)((((float)AllParametersWrite_NumberOfOreders - iter2)/AllParametersWrite_NumberOfOreders) * 100);
-                if (iter2 == 0)
+                progressBar1.Value = (int)((((float)AllParametersWrite_NumberOfOreders - orders_in_progress)/AllParametersWrite_NumberOfOreders) * 100);
+                if (orders_in_progress == 0)
                 {
                     InputParameters_BackColorReset();
                     PROGParameters_BackColorReset();
@@ -947,11 +908,8 @@ namespace WindowsFormsApplication1
                     }
                 }
                 else
-                if (iter3 > 0)
+                if (orders_with_error > 0)
                 {
-                    iter = 0;
-                    iter2 = 0;
-                    iter3 = 0;
                     for (iter = 0; iter < AllParametersWrite_NumberOfOreders; iter++)
                     {
                         F1.ModBusMaster_Orders[AllParametersWrite_Sequence[iter]].OrderExecutionFlag = 0;
