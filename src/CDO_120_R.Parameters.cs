@@ -803,7 +803,6 @@ namespace WindowsFormsApplication1
         {
             OutputParameters_ReadFirstTimeFlag = IN_PROGRESS;
             button114.BackColor = Color.Transparent;
-            uint bitNo = 0;
             uint singleBit;
             //KONFIGURACJA WYJSCIA NO
             foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel36.Controls)
@@ -824,10 +823,8 @@ namespace WindowsFormsApplication1
                     {
                         singleCheckBox.Checked = false;
                     }
-                    bitNo++;
                 }
             }
-            bitNo = 0;
             foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel33.Controls)
             {
                 if (singleControl is System.Windows.Forms.CheckBox)
@@ -842,10 +839,8 @@ namespace WindowsFormsApplication1
                     {
                         singleCheckBox.Checked = false;
                     }
-                    bitNo++;
                 }
             }
-            bitNo = 0;
             foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel34.Controls)
             {
                 if (singleControl is System.Windows.Forms.CheckBox)
@@ -860,11 +855,9 @@ namespace WindowsFormsApplication1
                     {
                         singleCheckBox.Checked = false;
                     }
-                    bitNo++;
                 }
             }
 
-            bitNo = 0;
             foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel35.Controls)
             {
                 if (singleControl is System.Windows.Forms.CheckBox)
@@ -879,10 +872,8 @@ namespace WindowsFormsApplication1
                     {
                         singleCheckBox.Checked = false;
                     }
-                    bitNo++;
                 }
             }
-            bitNo = 0;
             foreach (System.Windows.Forms.Control singleControl in tableLayoutPanel12.Controls)
             {
                 if (singleControl is System.Windows.Forms.CheckBox)
@@ -897,7 +888,6 @@ namespace WindowsFormsApplication1
                     {
                         singleCheckBox.Checked = false;
                     }
-                    bitNo++;
                 }
             }
             // The colour reset runs last, after every Checked assignment in the five loops.

@@ -19,11 +19,9 @@ namespace WindowsFormsApplication1
             // Only the value 1 selects English; 0, 2 or any other value falls into the Polish
             // branch. The value is read once here, so a later change to it has no effect until
             // this method runs again.
-            int V_LanguageSelection = F1.ModBusMaster_LanguageSelection;
-
             // Both branches must assign the same set of controls and fields. A member set in one
             // branch only would keep the other language's text after a language change.
-            if (V_LanguageSelection != 1)
+            if (F1.ModBusMaster_LanguageSelection != 1)
             {
                 //----------------------------
                 //device description panel

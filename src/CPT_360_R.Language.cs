@@ -18,9 +18,7 @@ namespace WindowsFormsApplication1
         {
             // Only the value 1 selects English. Every other value, including 0 and any unknown
             // value, falls through to the Polish texts.
-            int B = F1.ModBusMaster_LanguageSelection;
-
-            if (B != 1)     //PL
+            if (F1.ModBusMaster_LanguageSelection != 1)     //PL
             {
                 groupBox12.Text = "Opis modułu";
                 label9.Text = "Nazwa modułu:";

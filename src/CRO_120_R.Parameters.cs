@@ -726,7 +726,6 @@ namespace WindowsFormsApplication1
         //*****************************************************************************
         private void OutputParametersReadRefresh()
         {
-            uint iterator = 0;
             UInt32 power;
 
             // Marks that the output parameters have been loaded from the device at least once.
@@ -748,11 +747,9 @@ namespace WindowsFormsApplication1
                         chkbox.Checked = true;
                     else
                         chkbox.Checked = false;
-                    iterator++;
                 }
             }
             //Output polarity change
-            iterator = 0;
             foreach (Control ctrl in tableLayoutPanel33.Controls)
             {
                 if (ctrl is CheckBox)
@@ -763,11 +760,9 @@ namespace WindowsFormsApplication1
                         chkbox.Checked = true;
                     else
                         chkbox.Checked = false;
-                    iterator++;
                 }
             }
             //Enable error state
-            iterator = 0;
             foreach (Control ctrl in tableLayoutPanel34.Controls)
             {
                 if (ctrl is CheckBox)
@@ -778,11 +773,9 @@ namespace WindowsFormsApplication1
                         chkbox.Checked = true;
                     else
                         chkbox.Checked = false;
-                    iterator++;
                 }
             }
             //error state value
-            iterator = 0;
             foreach (Control ctrl in tableLayoutPanel35.Controls)
             {
                 if (ctrl is CheckBox)
@@ -793,11 +786,9 @@ namespace WindowsFormsApplication1
                         chkbox.Checked = true;
                     else
                         chkbox.Checked = false;
-                    iterator++;
                 }
             }
             //Latch error state
-            iterator = 0;
             foreach (Control ctrl in tableLayoutPanel12.Controls)
             {
                 if (ctrl is CheckBox)
@@ -808,7 +799,6 @@ namespace WindowsFormsApplication1
                         chkbox.Checked = true;
                     else
                         chkbox.Checked = false;
-                    iterator++;
                 }
             }
             //backcolor reset

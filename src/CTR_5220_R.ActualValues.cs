@@ -239,8 +239,7 @@ namespace WindowsFormsApplication1
             int analogOutput = F1.ModBusMaster_ReadData[18];
             if ((analogOutput & 0x8000) > 0) analogOutput = (65535 - analogOutput) * -1;
             textBox12.Text = Convert.ToString(analogOutput);
-            float a = analogOutput / 100.0f;
-            textBox13.Text = a.ToString("0.00");
+            textBox13.Text = (analogOutput / 100.0f).ToString("0.00");
 
             // Keeps the outgoing copy of register 10 equal to the input word just read.
             F1.ModBusMaster_WriteData[10] = F1.ModBusMaster_ReadData[10];

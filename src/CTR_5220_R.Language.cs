@@ -18,12 +18,11 @@ namespace WindowsFormsApplication1//ModBus Master/Slave RTU RS485
 		/// </summary>
 		private void LanguageVersionHandle()
 		{            
-			int LanguageVer = F1.ModBusMaster_LanguageSelection; //1-EN, other-PL
 			// The default label comes first but still catches every value except 1, so 0, negative
 			// and unknown codes all give Polish. Anything a branch does not assign keeps the text
 			// from the previous call, so a new language case must set the same members as the
 			// existing two.
-			switch(LanguageVer)
+			switch(F1.ModBusMaster_LanguageSelection)
 			{    
 				//***********************************************
 				//Polish

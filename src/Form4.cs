@@ -165,11 +165,9 @@ namespace WindowsFormsApplication1
 
         private void LanguageVersionHandle()        //Obsługa wielu wersji językowych okna
         {
-            int LANGUAGE_VERSION = F1.ModBusMaster_LanguageSelection;
-
             // A value of 1 selects English. Any other value, including 0 or an unknown one, falls
             // back to Polish.
-            switch (LANGUAGE_VERSION)
+            switch (F1.ModBusMaster_LanguageSelection)
             {
                 case 1:
                     this.Text = "Select device"; //Nagłówek okna

@@ -347,10 +347,7 @@ namespace WindowsFormsApplication1
 			numericUpDown36.Value = F1.ModBusMaster_ReadData[130]; ;
 			numericUpDown37.Value = F1.ModBusMaster_ReadData[131];
 
-			// The counter i and deviceaddress are computed but never read here; only bit decides
-			// each control's state.
-			UInt32 i = 0;
-			UInt16 bit, deviceaddress;
+			UInt16 bit;
 
 			// Bit-flag switches take their bit from the control's TabIndex, not from their
 			// position in the panel: TabIndex % 16 picks the bit. For example, TabIndex 5 gives
@@ -362,7 +359,6 @@ namespace WindowsFormsApplication1
 				if (c is ComboBox)
 				{
 					ComboBox comboBox = (ComboBox)c;
-					deviceaddress = Convert.ToUInt16(comboBox.TabIndex / 16);
 					bit = Convert.ToUInt16(Math.Pow(2, (comboBox.TabIndex % 16)));
 					// Any set bit selects item 1 and a clear bit selects item 0, so each combo box
 					// in this panel needs at least two items.
@@ -374,37 +370,30 @@ namespace WindowsFormsApplication1
 					{
 						comboBox.SelectedIndex = 0;
 					}
-					i++;
 				}
 			}
 
 			// Register 141 drives the check boxes of tableLayoutPanel6 with the same
 			// TabIndex-to-bit rule.
-			i = 0;
 			foreach (Control c in tableLayoutPanel6.Controls)
 			{
 				if (c is CheckBox)
 				{
 					CheckBox checkBox = (CheckBox)c;
-					deviceaddress = Convert.ToUInt16(checkBox.TabIndex / 16);
 					bit = Convert.ToUInt16(Math.Pow(2, (checkBox.TabIndex % 16)));
 					if ((F1.ModBusMaster_ReadData[141] & bit) != 0) checkBox.Checked = true; else checkBox.Checked = false;
-					i++;
 				}
 			}
 
 			// Register 142 drives the check boxes of tableLayoutPanel7 with the same
 			// TabIndex-to-bit rule.
-			i = 0;
 			foreach (Control c in tableLayoutPanel7.Controls)
 			{
 				if (c is CheckBox)
 				{
 					CheckBox checkBox = (CheckBox)c;
-					deviceaddress = Convert.ToUInt16(checkBox.TabIndex / 16);
 					bit = Convert.ToUInt16(Math.Pow(2, (checkBox.TabIndex % 16)));
 					if ((F1.ModBusMaster_ReadData[142] & bit) != 0) checkBox.Checked = true; else checkBox.Checked = false;
-					i++;
 				}
 			}
 		}
@@ -484,13 +473,12 @@ namespace WindowsFormsApplication1
 			// The flag register is cleared before the loop ORs in only the selected bits. Without
 			// this, bits from an earlier write would stay set after their switch is turned off.
 			F1.ModBusMaster_WriteData[140] = 0;
-			UInt16 bit, deviceaddress;
+			UInt16 bit;
 			foreach (Control c in tableLayoutPanel5.Controls)
 			{
 				if (c is ComboBox)
 				{
 					ComboBox comboBox = (ComboBox)c;
-					deviceaddress = Convert.ToUInt16(comboBox.TabIndex / 16);
 					bit = Convert.ToUInt16(Math.Pow(2, (comboBox.TabIndex % 16)));
 					// Any item past the first counts as "on", so a third item would still set the
 					// same single bit.
@@ -509,7 +497,6 @@ namespace WindowsFormsApplication1
 				if (c is CheckBox)
 				{
 					CheckBox checkBox = (CheckBox)c;
-					deviceaddress = Convert.ToUInt16(checkBox.TabIndex / 16);
 					bit = Convert.ToUInt16(Math.Pow(2, (checkBox.TabIndex % 16)));
 					if (checkBox.Checked)
 					{
@@ -525,7 +512,6 @@ namespace WindowsFormsApplication1
 				if (c is CheckBox)
 				{
 					CheckBox checkBox = (CheckBox)c;
-					deviceaddress = Convert.ToUInt16(checkBox.TabIndex / 16);
 					bit = Convert.ToUInt16(Math.Pow(2, (checkBox.TabIndex % 16)));
 					if (checkBox.Checked)
 					{

@@ -165,9 +165,7 @@ namespace WindowsFormsApplication1
         {                                           
             // Every value other than 1 selects Polish, so 1 means English and any unknown index
             // falls back to Polish.
-            int languageIndex = F1.ModBusMaster_LanguageSelection;
-
-            if (languageIndex != 1)
+            if (F1.ModBusMaster_LanguageSelection != 1)
             {
                 groupBox12.Text = "Opis modułu";
                 label9.Text = "Nazwa modułu:";

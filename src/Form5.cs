@@ -9,8 +9,6 @@ namespace WindowsFormsApplication1
         //###################################################################################################
         private void Form5_Load(object sender, EventArgs e)
         {
-            // Message1 is reused for the text of both symbol buttons.
-            string Message1;
             //---
             LanguageVersionHandle();
             //--------------------------------------------------------
@@ -19,14 +17,12 @@ namespace WindowsFormsApplication1
             button26.Font = new Font("Wingdings 3", 10, FontStyle.Bold);
             // With the Wingdings 3 font, this character code displays as a symbol rather than a
             // letter. Both buttons use the same code.
-            Message1 = Convert.ToChar(81).ToString();
-            button26.Text = Message1;
+            button26.Text = Convert.ToChar(81).ToString();
             button26.Width = 25; // set as needed
             button26.Height = 25;
 
             button24.Font = new Font("Wingdings 3", 10, FontStyle.Bold);
-            Message1 = Convert.ToChar(81).ToString();
-            button24.Text = Message1;
+            button24.Text = Convert.ToChar(81).ToString();
             button24.Width = 25; // set as needed
             button24.Height = 25;
 

@@ -296,11 +296,8 @@ namespace WindowsFormsApplication1
         }
         private void LanguageVersionHandle()
         {
-            int a1;
-
-            a1 = F1.ModBusMaster_LanguageSelection;
             // Any selection other than 1 falls back to Polish.
-            switch (a1)
+            switch (F1.ModBusMaster_LanguageSelection)
             {
                 default:          // Polish
                     {
