@@ -31,7 +31,6 @@ namespace WindowsFormsApplication1
             }
         }
 
-        //-----------------button gli5
         private void numericUpDown1_ValueChanged(object sender, EventArgs e)
         {
             DeviceAddress_RefreshFlag = IN_PROGRESS;
@@ -379,7 +378,6 @@ namespace WindowsFormsApplication1
             SwitchesRefreshTrigger();
         }
 
-        //--------------wykrojony blok z COM1_Slave_ReadParametersRefresh()-------------
         void COM1_Slave_ReadParametersRefresh()
         {
             if (F1.ModBusMaster_ReadData[20] > 0)
@@ -454,7 +452,6 @@ namespace WindowsFormsApplication1
             MessageBox.Show(Message_ModBusSlave_RedirectionMode_Help, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        //--------------wykrojony blok z COM1_Slave_WriteParametersRefresh()---------
         void COM1_Slave_WriteParametersRefresh()
         {
             // Redirection is off unless radioButton2 is checked. Register 21 then keeps the copy
@@ -480,7 +477,6 @@ namespace WindowsFormsApplication1
 
 
 
-        //--------------wykrojony blok z COM2_Slave_ReadParametersRefresh()-------------
         void COM2_Slave_ReadParametersRefresh()
         {
             if (F1.ModBusMaster_ReadData[50] > 0)
@@ -554,7 +550,6 @@ namespace WindowsFormsApplication1
             MessageBox.Show(Message_ModBusSlave_RedirectionMode_Help, Message_Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        //--------------wykrojony blok z COM2_Slave_WriteParametersRefresh()---------
         void COM2_Slave_WriteParametersRefresh()
         {
             // Redirection is off unless radioButton4 is checked. Register 51 then keeps the copy
@@ -642,7 +637,6 @@ namespace WindowsFormsApplication1
 
         }
 
-        //-------------button gli5-----
         private void button15_Click(object sender, EventArgs e)
         {
             if ((comboBox22.SelectedItem == null) || (comboBox9.SelectedItem == null))

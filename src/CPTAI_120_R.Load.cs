@@ -127,10 +127,9 @@ namespace WindowsFormsApplication1
             Master_FirstOrderFlag = 0;
 
 
-            //МОЖЕТ БЫТЬ ВОШЛО В КЛАСС state_ObjectType;
-            IDLE = 0;//STATUS = IDLE;
-            IN_PROGRESS = 1;//STATUS = IN_PROGRESS;
-            IN_PROGRESS_DONE = 2;//STATUS = IN_PROGRESS_DONE ;
+            IDLE = 0;
+            IN_PROGRESS = 1;
+            IN_PROGRESS_DONE = 2;
 
 
             ActualValues_ReadSequenceFlag = IDLE;
@@ -181,7 +180,6 @@ namespace WindowsFormsApplication1
             F1.ModBusMaster_Orders[2].DataSourceSelection = 0;
             F1.ModBusMaster_Orders[2].ErrorCounter = 0;
             F1.ModBusMaster_Orders[2].OrderExecutionFlag = 0;
-            #region
             F1.ModBusMaster_Orders[3].SlaveAddress = 1;
             F1.ModBusMaster_Orders[3].Function = 3;
             // Orders 3 to 8 read blocks spaced 20 registers apart (480, 500, 520, 540, 560, 580)
@@ -238,7 +236,6 @@ namespace WindowsFormsApplication1
             F1.ModBusMaster_Orders[8].DataSourceSelection = 0;
             F1.ModBusMaster_Orders[8].ErrorCounter = 0;
             F1.ModBusMaster_Orders[8].OrderExecutionFlag = 0;
-            #endregion
             F1.ModBusMaster_Orders[9].SlaveAddress = 1;
             F1.ModBusMaster_Orders[9].Function = 16;
             // Orders 9 to 14 write back to the same register starts from the same MemoryAddress

@@ -420,7 +420,6 @@ namespace WindowsFormsApplication1
                 F1.ModBusMaster_Orders[2].OrderExecutionFlag = 1;
             }
         }
-//--------------------------------------Button_start----------------------------------------------
         private void button26_Click(object sender, EventArgs e)                 //Actual values read Continue
         {
             // As the code stands, this handler performs exactly the same single two-order read as

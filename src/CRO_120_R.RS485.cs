@@ -16,8 +16,6 @@ namespace WindowsFormsApplication1
       /// </summary>
       private void RS485_Master_FunctionChnged_RefreshRestriction ()
       {
-        //*-----------------   ORDENS DE MASTER LIGADO AO RS485 - INICIO     -----------------*/
-
         switch (comboBox12.SelectedIndex)
         {
             case 0:                           //READINGS
@@ -194,7 +192,6 @@ namespace WindowsFormsApplication1
         }
       }
 
-        // AppXXXXX.21
         private void button29_Click(object sender, EventArgs e)
         {
             MessageBox.Show(Message_MasterOrder_StartingAddress_Help,
@@ -203,7 +200,6 @@ namespace WindowsFormsApplication1
                     MessageBoxIcon.Information);
         }
       
-        // AppXXXXX.22
         private void button18_Click(object sender, EventArgs e)
         {
             MessageBox.Show(Message_MasterOrder_MappingAddress_Help,
@@ -212,7 +208,6 @@ namespace WindowsFormsApplication1
                     MessageBoxIcon.Information);
         }
 
-        // AppXXXXX.23
         private void button17_Click(object sender, EventArgs e)
         {
             MessageBox.Show(Message_MasterOrder_MemorySelection_Help,
@@ -233,7 +228,7 @@ namespace WindowsFormsApplication1
                 // so the single read covers both in that order.
                 F1.ModBusMaster_Orders[0].OrderExecutionFlag = 1;
                 F1.ModBusMaster_Orders[14].OrderExecutionFlag = 1;
-                ActualValues_SingleReadSequenceFlag = this.IN_PROGRESS;    // Variável global designada por ActualValues_SingleReadSequenceFlag cujo nome completo será CRO_120_R.ActualValues_SingleReadSequenceFlag
+                ActualValues_SingleReadSequenceFlag = this.IN_PROGRESS;
                 // Must equal the number of entries filled into ActualValueRead_SingleSequence
                 // below.
                 ActualValuesRead_SingleNumberOfOreders = 2;
@@ -278,7 +273,7 @@ namespace WindowsFormsApplication1
             {
                 F1.ModBusMaster_Orders[0].OrderExecutionFlag = 1;
                 F1.ModBusMaster_Orders[14].OrderExecutionFlag = 1;
-                ActualValues_SingleReadSequenceFlag = this.IN_PROGRESS;    // Variável global designada por ActualValues_SingleReadSequenceFlag cujo nome completo será CRO_120_R.ActualValues_SingleReadSequenceFlag
+                ActualValues_SingleReadSequenceFlag = this.IN_PROGRESS;
                 ActualValuesRead_SingleNumberOfOreders = 2;
                 ActualValueRead_SingleSequence[0] = 0;
                 ActualValueRead_SingleSequence[1] = 14;

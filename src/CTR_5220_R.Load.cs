@@ -7,7 +7,7 @@ namespace WindowsFormsApplication1
     public partial class CTR_5220_R : Form
     {
         /// <summary>
-        /// Formm loader - definition of startup function of module
+        /// Form loader - definition of startup function of module
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -18,7 +18,6 @@ namespace WindowsFormsApplication1
             // The local timer is started here whether or not the port is open.
             timer1.Enabled = true;
 
-            // $Mode - debug/release
             button16.Font = new System.Drawing.Font("Wingdings 3", 10, FontStyle.Bold);
             // Code point 81 gives one character whose symbol comes from the Wingdings 3 font, so
             // changing the font changes what the button shows.
@@ -26,14 +25,14 @@ namespace WindowsFormsApplication1
             button16.Width = 25;
             button16.Height = 25;
 
-            // $Mode - button - parameters sereen scroll
+            // button - parameters sereen scroll
             button15.Font = new System.Drawing.Font("Wingdings 3", 10, FontStyle.Bold);
             button15.Text = Char.ConvertFromUtf32(81);
             button15.Width = 25;
             button15.Height = 25;
 
 
-            // $Mode - combo boxes fill with descriptions
+            // combo boxes fill with descriptions
             comboBox1.Items.Add("0.5 s");
             comboBox1.Items.Add("1 s");
             comboBox1.Items.Add("2 s");
@@ -102,20 +101,20 @@ namespace WindowsFormsApplication1
             comboBox13.Items.Add("ModBus ASCII");
             comboBox13.SelectedIndex = 0;
 
-            // $Mode - clear ModBus error grid
+            // clear ModBus error grid
             dataGridView2.Rows.Clear();
             // Refresh repaints the grid right away after its rows are cleared.
             dataGridView2.Refresh();
 
-            // $Mode - configure variables
+            // configure variables
             Master_FirstOrderFlag = 0;
 
-            // $Mode - configure (Actual Values)read/write flags
+            // configure (Actual Values)read/write flags
             ActualValues_ReadSequenceFlag   = IDLE;
             AllParameters_ReadSequencerFlag = IDLE;
             ActualValues_WriteOutputsFlag   = IDLE;
 
-            // $Mode - configure parameters read/write flags
+            // configure parameters read/write flags
             OutputParameters_ReadSequenceFlag  = IDLE;
             OutputParameters_WriteSequenceFlag = IDLE;
 
@@ -140,7 +139,7 @@ namespace WindowsFormsApplication1
 
 
 
-            //$Mode - parameters
+            // parameters
             // Order #0 - Write intiger values (device description) in table memory
             F1.ModBusMaster_Orders[0].SlaveAddress = 1;
             F1.ModBusMaster_Orders[0].Function = 35;
@@ -428,7 +427,7 @@ namespace WindowsFormsApplication1
 
 
 
-            // $Mode - parameters of devision
+            // parameters of devision
 
             // button6 - reading Kim parameters
             button6.BackColor = System.Drawing.Color.LightSkyBlue;
@@ -459,14 +458,13 @@ namespace WindowsFormsApplication1
             button14.BackColor = System.Drawing.Color.LightSkyBlue;
 
 
-            // $Mode - autoscroll off
+            // autoscroll off
             this.AutoScrollPosition = new System.Drawing.Point(0, 0);
 
-            // $Mode - status behaviour
+            // status behaviour
             button6.Select();
 
 
-            // Mode - put status led at libr position
             groupBox57.Enabled = true;
 
             // Parameters read sequence orders
