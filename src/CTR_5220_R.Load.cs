@@ -107,7 +107,7 @@ namespace WindowsFormsApplication1
             dataGridView2.Refresh();
 
             // configure variables
-            Master_FirstOrderFlag = 0;
+            Master_FirstOrderFlag = IDLE;
 
             // configure (Actual Values)read/write flags
             ActualValues_ReadSequenceFlag   = IDLE;
